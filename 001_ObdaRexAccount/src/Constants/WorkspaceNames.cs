@@ -1,0 +1,9 @@
+namespace ObdaRex.Account.Constants
+{
+    /// <summary>
+    /// Only inherits the shared workspace names.
+    /// </summary>
+    public class WorkspaceNames : Interface.Constants.WorkspaceNames
+    {
+    }
+}
