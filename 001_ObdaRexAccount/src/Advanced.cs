@@ -14,6 +14,36 @@ using ObdaRex.Infrastructure.Library.Helpers;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using ExtraComponents.Token;
 using System.Threading;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraGrid.Views.Layout;
+using ObdaRex.Account.Interface;
+using System.Drawing;
+using DevExpress.XtraEditors.Repository;
+using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.Commands;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Grid.Localization;
+using ObdaRex.Infrastructure.Library;
+using Microsoft.Practices.ObjectBuilder;
+using ObdaRex.Infrastructure.Library.UserControls;
+using ObdaRex.Account.Views.Advanced;
+using System.Collections.Generic;
+using System.Timers;
+using System.Linq;
+using Microsoft.Practices.CompositeUI.UIElements;
+using DevExpress.Data;
+using DevExpress.Utils.Design;
+using DevExpress.Utils.Drawing;
+using DevExpress.XtraGrid.Design;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Base.ViewInfo;
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+using DevExpress.XtraLayout;
+using ObdaRex.Account;
+using System.Data.SqlClient;
 
 namespace ObdaRex.Account
 {
@@ -63,7 +93,6 @@ namespace ObdaRex.Account
         private string _matrixNumber;
         private static string _corebank;
         private static bool boolProcess;
-        private AdvancedPresenter _presenter;
 
         private IContainer components;
         private GridColumn gridColumn1;
@@ -796,5 +825,2256 @@ namespace ObdaRex.Account
                 EntLibHelper.Error(ex);
             }
         }
+    }
+
+    public partial class Advanced : GridExportControl, IAdvanced, ISmartPartInfoProvider
+    {
+        private void autoFillInRealReceiveAmount()
+        {
+            try
+            {
+                // Rows 0, 1 and 2 must exist and hold numeric values. A missing row, a DBNull or
+                // an empty text field throws, and the exception is logged in the catch below.
+                var NminFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MINFEEAMT"]);
+                // A stored maximum fee of 0 means no cap, so a very large ceiling is used instead.
+                // The fee minimum and maximum come from row 0 only and apply to all three batches,
+                // while the rate, days and minimum advance are read per row.
+                var XmaxFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]) == 0 ? 1000000000.0 : Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]);
+                // The fields are parsed in the current culture. Double parsing accepts group
+                // separators, so text this method itself wrote with "#,0" reads back as the same
+                // number.
+                var totalReceiveFee = Convert.ToDouble(TXTOTALRECEIVING.Text);
+                var maxAA1 = Convert.ToDouble(lcMAXAAMT1.Text);
+                var maxAA2 = Convert.ToDouble(lcMAXAAMT2.Text);
+                var maxAA3 = Convert.ToDouble(lcMAXAAMT3.Text);
+                var tRate1 = Convert.ToDouble(_dataTable.Rows[0]["FEERATE"]) / DRATE * Convert.ToDouble(_dataTable.Rows[0]["DAYS"]);
+                var tRate2 = Convert.ToDouble(_dataTable.Rows[1]["FEERATE"]) / DRATE * Convert.ToDouble(_dataTable.Rows[1]["DAYS"]);
+                var tRate3 = Convert.ToDouble(_dataTable.Rows[2]["FEERATE"]) / DRATE * Convert.ToDouble(_dataTable.Rows[2]["DAYS"]);
+                double fAMT1 = 0;
+                double fAMT2 = 0;
+                double fAMT3 = 0;
+                double requestAdv1 = 0;
+                double requestAdv2 = 0;
+                double requestAdv3 = 0;
+                double realReceive1 = 0;
+                double realReceive2 = 0;
+                double realReceive3 = 0;
+                double totalRequestAdv = 0;
+                double totalFAmt = 0;
+                var minAmt1 = Convert.ToDouble(_dataTable.Rows[0]["ADVMINAMT"]);
+                var minAmt2 = Convert.ToDouble(_dataTable.Rows[1]["ADVMINAMT"]);
+                var minAmt3 = Convert.ToDouble(_dataTable.Rows[2]["ADVMINAMT"]);
+                var dayTour = Convert.ToDouble(_dataTable.Rows[0]["DAYS_DISPLAY"]);
+
+                if (maxAA1 > minAmt1)
+                {
+                    // Gross-up: the typed amount is what the client should receive, so the fee is
+                    // worked out as a share of the final request, not of the net. With t = tRate1
+                    // / 100 the fee is R * t / (1 - t). For example, tRate1 = 2 and R = 980,000
+                    // give a fee of 20,000 and a request of 1,000,000, and 2% of 1,000,000 is
+                    // 20,000 again. This needs tRate1 below 100, since at 100 the divisor is zero.
+                    fAMT1 = Math.Round(totalReceiveFee * tRate1 / 100 / (1 - tRate1 / 100));
+                    // Only batch 1 is zeroed when row 0's DAYS_DISPLAY is not positive. The fees
+                    // for batches 2 and 3 below are computed without this check.
+                    if (dayTour > 0)
+                    {
+                        // The order of the two clamp branches sets the rules. A fee below the
+                        // minimum is raised only when the amount is positive, so a zero amount
+                        // keeps a zero fee. A raised fee is never checked against the maximum, so
+                        // when the minimum is above the maximum the minimum wins. A negative fee
+                        // matches neither branch and is kept as it is.
+                        if (fAMT1 < NminFeeAmt && fAMT1 >= 0)
+                        {
+                            if (totalReceiveFee > 0)
+                            {
+                                fAMT1 = NminFeeAmt;
+                            }
+                        }
+                        else if (fAMT1 > XmaxFeeAmt)
+                        {
+                            fAMT1 = XmaxFeeAmt;
+                        }
+                    }
+                    else
+                    {
+                        fAMT1 = 0;
+                    }
+                    requestAdv1 = totalReceiveFee + fAMT1;
+                    // The comparison is strict, so a request exactly equal to the cap takes the
+                    // capped branch. With the gross-up fee that branch gives the same request and
+                    // fee, and the remainder for batch 2 is then zero.
+                    if (requestAdv1 < maxAA1)
+                    {
+                        // Math.Round uses banker's rounding by default, so a value of x.5 goes to
+                        // the even neighbour: 2.5 becomes 2 and 3.5 becomes 4.
+                        realReceive1 = Math.Round(totalReceiveFee);
+                        lcFAMT1.Text = fAMT1.ToString("#,0");
+                        TXREQUESTADV1.Text = requestAdv1.ToString("#,0");
+                        TXRECEIVING1.Text = realReceive1.ToString("#,0");
+                        lcFAMT2.Text = "0";
+                        TXREQUESTADV2.Text = "0";
+                        TXRECEIVING2.Text = "0";
+                        lcFAMT3.Text = "0";
+                        TXREQUESTADV3.Text = "0";
+                        TXRECEIVING3.Text = "0";
+                    }
+                    else
+                    {
+                        requestAdv1 = maxAA1;
+                        // Once batch 1 is filled to its cap, the request is known. The fee is then
+                        // a plain percentage of the cap, with no gross-up, and the net is the cap
+                        // minus the fee.
+                        fAMT1 = Math.Round(requestAdv1 * tRate1 / 100);
+                        if (dayTour > 0)
+                        {
+                            if ((fAMT1 >= 0) && (fAMT1 < NminFeeAmt))
+                            {
+                                if (requestAdv1 > 0)
+                                {
+                                    fAMT1 = NminFeeAmt;
+                                }
+                            }
+                            else if (fAMT1 > XmaxFeeAmt)
+                            {
+                                fAMT1 = XmaxFeeAmt;
+                            }
+                        }
+                        else
+                        {
+                            fAMT1 = 0;
+                        }
+                        realReceive1 = requestAdv1 - fAMT1;
+                        lcFAMT1.Text = fAMT1.ToString("#,0");
+                        TXREQUESTADV1.Text = requestAdv1.ToString("#,0");
+                        TXRECEIVING1.Text = realReceive1.ToString("#,0");
+                        // The remainder handed to batch 2 is a net amount: the client's wanted
+                        // total minus what batch 1 already pays out. For example, a wanted net of
+                        // 1,500,000 with a batch 1 net of 980,000 leaves 520,000, which batch 2
+                        // grosses up again at its own rate.
+                        var receivableAmt2 = Math.Round(totalReceiveFee - realReceive1);
+                        if (maxAA2 > minAmt2)
+                        {
+                            // Same gross-up as batch 1, applied to the net still owed. There is no
+                            // DAYS_DISPLAY check for this batch.
+                            fAMT2 = Math.Round(receivableAmt2 * tRate2 / 100 / (1 - tRate2 / 100));
+                            if (fAMT2 < NminFeeAmt && fAMT2 >= 0)
+                            {
+                                if (receivableAmt2 > 0)
+                                {
+                                    fAMT2 = NminFeeAmt;
+                                }
+                            }
+                            else if (fAMT2 > XmaxFeeAmt)
+                            {
+                                fAMT2 = XmaxFeeAmt;
+                            }
+                            requestAdv2 = receivableAmt2 + fAMT2;
+                            if (requestAdv2 < maxAA2)
+                            {
+                                realReceive2 = receivableAmt2;
+                                lcFAMT2.Text = fAMT2.ToString("#,0");
+                                TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
+                                TXRECEIVING2.Text = realReceive2.ToString("#,0");
+                                lcFAMT3.Text = "0";
+                                TXREQUESTADV3.Text = "0";
+                                TXRECEIVING3.Text = "0";
+                            }
+                            else
+                            {
+                                requestAdv2 = maxAA2;
+                                // Batch 2 at its cap charges its rate directly on the cap, with
+                                // the same minimum and maximum clamp as before.
+                                fAMT2 = Math.Round(requestAdv2 * tRate2 / 100);
+                                if (fAMT2 >= 0 && fAMT2 < NminFeeAmt)
+                                {
+                                    if (requestAdv2 > 0)
+                                    {
+                                        fAMT2 = NminFeeAmt;
+                                    }
+                                }
+                                else if (fAMT2 > XmaxFeeAmt)
+                                {
+                                    fAMT2 = XmaxFeeAmt;
+                                }
+                                // Net for batch 2 is its cap minus its fee.
+                                realReceive2 = requestAdv2 - fAMT2;
+                                lcFAMT2.Text = fAMT2.ToString("#,0");
+                                TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
+                                TXRECEIVING2.Text = realReceive2.ToString("#,0");
+                                // The net still owed after batches 1 and 2 is passed to batch 3,
+                                // and batch 3 grosses it up again.
+                                var receivableAmt3 = Math.Round(receivableAmt2 - realReceive2);
+                                if (maxAA3 > minAmt3)
+                                {
+                                    fAMT3 = Math.Round(receivableAmt3 * tRate3 / 100 / (1 - tRate3 / 100));
+                                    if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                    {
+                                        if (receivableAmt3 > 0)
+                                        {
+                                            fAMT3 = NminFeeAmt;
+                                        }
+                                    }
+                                    else if (fAMT3 > XmaxFeeAmt)
+                                    {
+                                        fAMT3 = XmaxFeeAmt;
+                                    }
+                                    requestAdv3 = receivableAmt3 + fAMT3;
+                                    // Strict comparison again: a request equal to batch 3's cap
+                                    // takes the capped branch.
+                                    if (requestAdv3 < maxAA3)
+                                    {
+                                        realReceive3 = receivableAmt3;
+                                        lcFAMT3.Text = fAMT3.ToString("#,0");
+                                        TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                        TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        // Batch 3 is the last one. Whatever is left beyond its cap
+                                        // is not carried anywhere, and the totals include only
+                                        // what fit.
+                                        requestAdv3 = maxAA3;
+                                        fAMT3 = Math.Round(requestAdv3 * tRate3 / 100);
+                                        if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                        {
+                                            if (requestAdv3 > 0)
+                                            {
+                                                fAMT3 = NminFeeAmt;
+                                            }
+                                        }
+                                        else if (fAMT3 > XmaxFeeAmt)
+                                        {
+                                            fAMT3 = XmaxFeeAmt;
+                                        }
+                                        realReceive3 = requestAdv3 - fAMT3;
+                                        lcFAMT3.Text = fAMT3.ToString("#,0");
+                                        TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                        TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                    }
+                                }
+                                else
+                                {
+                                    TXRECEIVING3.Text = "0";
+                                }
+                            }
+                        }
+                        else
+                        {
+                            // Batch 2 cannot take an advance, because its cap is not above its
+                            // minimum. The whole remainder after batch 1 goes straight to batch 3
+                            // at batch 3's rate, and only batch 2's net field is set here.
+                            TXRECEIVING2.Text = "0";
+                            if (maxAA3 > minAmt3)
+                            {                                
+                                // The gross-up here works on the net still owed after batch 1
+                                // (receivableAmt2), since batch 2 took nothing.
+                                fAMT3 = Math.Round(receivableAmt2 * tRate3 / 100 / (1 - tRate3 / 100));
+                                if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                {
+                                    if (receivableAmt2 > 0)
+                                    {
+                                        fAMT3 = NminFeeAmt;
+                                    }
+                                }
+                                else if (fAMT3 > XmaxFeeAmt)
+                                {
+                                    fAMT3 = XmaxFeeAmt;
+                                }
+                                requestAdv3 = receivableAmt2 + fAMT3;
+                                if (requestAdv3 < maxAA3)
+                                {
+                                    realReceive3 = receivableAmt2;
+                                    lcFAMT3.Text = fAMT3.ToString("#,0");
+                                    TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                    TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                }
+                                else
+                                {
+                                    requestAdv3 = maxAA3;
+                                    fAMT3 = Math.Round(requestAdv3 * tRate3 / 100);
+                                    if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                    {
+                                        if (requestAdv3 > 0)
+                                        {
+                                            fAMT3 = NminFeeAmt;
+                                        }
+                                    }
+                                    else if (fAMT3 > XmaxFeeAmt)
+                                    {
+                                        fAMT3 = XmaxFeeAmt;
+                                    }
+                                    realReceive3 = requestAdv3 - fAMT3;
+                                    lcFAMT3.Text = fAMT3.ToString("#,0");
+                                    TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                    TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                }
+                            }
+                            else
+                            {
+                                TXRECEIVING3.Text = "0";
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    // Batch 1's cap is not above its minimum, so the whole wanted net goes to
+                    // batch 2. Batch 2 uses the same gross-up and the same split rules.
+                    TXRECEIVING1.Text = "0";
+                    if (maxAA2 > minAmt2)
+                    {
+                        fAMT2 = Math.Round(totalReceiveFee * tRate2 / 100 / (1 - tRate2 / 100));
+                        if (fAMT2 < NminFeeAmt && fAMT2 >= 0)
+                        {
+                            if (totalReceiveFee > 0)
+                            {
+                                fAMT2 = NminFeeAmt;
+                            }
+                        }
+                        else if (fAMT2 > XmaxFeeAmt)
+                        {
+                            fAMT2 = XmaxFeeAmt;
+                        }
+                        requestAdv2 = totalReceiveFee + fAMT2;
+                        if (requestAdv2 < maxAA2)
+                        {
+                            realReceive2 = totalReceiveFee;
+                            lcFAMT2.Text = fAMT2.ToString("#,0");
+                            TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
+                            TXRECEIVING2.Text = realReceive2.ToString("#,0");
+                            lcFAMT3.Text = "0";
+                            TXREQUESTADV3.Text = "0";
+                            TXRECEIVING3.Text = "0";
+                        }
+                        else
+                        {
+                            requestAdv2 = maxAA2;
+                            // When batch 2 is capped, its fee is a plain percentage of its cap.
+                            fAMT2 = Math.Round(requestAdv2 * tRate2 / 100);
+                            if (fAMT2 >= 0 && fAMT2 < NminFeeAmt)
+                            {
+                                if (requestAdv2 > 0)
+                                {
+                                    fAMT2 = NminFeeAmt;
+                                }
+                            }
+                            else if (fAMT2 > XmaxFeeAmt)
+                            {
+                                fAMT2 = XmaxFeeAmt;
+                            }
+                            realReceive2 = requestAdv2 - fAMT2;
+                            lcFAMT2.Text = fAMT2.ToString("#,0");
+                            TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
+                            TXRECEIVING2.Text = realReceive2.ToString("#,0");
+                            // Net still owed after batch 2, when batch 1 was skipped.
+                            var receivableAmt3 = Math.Round(totalReceiveFee - realReceive2);
+                            if (maxAA3 > minAmt3)
+                            {
+                                fAMT3 = Math.Round(receivableAmt3 * tRate3 / 100 / (1 - tRate3 / 100));
+                                if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                {
+                                    if (receivableAmt3 > 0)
+                                    {
+                                        fAMT3 = NminFeeAmt;
+                                    }
+                                }
+                                else if (fAMT3 > XmaxFeeAmt)
+                                {
+                                    fAMT3 = XmaxFeeAmt;
+                                }
+                                requestAdv3 = receivableAmt3 + fAMT3;
+                                if (requestAdv3 < maxAA3)
+                                {
+                                    realReceive3 = receivableAmt3;
+                                    lcFAMT3.Text = fAMT3.ToString("#,0");
+                                    TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                    TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                }
+                                else
+                                {
+                                    requestAdv3 = maxAA3;
+                                    fAMT3 = Math.Round(requestAdv3 * tRate3 / 100);
+                                    if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                    {
+                                        if (requestAdv3 > 0)
+                                        {
+                                            fAMT3 = NminFeeAmt;
+                                        }
+                                    }
+                                    else if (fAMT3 > XmaxFeeAmt)
+                                    {
+                                        fAMT3 = XmaxFeeAmt;
+                                    }
+                                    realReceive3 = requestAdv3 - fAMT3;
+                                    lcFAMT3.Text = fAMT3.ToString("#,0");
+                                    TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                    TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                }
+                            }
+                            else
+                            {
+                                TXRECEIVING3.Text = "0";
+                            }
+                        }
+                    }
+                    else
+                    {
+                        TXRECEIVING2.Text = "0";
+                        if (maxAA3 > minAmt3)
+                        {
+                            fAMT3 = Math.Round(totalReceiveFee * tRate3 / 100 / (1 - tRate3 / 100));
+                            if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                            {
+                                if (totalReceiveFee > 0)
+                                {
+                                    fAMT3 = NminFeeAmt;
+                                }
+                            }
+                            else if (fAMT3 > XmaxFeeAmt)
+                            {
+                                fAMT3 = XmaxFeeAmt;
+                            }
+                            requestAdv3 = totalReceiveFee + fAMT3;
+                            if (requestAdv3 < maxAA3)
+                            {
+                                realReceive3 = totalReceiveFee;
+                                lcFAMT3.Text = fAMT3.ToString("#,0");
+                                TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                            }
+                            else
+                            {
+                                // Batch 3 is capped and nothing further is carried.
+                                requestAdv3 = maxAA3;
+                                fAMT3 = Math.Round(requestAdv3 * tRate3 / 100);
+                                if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                {
+                                    if (requestAdv3 > 0)
+                                    {
+                                        fAMT3 = NminFeeAmt;
+                                    }
+                                }
+                                else if (fAMT3 > XmaxFeeAmt)
+                                {
+                                    fAMT3 = XmaxFeeAmt;
+                                }
+                                realReceive3 = requestAdv3 - fAMT3;
+                                lcFAMT3.Text = fAMT3.ToString("#,0");
+                                TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                            }
+                        }
+                        else
+                        {
+                            TXRECEIVING3.Text = "0";
+                        }
+                    }
+                }
+                // The totals add all three batches. A batch that was never reached adds 0, because
+                // its variables start at zero.
+                totalRequestAdv = requestAdv1 + requestAdv2 + requestAdv3;
+                totalFAmt = fAMT1 + fAMT2 + fAMT3;
+                lcTOTALFAMT3.Text = totalFAmt.ToString("#,0");
+                teTotalAdvance.Text = totalRequestAdv.ToString("#,0");
+                // The sum of the nets is written back into the field that was read as input. When
+                // the wanted amount is more than the three capped batches can pay, the field
+                // shrinks to what they cover.
+                TXTOTALRECEIVING.Text = (realReceive1 + realReceive2 + realReceive3).ToString("#,0");
+            }
+            catch (Exception ex)
+            {
+                // The error is logged and the method returns. Fields already written before the
+                // exception keep their new values, and the write-back below does not run.
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        /// <summary>
+        /// press Enter after input Total Advance Money
+        /// </summary>
+        private void autoFillInTotalAWAmount()
+        {
+            try
+            {
+                var NminFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MINFEEAMT"]);
+                // As in the net-based method, a zero maximum fee means no cap, and the fee minimum
+                // and maximum come from row 0.
+                var XmaxFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]) == 0 ? 1000000000.0 : Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]);
+                var totalAdvance = Convert.ToDouble(teTotalAdvance.Text);
+                var maxAA1 = Convert.ToDouble(lcMAXAAMT1.Text);
+                var maxAA2 = Convert.ToDouble(lcMAXAAMT2.Text);
+                var maxAA3 = Convert.ToDouble(lcMAXAAMT3.Text);
+                var tRate1 = Convert.ToDouble(_dataTable.Rows[0]["FEERATE"]) / DRATE * Convert.ToDouble(_dataTable.Rows[0]["DAYS"]);
+                var tRate2 = Convert.ToDouble(_dataTable.Rows[1]["FEERATE"]) / DRATE * Convert.ToDouble(_dataTable.Rows[1]["DAYS"]);
+                var tRate3 = Convert.ToDouble(_dataTable.Rows[2]["FEERATE"]) / DRATE * Convert.ToDouble(_dataTable.Rows[2]["DAYS"]);
+                double fAMT1 = 0;
+                double fAMT2 = 0;
+                double fAMT3 = 0;
+                double requestAdv1 = 0;
+                double requestAdv2 = 0;
+                double requestAdv3 = 0;
+                double realReceive1 = 0;
+                double realReceive2 = 0;
+                double realReceive3 = 0;
+                double totalRequestAdv = 0;
+                double totalFAmt = 0;
+                var minAmt1 = Convert.ToDouble(_dataTable.Rows[0]["ADVMINAMT"]);
+                var minAmt2 = Convert.ToDouble(_dataTable.Rows[1]["ADVMINAMT"]);
+                var minAmt3 = Convert.ToDouble(_dataTable.Rows[2]["ADVMINAMT"]);
+                // Row 0's DAYS gates batch 1 in this method only.
+                var loanDay = Convert.ToDouble(_dataTable.Rows[0]["DAYS"]);
+                var dayTour = Convert.ToDouble(_dataTable.Rows[0]["DAYS_DISPLAY"]);
+
+                // Batch 1 is used only when row 0's DAYS is positive as well as its cap being
+                // above its minimum. Otherwise the whole advance goes to batch 2.
+                if (maxAA1 > minAmt1 && loanDay > 0)
+                {
+                    // Here the typed amount is the gross request, so the fee is a plain percentage
+                    // rounded up. For example, 1,000,001 at tRate1 = 2 gives 20,000.02, which
+                    // becomes 20,001.
+                    fAMT1 = Math.Ceiling(totalAdvance * tRate1 / 100);
+                    if (dayTour > 0)
+                    {
+                        if (fAMT1 < NminFeeAmt && fAMT1 >= 0)
+                        {
+                            if (totalAdvance > 0)
+                            {
+                                fAMT1 = NminFeeAmt;
+                            }
+                        }
+                        else if (fAMT1 > XmaxFeeAmt)
+                        {
+                            fAMT1 = XmaxFeeAmt;
+                        }
+                    }
+                    else
+                    {
+                        fAMT1 = 0;
+                    }
+                    requestAdv1 = totalAdvance;
+                    if (requestAdv1 < maxAA1)
+                    {
+                        // The net can be negative when a minimum fee exceeds a small request. For
+                        // example, a request of 10,000 with a minimum fee of 50,000 gives -40,000.
+                        // Such a net is shown as 0 below, but the negative value still counts in
+                        // the totals.
+                        realReceive1 = Math.Round(requestAdv1 - fAMT1);
+                        // A zero or negative request shows a zero fee, even when the fee variable
+                        // holds a value.
+                        if (requestAdv1 > 0)
+                        {
+                            lcFAMT1.Text = fAMT1.ToString("#,0");
+                        }
+                        else
+                        {
+                            lcFAMT1.Text = "0";
+                        }
+                        TXREQUESTADV1.Text = requestAdv1.ToString("#,0");
+                        if (realReceive1 > 0)
+                        {
+                            TXRECEIVING1.Text = realReceive1.ToString("#,0");
+                        }
+                        else
+                        {
+                            TXRECEIVING1.Text = "0";
+                        }
+                        lcFAMT2.Text = "0";
+                        TXREQUESTADV2.Text = "0";
+                        TXRECEIVING2.Text = "0";
+                        lcFAMT3.Text = "0";
+                        TXREQUESTADV3.Text = "0";
+                        TXRECEIVING3.Text = "0";
+                    }
+                    else
+                    {
+                        requestAdv1 = maxAA1;
+                        // Capped batch 1 in the gross method also rounds its fee up, on the cap.
+                        fAMT1 = Math.Ceiling(requestAdv1 * tRate1 / 100);
+                        if (dayTour > 0)
+                        {
+                            if ((fAMT1 >= 0) && (fAMT1 < NminFeeAmt))
+                            {
+                                if (requestAdv1 > 0)
+                                {
+                                    fAMT1 = NminFeeAmt;
+                                }
+                            }
+                            else if (fAMT1 > XmaxFeeAmt)
+                            {
+                                fAMT1 = XmaxFeeAmt;
+                            }
+                        }
+                        else
+                        {
+                            fAMT1 = 0;
+                        }
+                        // Net for capped batch 1 is its cap minus its fee. It is not floored at
+                        // zero here.
+                        realReceive1 = requestAdv1 - fAMT1;
+                        lcFAMT1.Text = fAMT1.ToString("#,0");
+                        TXREQUESTADV1.Text = requestAdv1.ToString("#,0");
+                        TXRECEIVING1.Text = realReceive1.ToString("#,0");
+                        // The remainder here is a gross amount: the requested total minus batch
+                        // 1's request. For example, 1,500,000 with batch 1 capped at 1,000,000
+                        // leaves 500,000 for batch 2, and batch 2 charges its fee on that.
+                        var receivableAdv2 = Math.Round(totalAdvance - requestAdv1);
+                        if (maxAA2 > minAmt2)
+                        {
+                            fAMT2 = Math.Ceiling(receivableAdv2 * tRate2 / 100);
+                            if (fAMT2 < NminFeeAmt && fAMT2 >= 0)
+                            {
+                                if (receivableAdv2 > 0)
+                                {
+                                    fAMT2 = NminFeeAmt;
+                                }
+                            }
+                            else if (fAMT2 > XmaxFeeAmt)
+                            {
+                                fAMT2 = XmaxFeeAmt;
+                            }
+                            // Batch 2 takes the remainder itself as its request. If that is below
+                            // the cap, nothing is passed on to batch 3.
+                            requestAdv2 = receivableAdv2;
+                            if (requestAdv2 < maxAA2)
+                            {
+                                realReceive2 = requestAdv2 - fAMT2;
+                                if (requestAdv2 > 0)
+                                {
+                                    lcFAMT2.Text = fAMT2.ToString("#,0");
+                                }
+                                else
+                                {
+                                    lcFAMT2.Text = "0";
+                                }
+                                TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
+                                if (realReceive2 > 0)
+                                {
+                                    TXRECEIVING2.Text = realReceive2.ToString("#,0");
+                                }
+                                else
+                                {
+                                    TXRECEIVING2.Text = "0";
+                                }
+                                lcFAMT3.Text = "0";
+                                TXREQUESTADV3.Text = "0";
+                                TXRECEIVING3.Text = "0";
+                            }
+                            else
+                            {
+                                requestAdv2 = maxAA2;
+                                // Ceiling on the capped amount, like batch 1.
+                                fAMT2 = Math.Ceiling(requestAdv2 * tRate2 / 100);
+                                if (fAMT2 >= 0 && fAMT2 < NminFeeAmt)
+                                {
+                                    if (requestAdv2 > 0)
+                                    {
+                                        fAMT2 = NminFeeAmt;
+                                    }
+                                }
+                                else if (fAMT2 > XmaxFeeAmt)
+                                {
+                                    fAMT2 = XmaxFeeAmt;
+                                }
+                                realReceive2 = requestAdv2 - fAMT2;
+                                lcFAMT2.Text = fAMT2.ToString("#,0");
+                                TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
+                                TXRECEIVING2.Text = realReceive2.ToString("#,0");
+                                // The gross left after batch 2's cap is passed to batch 3
+                                // unchanged.
+                                var receivableAdv3 = Math.Round(receivableAdv2 - requestAdv2);
+                                if (maxAA3 > minAmt3)
+                                {
+                                    fAMT3 = Math.Ceiling(receivableAdv3 * tRate3 / 100);
+                                    if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                    {
+                                        if (receivableAdv3 > 0)
+                                        {
+                                            fAMT3 = NminFeeAmt;
+                                        }
+                                    }
+                                    else if (fAMT3 > XmaxFeeAmt)
+                                    {
+                                        fAMT3 = XmaxFeeAmt;
+                                    }
+                                    requestAdv3 = receivableAdv3;
+                                    if (requestAdv3 < maxAA3)
+                                    {
+                                        realReceive3 = requestAdv3 - fAMT3;
+                                        if (requestAdv3 > 0)
+                                        {
+                                            lcFAMT3.Text = fAMT3.ToString("#,0");
+                                        }
+                                        else
+                                        {
+                                            lcFAMT3.Text = "0";
+                                        }
+                                        TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                        if (realReceive3 > 0)
+                                        {
+                                            TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                        }
+                                        else
+                                        {
+                                            TXRECEIVING3.Text = "0";
+                                        }
+                                    }
+                                    else
+                                    {
+                                        // What exceeds batch 3's cap is dropped, and the total
+                                        // written back below shrinks to the sum of the capped
+                                        // requests.
+                                        requestAdv3 = maxAA3;
+                                        fAMT3 = Math.Ceiling(requestAdv3 * tRate3 / 100);
+                                        if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                        {
+                                            if (requestAdv3 > 0)
+                                            {
+                                                fAMT3 = NminFeeAmt;
+                                            }
+                                        }
+                                        else if (fAMT3 > XmaxFeeAmt)
+                                        {
+                                            fAMT3 = XmaxFeeAmt;
+                                        }
+                                        realReceive3 = requestAdv3 - fAMT3;
+                                        if (requestAdv3 > 0)
+                                        {
+                                            lcFAMT3.Text = fAMT3.ToString("#,0");
+                                        }
+                                        else
+                                        {
+                                            lcFAMT3.Text = "0";
+                                        }
+                                        TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                        if (realReceive3 > 0)
+                                        {
+                                            TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                        }
+                                        else
+                                        {
+                                            TXRECEIVING3.Text = "0";
+                                        }
+                                    }
+                                }
+                                else
+                                {
+                                    TXRECEIVING3.Text = "0";
+                                }
+                            }
+                        }
+                        else
+                        {
+                            // Batch 2 is skipped, so batch 1's gross remainder becomes batch 3's
+                            // request, charged at batch 3's rate.
+                            TXRECEIVING2.Text = "0";
+                            if (maxAA3 > minAmt3)
+                            {
+                                fAMT3 = Math.Ceiling(receivableAdv2 * tRate3 / 100);
+                                if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                {
+                                    if (receivableAdv2 > 0)
+                                    {
+                                        fAMT3 = NminFeeAmt;
+                                    }
+                                }
+                                else if (fAMT3 > XmaxFeeAmt)
+                                {
+                                    fAMT3 = XmaxFeeAmt;
+                                }
+                                requestAdv3 = receivableAdv2;
+                                if (requestAdv3 < maxAA3)
+                                {
+                                    realReceive3 = requestAdv3 - fAMT3;
+                                    if (requestAdv3 > 0)
+                                    {
+                                        lcFAMT3.Text = fAMT3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        lcFAMT3.Text = "0";
+                                    }
+                                    TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                    if (realReceive3 > 0)
+                                    {
+                                        TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        TXRECEIVING3.Text = "0";
+                                    }
+                                }
+                                else
+                                {
+                                    requestAdv3 = maxAA3;
+                                    fAMT3 = Math.Ceiling(requestAdv3 * tRate3 / 100);
+                                    if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                    {
+                                        if (requestAdv3 > 0)
+                                        {
+                                            fAMT3 = NminFeeAmt;
+                                        }
+                                    }
+                                    else if (fAMT3 > XmaxFeeAmt)
+                                    {
+                                        fAMT3 = XmaxFeeAmt;
+                                    }
+                                    realReceive3 = requestAdv3 - fAMT3;
+                                    if (requestAdv3 > 0)
+                                    {
+                                        lcFAMT3.Text = fAMT3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        lcFAMT3.Text = "0";
+                                    }
+                                    TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                    if (realReceive3 > 0)
+                                    {
+                                        TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        TXRECEIVING3.Text = "0";
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                TXRECEIVING3.Text = "0";
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    // Batch 1 is skipped, so the whole gross advance is offered to batch 2.
+                    TXRECEIVING1.Text = "0";
+                    if (maxAA2 > minAmt2)
+                    {
+                        fAMT2 = Math.Ceiling(totalAdvance * tRate2 / 100);
+                        if (fAMT2 < NminFeeAmt && fAMT2 >= 0)
+                        {
+                            if (totalAdvance > 0)
+                            {
+                                fAMT2 = NminFeeAmt;
+                            }
+                        }
+                        else if (fAMT2 > XmaxFeeAmt)
+                        {
+                            fAMT2 = XmaxFeeAmt;
+                        }
+                        requestAdv2 = totalAdvance;
+                        if (requestAdv2 < maxAA2)
+                        {
+                            realReceive2 = requestAdv2 - fAMT2;
+                            if (requestAdv2 > 0)
+                            {
+                                lcFAMT2.Text = fAMT2.ToString("#,0");
+                            }
+                            else
+                            {
+                                lcFAMT2.Text = "0";
+                            }
+                            TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
+                            if (realReceive2 > 0)
+                            {
+                                TXRECEIVING2.Text = realReceive2.ToString("#,0");
+                            }
+                            else
+                            {
+                                TXRECEIVING2.Text = "0";
+                            }
+                            lcFAMT3.Text = "0";
+                            TXREQUESTADV3.Text = "0";
+                            TXRECEIVING3.Text = "0";
+                        }
+                        else
+                        {
+                            requestAdv2 = maxAA2;
+                            // Batch 2 is the first batch used here, and it is capped.
+                            fAMT2 = Math.Ceiling(requestAdv2 * tRate2 / 100);
+                            if (fAMT2 >= 0 && fAMT2 < NminFeeAmt)
+                            {
+                                if (requestAdv2 > 0)
+                                {
+                                    fAMT2 = NminFeeAmt;
+                                }
+                            }
+                            else if (fAMT2 > XmaxFeeAmt)
+                            {
+                                fAMT2 = XmaxFeeAmt;
+                            }
+                            realReceive2 = requestAdv2 - fAMT2;
+                            lcFAMT2.Text = fAMT2.ToString("#,0");
+                            TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
+                            TXRECEIVING2.Text = realReceive2.ToString("#,0");
+                            // Gross left for batch 3 after batch 2's cap.
+                            var receivableAdv3 = Math.Round(totalAdvance - requestAdv2);
+                            if (maxAA3 > minAmt3)
+                            {
+                                fAMT3 = Math.Ceiling(receivableAdv3 * tRate3 / 100);
+                                if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                {
+                                    if (receivableAdv3 > 0)
+                                    {
+                                        fAMT3 = NminFeeAmt;
+                                    }
+                                }
+                                else if (fAMT3 > XmaxFeeAmt)
+                                {
+                                    fAMT3 = XmaxFeeAmt;
+                                }
+                                requestAdv3 = receivableAdv3;
+                                if (requestAdv3 < maxAA3)
+                                {
+                                    realReceive3 = requestAdv3 - fAMT3;
+                                    if (requestAdv3 > 0)
+                                    {
+                                        lcFAMT3.Text = fAMT3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        lcFAMT3.Text = "0";
+                                    }
+                                    TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                    if (realReceive3 > 0)
+                                    {
+                                        TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        TXRECEIVING3.Text = "0";
+                                    }
+                                }
+                                else
+                                {
+                                    requestAdv3 = maxAA3;
+                                    fAMT3 = Math.Ceiling(requestAdv3 * tRate3 / 100);
+                                    if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                    {
+                                        if (requestAdv3 > 0)
+                                        {
+                                            fAMT3 = NminFeeAmt;
+                                        }
+                                    }
+                                    else if (fAMT3 > XmaxFeeAmt)
+                                    {
+                                        fAMT3 = XmaxFeeAmt;
+                                    }
+                                    realReceive3 = requestAdv3 - fAMT3;
+                                    if (requestAdv3 > 0)
+                                    {
+                                        lcFAMT3.Text = fAMT3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        lcFAMT3.Text = "0";
+                                    }
+                                    TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                    if (realReceive3 > 0)
+                                    {
+                                        TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                    }
+                                    else
+                                    {
+                                        TXRECEIVING3.Text = "0";
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                TXRECEIVING3.Text = "0";
+                            }
+                        }
+                    }
+                    else
+                    {
+                        TXRECEIVING2.Text = "0";
+                        if (maxAA3 > minAmt3)
+                        {
+                            // Batches 1 and 2 are both skipped, so batch 3 alone takes the whole
+                            // gross advance.
+                            fAMT3 = Math.Ceiling(totalAdvance * tRate3 / 100);
+                            if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                            {
+                                if (totalAdvance > 0)
+                                {
+                                    fAMT3 = NminFeeAmt;
+                                }
+                            }
+                            else if (fAMT3 > XmaxFeeAmt)
+                            {
+                                fAMT3 = XmaxFeeAmt;
+                            }
+                            requestAdv3 = totalAdvance;
+                            if (requestAdv3 < maxAA3)
+                            {
+                                realReceive3 = requestAdv3 - fAMT3;
+                                if (requestAdv3 > 0)
+                                {
+                                    lcFAMT3.Text = fAMT3.ToString("#,0");
+                                }
+                                else
+                                {
+                                    lcFAMT3.Text = "0";
+                                }
+                                TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                if (realReceive3 > 0)
+                                {
+                                    TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                }
+                                else
+                                {
+                                    TXRECEIVING3.Text = "0";
+                                }
+                            }
+                            else
+                            {
+                                requestAdv3 = maxAA3;
+                                fAMT3 = Math.Ceiling(requestAdv3 * tRate3 / 100);
+                                if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                {
+                                    if (requestAdv3 > 0)
+                                    {
+                                        fAMT3 = NminFeeAmt;
+                                    }
+                                }
+                                else if (fAMT3 > XmaxFeeAmt)
+                                {
+                                    fAMT3 = XmaxFeeAmt;
+                                }
+                                realReceive3 = requestAdv3 - fAMT3;
+                                if (requestAdv3 > 0)
+                                {
+                                    lcFAMT3.Text = fAMT3.ToString("#,0");
+                                }
+                                else
+                                {
+                                    lcFAMT3.Text = "0";
+                                }
+                                TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
+                                if (realReceive3 > 0)
+                                {
+                                    TXRECEIVING3.Text = realReceive3.ToString("#,0");
+                                }
+                                else
+                                {
+                                    TXRECEIVING3.Text = "0";
+                                }
+                            }
+                        }
+                        else
+                        {
+                            TXRECEIVING3.Text = "0";
+                        }
+                    }
+                }
+                double receivingAW = 0;
+                // The requested total is rebuilt from what the batches actually took. It can come
+                // out smaller than what was typed when the caps run out.
+                totalAdvance = requestAdv1 + requestAdv2 + requestAdv3;
+                // Despite its name, totalRequestAdv holds the sum of the three fees here.
+                totalRequestAdv = fAMT1 + fAMT2 + fAMT3;
+                receivingAW = totalAdvance - totalRequestAdv;
+                // With no advance, the fee total shows 0, even if a fee variable is not zero.
+                if (totalAdvance > 0)
+                {
+                    lcTOTALFAMT3.Text = totalRequestAdv.ToString("#,0");
+                }
+                else
+                {
+                    lcTOTALFAMT3.Text = "0";
+                }
+                // Writing the sum back replaces the typed amount. Running the method again on the
+                // result gives the same split.
+                teTotalAdvance.Text = totalAdvance.ToString("#,0");
+                // A total net of zero or below, for instance when minimum fees exceed the
+                // requests, is displayed as 0.
+                if (receivingAW > 0)
+                {
+                    TXTOTALRECEIVING.Text = receivingAW.ToString("#,0");
+                }
+                else
+                {
+                    TXTOTALRECEIVING.Text = "0";
+                }
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        #region Buil-In Code
+        /// <summary>
+        /// Load
+        /// </summary>
+        /// <param name="e"></param>
+        protected override void OnLoad(EventArgs e)
+        {
+            // The presenter is told the view is ready before any lookups are filled, and the
+            // custody code control is assigned before the account lookup reads CurrentCustodyCode.
+            _presenter.OnViewReady();
+            CustodyCodeControl = teCustodyCode;
+            CreateLookUpEditAccount(CurrentCustodyCode, GetAccounts(CurrentCustodyCode), lueSubAccount);
+            teCustodyCode.Focus();
+
+            // The history filter starts as the last seven days up to today's date from
+            // GetCurrentDate.
+            deFromDate.DateTime = GetCurrentDate().AddDays(-7);
+            deToDate.DateTime = GetCurrentDate();
+            CreateLookupEditChanel(lueChanel, true);
+            CreateLookupEditStatus(lueStatus, true);
+            // The base load runs only after the lookups and dates are set, so anything it triggers
+            // sees them filled. The advance info is fetched after it.
+            base.OnLoad(e);
+            GetCashInAdvanceInfo();
+            boolProcess = false;
+            // Every history grid column header gets the same background colour.
+            foreach (GridColumn gridColumn in gvAdvancedHistory.Columns)
+            {
+                gridColumn.AppearanceHeader.BackColor = System.Drawing.Color.FromArgb(79, 96, 126);
+            }
+            // UI setup runs last, after the data and grid styling are in place.
+            setupUI();
+        }
+        #endregion
+    }
+
+    public partial class Advanced : GridExportControl, IAdvanced, ISmartPartInfoProvider
+    {
+        /// <summary>
+        /// Loads the "AD"/"ADSTATUS" code list into the editor, keyed by CDVAL and showing
+        /// CDCONTENT. A default is set on LSTODR only when an "all" entry is requested.
+        /// </summary>
+        void CreateLookupEditStatus(LookUpEdit lookUpEdit, bool allowAddConditionAll)
+        {
+            var ds = _presenter.GetAllCode("AD", "ADSTATUS");
+            var lookUpEditValue = CreateLookUpEdit(ds.Tables[0], lookUpEdit.Properties, null, true, allowAddConditionAll);
+            lookUpEditValue.KeyField = "CDVAL";
+            lookUpEditValue.DisplayField = "CDCONTENT";
+            if (allowAddConditionAll)
+            {
+                SetLookUpEditDefaultValue(lookUpEdit, lookUpEditValue, "LSTODR", -1);
+            }
+        }
+
+        void CreateLookupEditChanel(LookUpEdit lookUpEdit, bool allowAddConditionAll)
+        {
+            var ds = _presenter.GetAllCode("SA", "VIA");
+            // LIKE without a wildcard is an exact match here, so only the row whose CDVAL is
+            // exactly 'A' is dropped from the channel list.
+            var dv = new DataView(ds.Tables[0]) { RowFilter = "CDVAL NOT LIKE 'A'" };
+            var lookUpEditValue = CreateLookUpEdit(dv.ToTable(), lookUpEdit.Properties, null, true, allowAddConditionAll);
+            lookUpEditValue.KeyField = "CDVAL";
+            lookUpEditValue.DisplayField = "CDCONTENT";
+            // The default on LSTODR is -1 when an "all" entry is added and 0 when it is not.
+            if (allowAddConditionAll)
+            {
+                SetLookUpEditDefaultValue(lookUpEdit, lookUpEditValue, "LSTODR", -1);
+            }
+            else
+            {
+                SetLookUpEditDefaultValue(lookUpEdit, lookUpEditValue, "LSTODR", 0);
+            }
+        }
+
+        protected override void OnBackgroundWorkerDoWork(object sender, DoWorkEventArgs e)
+        {
+            // Invoke runs this delegate on the control's thread and waits for it, so e.Result is
+            // set before DoWork returns. The history query reads the fields captured in
+            // ValidateSearchConditions.
+            MethodInvoker methodInvoker = delegate 
+            { 
+                e.Result = _presenter.GetShowHistory(_subAccount , _custodyCode, "%%", _fromDate, _toDate, "%%"); 
+            };
+
+            try
+            {
+                // An exception thrown inside the delegate comes back through Invoke and is logged
+                // here. e.Result then stays null, and the grid is emptied on completion.
+                Invoke(methodInvoker);
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        protected override void OnBackgroundWorkerRunCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            gcAdvancedHistory.DataSource = e.Result;
+            base.OnBackgroundWorkerRunCompleted(sender, e);
+        }
+
+        protected override bool ValidateSearchConditions()
+        {
+            // These fields are what the background query reads. Dates go to the presenter as
+            // dd/MM/yyyy text.
+            _custodyCode = teCustodyCode.EditValue.ToString();
+            _subAccount = lueSubAccount.EditValue.ToString();
+            _fromDate = deFromDate.DateTime.ToString("dd/MM/yyyy");
+            _toDate = deToDate.DateTime.ToString("dd/MM/yyyy");
+            if (ValidCustodyCode(teCustodyCode))
+            {
+                if (lueSubAccount.EditValue == null) return false;
+                if (deFromDate.DateTime > deToDate.DateTime)
+                {
+                    XtraMessageBox.Show(
+                        Messages.GetMessage("VALIDATION_DATETIME"),
+                        Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    deFromDate.Focus();
+                    return false;
+                }
+                return true;
+            }
+            else
+            {
+                teCustodyCode.Focus();
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// The unbound column shows the zero-based index of the row in the data source.
+        /// </summary>
+        void gvAdvancedHistory_CustomUnboundColumnData(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDataEventArgs e)
+        {
+            if (e.IsGetData)
+                e.Value = e.ListSourceRowIndex;
+        }
+
+        /// <summary>
+        /// Only an enabled box is range-checked. Its value must be above 0 and no more than the
+        /// summed maximum. For example, 5,000,000 against a total of 4,800,000 fails.
+        /// </summary>
+        private bool ValidAdvance(TextBox te)
+        {
+            try
+            {
+                double advanceValue = Convert.ToDouble(te.Text);
+                double totalMaxAdvableAmount = Convert.ToDouble(lcSumMAXAAMT.Text);
+                if (te.Enabled)
+                {
+                    if (advanceValue <= 0)
+                        return false;
+                    if (advanceValue > totalMaxAdvableAmount)
+                        return false;
+                }
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+            return true;
+        }
+
+        private void simpleButton2_Click(object sender, EventArgs e)
+        {
+            gvAdvancedHistory.BestFitColumns();
+            ExportToXLS();
+        }
+
+        protected override void OnCustodyCodeValidated(object sender, EventArgs e)
+        {
+            base.OnCustodyCodeValidated(sender, e);
+        }
+
+        protected override void OnCustodyCodeValidating(object sender, CancelEventArgs e)
+        {
+            base.OnCustodyCodeValidating(sender, e);
+        }
+
+        protected override DataSet GetAccounts(string custodyCode)
+        {
+            DataSet ds = null;
+            try
+            {
+                this.lueSubAccount.Enabled = true;
+                ds = new DataSet("ACCOUNT");
+                // On failure the error is logged and null is returned.
+                ds = _presenter.GetSubAccounts(custodyCode, this.TellerId, this.Role, "4");
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error("::GetAccounts::", ex);
+            }
+            return ds;
+        }
+
+        protected override void OnCustodyCodeEnter(object sender, EventArgs e)
+        {
+            base.OnCustodyCodeEnter(sender, e);
+        }
+
+        /// <summary>
+        /// Order matters here. Cancel first zeroes every entry, then the reload fills the requests
+        /// with the new maxima and sets DRATE, and setupUI needs that fresh _dataTable and DRATE.
+        /// </summary>
+        private void lueSubAccount_EditValueChanged(object sender, EventArgs e)
+        {
+            DevExpress.XtraEditors.LookUpEdit lookUpEdit = sender as DevExpress.XtraEditors.LookUpEdit;
+            if (lookUpEdit == null || lookUpEdit.EditValue == null)
+                return;
+            sbCancel_Click(null, null);
+            this.GetCashInAdvanceInfo();
+            this.setupUI();
+        }
+
+        /// <summary>
+        /// Rows 2 to 4 of tlpMain hold the three settlement days. A row is collapsed with height 0
+        /// and its controls hidden, or shown at height 30.
+        /// </summary>
+        private void setupUI()
+        {
+            try
+            {
+                // The first day is hidden only when v_rcvcashtime is "DN" and the first due date
+                // equals v_currdate. Both sides are compared as dd/MM/yyyy text, so the two
+                // formats must match.
+                if (v_rcvcashtime == "DN" && 
+                    Convert.ToDateTime(_dataTable.Rows[0]["DUEDATE"]).ToString("dd/MM/yyyy") == v_currdate)
+                {
+                    tlpMain.RowStyles[2].Height = 0;
+                    lcTXDATE1.Visible = false;
+                    lcAMT1.Visible = false;
+                    lcAAMT1.Visible = false;
+                    lcMAXAAMT1.Visible = false;
+                    TXREQUESTADV1.Visible = false;
+                    lcFAMT1.Visible = false;
+                    TXRECEIVING1.Visible = false;
+                    lcDay1.Visible = false;
+                }
+                else
+                {
+                    tlpMain.RowStyles[2].Height = 30;
+                    lcTXDATE1.Visible = true;
+                    lcAMT1.Visible = true;
+                    lcAAMT1.Visible = true;
+                    lcMAXAAMT1.Visible = true;
+                    TXREQUESTADV1.Visible = true;
+                    lcFAMT1.Visible = true;
+                    TXRECEIVING1.Visible = true;
+                    lcDay1.Visible = true;
+                }
+
+                // The second day is shown only when v_paymentcycle is 1 or more, and the third
+                // only when it is 2 or more. A cycle of 0 shows only the first day.
+                if (Convert.ToInt32(v_paymentcycle) < Convert.ToInt32("1"))
+                {
+                    tlpMain.RowStyles[3].Height = 0;
+                    lcTXDATE2.Visible = false;
+                    lcAMT2.Visible = false;
+                    lcAAMT2.Visible = false;
+                    lcMAXAAMT2.Visible = false;
+                    TXREQUESTADV2.Visible = false;
+                    lcFAMT2.Visible = false;
+                    TXRECEIVING2.Visible = false;
+                    lcDay2.Visible = false;
+                }
+                else
+                {
+                    tlpMain.RowStyles[3].Height = 30;
+                    lcTXDATE2.Visible = true;
+                    lcAMT2.Visible = true;
+                    lcAAMT2.Visible = true;
+                    lcMAXAAMT2.Visible = true;
+                    TXREQUESTADV2.Visible = true;
+                    lcFAMT2.Visible = true;
+                    TXRECEIVING2.Visible = true;
+                    lcDay2.Visible = true;
+                }
+
+                if (Convert.ToInt32(v_paymentcycle) < Convert.ToInt32("2"))
+                {
+                    tlpMain.RowStyles[4].Height = 0;
+                    lcTXDATE3.Visible = false;
+                    lcAMT3.Visible = false;
+                    lcAAMT3.Visible = false;
+                    lcMAXAAMT3.Visible = false;
+                    TXREQUESTADV3.Visible = false;
+                    lcFAMT3.Visible = false;
+                    TXRECEIVING3.Visible = false;
+                    lcDay3.Visible = false;
+                }
+                else
+                {
+                    tlpMain.RowStyles[4].Height = 30;
+                    lcTXDATE3.Visible = true;
+                    lcAMT3.Visible = true;
+                    lcAAMT3.Visible = true;
+                    lcMAXAAMT3.Visible = true;
+                    TXREQUESTADV3.Visible = true;
+                    lcFAMT3.Visible = true;
+                    TXRECEIVING3.Visible = true;
+                    lcDay3.Visible = true;
+                }
+                if (_dataTable != null)
+                {
+                    if (_dataTable.Rows.Count > 0)
+                    {
+                        // The fee label shows FEERATE / DRATE rounded to 3 decimals. For example,
+                        // 18 / 360 gives "(7)=0.05%*(6)*(9)". A DRATE of 0 gives Infinity on
+                        // doubles rather than an exception.
+                        labelControl16.Text = "(7)=" + Math.Round(Convert.ToDouble(_dataTable.Rows[0]["FEERATE"]) / DRATE, 3) + "%*(6)*(9)";
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        public ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
+        {
+            return this.xtraWindowSmartPartInfo1;
+        }
+
+        /// <summary>
+        /// Rows 0, 1 and 2 of the result feed settlement days 1, 2 and 3, and at least three rows
+        /// are read. Any exception is logged, and the fields already written keep their new values.
+        /// </summary>
+        private void GetCashInAdvanceInfo()
+        {
+            try
+            {
+                _dataTable = _presenter.GetCashInAdvanceInfo(lueSubAccount.EditValue.ToString());
+                this.lcAAMT1.Text = GetAndValidData(_dataTable, "AAMT", 0, "n0");
+                this.lcAAMT2.Text = GetAndValidData(_dataTable, "AAMT", 1, "n0");
+                this.lcAAMT3.Text = GetAndValidData(_dataTable, "AAMT", 2, "n0");
+                // The sums parse the "n0" label text back with the current culture. A missing
+                // column yields "-", which ToDecimal rejects, so the load stops at the catch.
+                this.lcSumAAMT.Text = (Convert.ToDecimal(this.lcAAMT1.Text) + Convert.ToDecimal(this.lcAAMT2.Text) + Convert.ToDecimal(this.lcAAMT3.Text)).ToString("n0");
+
+                this.lcAMT1.Text = GetAndValidData(_dataTable, "AMT", 0, "n0");
+                this.lcAMT2.Text = GetAndValidData(_dataTable, "AMT", 1, "n0");
+                this.lcAMT3.Text = GetAndValidData(_dataTable, "AMT", 2, "n0");
+                this.lcSumAMT.Text = (Convert.ToDecimal(this.lcAMT1.Text) + Convert.ToDecimal(this.lcAMT2.Text) + Convert.ToDecimal(this.lcAMT3.Text)).ToString("n0");
+
+                this.lcMAXAAMT1.Text = GetAndValidData(_dataTable, "MAXAAMT", 0, "n0");
+                this.lcMAXAAMT2.Text = GetAndValidData(_dataTable, "MAXAAMT", 1, "n0");
+                this.lcMAXAAMT3.Text = GetAndValidData(_dataTable, "MAXAAMT", 2, "n0");
+                this.lcSumMAXAAMT.Text = (Convert.ToDecimal(this.lcMAXAAMT1.Text) + Convert.ToDecimal(this.lcMAXAAMT2.Text) + Convert.ToDecimal(this.lcMAXAAMT3.Text)).ToString("n0");
+
+                this.lcTXDATE1.Text = Convert.ToDateTime(_dataTable.Rows[0]["TXDATE"]).ToString("dd/MM/yyyy");
+                this.lcTXDATE2.Text = Convert.ToDateTime(_dataTable.Rows[1]["TXDATE"]).ToString("dd/MM/yyyy");
+                this.lcTXDATE3.Text = Convert.ToDateTime(_dataTable.Rows[2]["TXDATE"]).ToString("dd/MM/yyyy");
+
+                this.lcDay1.Text = GetAndValidData(_dataTable, "DAYS_DISPLAY", 0, "n0");
+                this.lcDay2.Text = GetAndValidData(_dataTable, "DAYS_DISPLAY", 1, "n0");
+                this.lcDay3.Text = GetAndValidData(_dataTable, "DAYS_DISPLAY", 2, "n0");
+
+                // Programmatic writes to the request boxes are kept between raising and lowering
+                // these flags, the same way sbCancel_Click does it.
+                TXREQUESTADV1IsChanged = true;
+                TXREQUESTADV2IsChanged = true;
+                TXREQUESTADV3IsChanged = true;
+                // Each request starts at that day's maximum, and the total starts at the summed
+                // maximum.
+                this.TXREQUESTADV1.Text = lcMAXAAMT1.Text;
+                this.TXREQUESTADV2.Text = lcMAXAAMT2.Text;
+                this.TXREQUESTADV3.Text = lcMAXAAMT3.Text;
+                TXREQUESTADV1IsChanged = false;
+                TXREQUESTADV2IsChanged = false;
+                TXREQUESTADV3IsChanged = false;
+
+                teTotalAdvance.Text = lcSumMAXAAMT.Text;
+
+                // Zero formatted with "n0" is always "0", so Confirm is disabled only when all
+                // three maxima are zero.
+                if (lcMAXAAMT1.Text.Equals("0") && lcMAXAAMT2.Text.Equals("0") && lcMAXAAMT3.Text.Equals("0"))
+                {
+                    sbConfirm.Enabled = false;
+                }
+                else
+                {
+                    sbConfirm.Enabled = true;
+                }
+
+                _corebank = _dataTable.Rows[0]["COREBANK"].ToString();
+
+                sbConfirm.Visible = true;
+                sbCancel.Visible = true;
+                lcAutoAdvance.Text = "+ Thời gian đặt lệnh ứng trước trong ngày bắt đầu từ 8h00 đến 16h30.";
+                // DRATE is read through the "n0" formatter, so it is rounded to a whole number
+                // before use. It must be set before setupUI builds the fee label.
+                DRATE = Convert.ToDouble(GetAndValidData(_dataTable, "DRATE", 0, "n0"));
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        /// <summary>
+        /// A numeric cell is reformatted, so "1234567.4" with "n0" gives "1,234,567" in en-US. A
+        /// non-numeric cell is returned as is, and DBNull gives "". A missing column gives "-". Row
+        /// i must exist.
+        /// </summary>
+        private String GetAndValidData(DataTable dt, String fieldName, int i, String format)
+        {
+            if (dt.Columns.Contains(fieldName))
+            {
+                decimal tmp = 0;
+                if (decimal.TryParse(dt.Rows[i][fieldName].ToString(), out tmp))
+                    return tmp.ToString(format);
+
+                return dt.Rows[i][fieldName].ToString();
+            }
+            else
+            {
+                return "-";
+            }
+        }
+
+        /// <summary>
+        /// Zeroes every entry, fee and total field. It is also called with null arguments when the
+        /// sub-account changes.
+        /// </summary>
+        private void sbCancel_Click(object sender, EventArgs e)
+        {
+            TXREQUESTADV1IsChanged = true;
+            TXREQUESTADV2IsChanged = true;
+            TXREQUESTADV3IsChanged = true;
+            TXRECEIVING1IsChanged = true;
+            TXRECEIVING2IsChanged = true;
+            TXRECEIVING3IsChanged = true;
+            teTotalAdvanceIsChanged = true;
+            TXTOTALRECEIVINGIsChanged = true;
+            this.TXREQUESTADV1.Text = "0";
+            this.TXREQUESTADV2.Text = "0";
+            this.TXREQUESTADV3.Text = "0";
+            this.TXRECEIVING1.Text = "0";
+            this.TXRECEIVING2.Text = "0";
+            this.TXRECEIVING3.Text = "0";
+            this.lcFAMT1.Text = "0";
+            this.lcFAMT2.Text = "0";
+            this.lcFAMT3.Text = "0";
+            this.lcTOTALFAMT3.Text = "0";
+            this.teTotalAdvance.Text = "0";
+            this.TXTOTALRECEIVING.Text = "0";
+            TXREQUESTADV1IsChanged = false;
+            TXREQUESTADV2IsChanged = false;
+            TXREQUESTADV3IsChanged = false;
+            TXRECEIVING1IsChanged = false;
+            TXRECEIVING2IsChanged = false;
+            TXRECEIVING3IsChanged = false;
+            teTotalAdvanceIsChanged = false;
+            TXTOTALRECEIVINGIsChanged = false;
+        }
+
+        private void ClearData()
+        {
+        }
+
+        private void sbConfirm_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The checks run in this order: permission type ("NONE" stops here), total advance
+                // above 0, total receiving above 0, server trading-time check, per-day receiving,
+                // range, allocation, and then the challenge.
+                GetValidationType("ADWINPUT", CustomerId.ToString());
+                int authType;
+                authType = base.authType("ORDINPUT");
+                string resultType = _validationType.Rows[0]["RESULT"].ToString();
+                if (resultType.Equals("NONE"))
+                {
+                    XtraMessageBox.Show(
+                        Messages.GetMessage("NotRegister"),
+                        "",
+                        MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
+
+                // These parse with the current culture. Text that is not numeric throws and ends
+                // the confirm in the catch.
+                if (Convert.ToDouble(this.teTotalAdvance.Text) <= 0)
+                {
+                    XtraMessageBox.Show(
+                        Messages.GetMessage("AdvanceAmountError_Less0"),
+                        "",
+                        MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
+                if (Convert.ToDouble(this.TXTOTALRECEIVING.Text) <= 0)
+                {
+                    XtraMessageBox.Show(
+                        Messages.GetMessage("ReceiveAmountError_Less0"),
+                        "",
+                        MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
+
+                string result = string.Empty;
+                string message = string.Empty;
+                // The server reports a result of "0" when input is allowed now. Any other result
+                // shows its message and stops.
+                _presenter.OnCheckTranTime("ADWINPUT", out result, out message);
+                if (result != "0")
+                {
+                    XtraMessageBox.Show(
+                            message,
+                            "",
+                            MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
+
+                string requestadv1Amt = string.IsNullOrEmpty(TXREQUESTADV1.Text) ? "0" : TXREQUESTADV1.Text;
+                string receiving1 = string.IsNullOrEmpty(TXRECEIVING1.Text) ? "0" : TXRECEIVING1.Text;
+
+                string requestadv2Amt = string.IsNullOrEmpty(TXREQUESTADV2.Text) ? "0" : TXREQUESTADV2.Text;
+                string receiving2 = string.IsNullOrEmpty(TXRECEIVING2.Text) ? "0" : TXRECEIVING2.Text;
+
+                string requestadv3Amt = string.IsNullOrEmpty(TXREQUESTADV3.Text) ? "0" : TXREQUESTADV3.Text;
+                string receiving3 = string.IsNullOrEmpty(TXRECEIVING3.Text) ? "0" : TXRECEIVING3.Text;
+
+
+                // A day with a requested advance must also have a non-zero received amount. An
+                // empty box counts as "0".
+                if ((Convert.ToDouble(requestadv1Amt) > 0 && Convert.ToDouble(receiving1) == 0) ||
+                    (Convert.ToDouble(requestadv2Amt) > 0 && Convert.ToDouble(receiving2) == 0) ||
+                    (Convert.ToDouble(requestadv3Amt) > 0 && Convert.ToDouble(receiving3) == 0))
+                {
+                    XtraMessageBox.Show(
+                        Messages.GetMessage("VALIDATION_RECEIVE_MONEY_ADVANCE"),
+                        "",
+                        MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
+                if (ValidAdvance(teTotalAdvance))
+                {
+                    // The total is sent as a plain integer without separators. "###0" rounds, so
+                    // 4,800,000.6 becomes "4800001".
+                    DataTable table = _presenter.GetAllocateAdvancePayment(
+                        this.lueSubAccount.EditValue.ToString(),
+                        Convert.ToDouble(teTotalAdvance.Text).ToString("###0"));
+                    string amt1 = "0";
+                    string amt2 = "0";
+                    string amt3 = "0";
+
+                    string txdate1 = this.lcTXDATE1.Text;
+                    string txdate2 = this.lcTXDATE2.Text;
+                    string txdate3 = this.lcTXDATE3.Text;
+
+                    string claerDate1 = "-";
+                    string claerDate2 = "-";
+                    string claerDate3 = "-";
+
+                    string aAmt1 = "-";
+                    string aAmt2 = "-";
+                    string aAmt3 = "-";
+
+                    string amAmt1 = "-";
+                    string amAmt2 = "-";
+                    string amAmt3 = "-";
+
+                    string sumAmount = null;
+
+                    // Allocation rows are matched to the screen days by comparing TXDATE's raw
+                    // text with the dd/MM/yyyy label text. A day with no match keeps "0" and "-".
+                    for (int i = 0; i < table.Rows.Count; i++)
+                    {
+                        if (table.Rows[i]["TXDATE"].ToString().Equals(this.lcTXDATE1.Text))
+                        {
+                            amt1 = Convert.ToDouble(table.Rows[i]["AMT"]).ToString("n0");
+                            claerDate1 = Convert.ToDateTime(table.Rows[i]["CLEARDATE"]).ToString("dd/MM/yyyy");
+                            txdate1 = Convert.ToDateTime(table.Rows[i]["TXDATE"]).ToString("dd/MM/yyyy");
+                            aAmt1 = Convert.ToDouble(table.Rows[i]["AAMT"]).ToString("n0");
+                            amAmt1 = lcAMT1.Text;
+                        }
+
+                        if (table.Rows[i]["TXDATE"].ToString().Equals(this.lcTXDATE2.Text))
+                        {
+                            amt2 = Convert.ToDouble(table.Rows[i]["AMT"]).ToString("n0");
+                            claerDate2 = Convert.ToDateTime(table.Rows[i]["CLEARDATE"]).ToString("dd/MM/yyyy");
+                            txdate2 = Convert.ToDateTime(table.Rows[i]["TXDATE"]).ToString("dd/MM/yyyy");
+                            aAmt2 = Convert.ToDouble(table.Rows[i]["AAMT"]).ToString("n0");
+                            amAmt2 = lcAMT2.Text;
+                        }
+
+                        if (table.Rows[i]["TXDATE"].ToString().Equals(this.lcTXDATE3.Text))
+                        {
+                            amt3 = Convert.ToDouble(table.Rows[i]["AMT"]).ToString("n0");
+                            claerDate3 = Convert.ToDateTime(table.Rows[i]["CLEARDATE"]).ToString("dd/MM/yyyy");
+                            txdate3 = Convert.ToDateTime(table.Rows[i]["TXDATE"]).ToString("dd/MM/yyyy");
+                            aAmt3 = Convert.ToDouble(table.Rows[i]["AAMT"]).ToString("n0");
+                            amAmt3 = lcAMT3.Text;
+                        }
+
+                        // A row whose TXDATE is "FEE" carries the fee amount rather than a
+                        // settlement day.
+                        if (table.Rows[i]["TXDATE"].ToString().Equals("FEE"))
+                        {
+                            string fee = Convert.ToDouble(table.Rows[i]["AMT"]).ToString("n0");
+                        }
+                    }
+
+                    // This adds the three allocated amounts. For example, 1,000,000 + 2,000,000 +
+                    // 0 becomes "3,000,000".
+                    sumAmount = (Convert.ToDouble(amt1) + Convert.ToDouble(amt2) + Convert.ToDouble(amt3)).ToString("n0");
+
+                    // A new id is made for every confirm. The same id goes to the challenge
+                    // request and to the confirm form.
+                    string transactionId = Guid.NewGuid().ToString();
+
+                    // A challenge is requested for every validation type except "PASS". MATRIX
+                    // keeps the first challenge question, and other types are marked "TOKEN".
+                    if (!resultType.Equals("PASS"))
+                    {
+                        GetTokenProfile(_tokenid.ToString());
+                        IList<ValidationChallenge> vc;
+                        if (_tokenProfle != null)
+                        {
+                            vc = _presenter.InitValidation(_tokenid.ToString(), _tokenProfle.defaultChannel.channel, transactionId, string.Empty);
+                            if (vc == null)
+                            {
+                                XtraMessageBox.Show(
+                                    Messages.GetMessage("CantCreateToken"),
+                                    Messages.GetMessage("ERROR"),
+                                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                                return;
+                            }
+                            if (resultType.Equals("MATRIX"))
+                            {
+                                _matrixNumber = vc[0].challengeQuestion;
+                            }
+                            else
+                            {
+                                _matrixNumber = "TOKEN";
+                            }
+                        }
+                    }
+
+                    //Update Due Date
+                    string dueDate0 = Convert.ToDateTime(_dataTable.Rows[0]["DUEDATE"]).ToString("dd/MM/yyyy");
+                    string dueDate1 = Convert.ToDateTime(_dataTable.Rows[1]["DUEDATE"]).ToString("dd/MM/yyyy");
+                    string dueDate2 = Convert.ToDateTime(_dataTable.Rows[2]["DUEDATE"]).ToString("dd/MM/yyyy");
+                    string dueDate3 = System.DateTime.Now.ToString("dd/MM/yyyy");
+                    string tradingDate3 = System.DateTime.Now.ToString("dd/MM/yyyy");
+                    string remainAmt = "0";
+                    if (_dataTable.Rows.Count > 3)
+                    {
+                        dueDate3 = Convert.ToDateTime(_dataTable.Rows[3]["DUEDATE"]).ToString("dd/MM/yyyy");
+                        tradingDate3 = Convert.ToDateTime(_dataTable.Rows[3]["TXDATE"]).ToString("dd/MM/yyyy");
+                        remainAmt = _dataTable.Rows[3]["MAXAVLAMT"].ToString();
+                    }
+
+                    AdvanceConfirmForm advanceConfirmForm = new AdvanceConfirmForm
+                    {
+                        tradingDateT1Submit = txdate1,
+                        totalAmountT1Submit = TXREQUESTADV1.Text,
+                        feeAmountT1Submit = lcFAMT1.Text,
+                        numberDateT1Pop = _dataTable.Rows[0]["DAYS"].ToString(),
+                        remainAmountT1Submit = lcMAXAAMT1.Text,
+                        amountT1Submit = TXRECEIVING1.Text,
+
+                        tradingDateT2Submit = txdate2,
+                        totalAmountT2Submit = TXREQUESTADV2.Text,
+                        feeAmountT2Submit = lcFAMT2.Text,
+                        numberDateT2Pop = _dataTable.Rows[1]["DAYS"].ToString(),
+                        remainAmountT2Submit = lcMAXAAMT2.Text,
+                        amountT2Submit = TXRECEIVING2.Text,
+
+                        tradingDateT3Submit = txdate3,
+                        totalAmountT3Submit = TXREQUESTADV3.Text,
+                        feeAmountT3Submit = lcFAMT3.Text,
+                        numberDateT3Pop = _dataTable.Rows[2]["DAYS"].ToString(),
+                        remainAmountT3Submit = lcMAXAAMT3.Text,
+                        amountT3Submit = TXRECEIVING3.Text,
+
+                        dueDate1 = dueDate1,
+                        dueDate2 = dueDate2,
+                        dueDate3 = dueDate3,
+                        dueDate0 = dueDate0,
+                        tradingDate3 = tradingDate3,
+                        remainAmount3 = remainAmt,
+                        SumRealReceiving = TXTOTALRECEIVING.Text,
+
+                        Aamt1 = aAmt1,
+                        Aamt2 = aAmt2,
+                        Aamt3 = aAmt3,
+
+                        Amt1 = amAmt1,
+                        Amt2 = amAmt2,
+                        Amt3 = amAmt3,
+
+                        Txdate1 = txdate1,
+                        Txdate2 = txdate2,
+                        Txdate3 = txdate3,
+
+                        ClearDate1 = claerDate1,
+                        ClearDate2 = claerDate2,
+                        ClearDate3 = claerDate3,
+
+                        Advance1 = this.TXREQUESTADV1.Text,
+                        Advance2 = this.TXREQUESTADV2.Text,
+                        Advance3 = this.TXREQUESTADV3.Text,
+
+                        Fee = lcTOTALFAMT3.Text,
+
+                        SumAdvance = sumAmount,
+
+                        Validationtype = resultType,
+                        TokenId = _tokenid.ToString(),
+                        TokenProfile = _tokenProfle,
+                        TransactionId = transactionId,
+
+                        Pesenter = _presenter,
+                        SubAccount = this.lueSubAccount.EditValue.ToString(),
+
+                        DataTable = _dataTable,
+                        Matrix = _matrixNumber,
+
+                        WithrawType = _corebank,
+
+                        fee1 = lcFAMT1.Text,
+                        fee2 = lcFAMT2.Text,
+                        fee3 = lcFAMT3.Text,
+
+                        day1 = lcDay1.Text,
+                        day2 = lcDay2.Text,
+                        day3 = lcDay3.Text,
+
+                        AuthType = authType
+                    };
+                    DialogResult rs = advanceConfirmForm.ShowDialog();
+                    if (rs == DialogResult.Cancel)
+                        advanceConfirmForm.Close();
+                    // The data is reloaded whatever the dialog result, so amounts reflect the
+                    // server. This also resets the requests to the new maxima.
+                    GetCashInAdvanceInfo();
+                }
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        private void GetValidationType(string module, string custid)
+        {
+            try
+            {
+                // On failure the error is logged and _validationType keeps its earlier value.
+                _validationType = _presenter.PermissionType(module, custid);
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        private void GetTokenProfile(string tokenId)
+        {
+            try
+            {
+                // On failure the error is logged and _tokenProfle keeps its earlier value.
+                _tokenProfle = _presenter.GetTokenProfile(tokenId);
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        private void sbShowHistory_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The grid is cleared before the sub-account check, so old history disappears even
+                // when no search runs.
+                this.gcAdvancedHistory.DataSource = null;
+                if (lueSubAccount.EditValue == null) return;
+                OnSearch();
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+    }
+
+    public partial class Advanced : GridExportControl, IAdvanced, ISmartPartInfoProvider
+    {
+        /// <summary>
+        /// Columns are fitted to their content first so the PDF takes those widths instead of the
+        /// on-screen ones.
+        /// </summary>
+        private void simpleButton1_Click(object sender, EventArgs e)
+        {
+            gvAdvancedHistory.BestFitColumns();
+            ExportToPDF();
+        }
+
+        /// <summary>
+        /// The export base class works on this view, so the grid's main view must stay a ColumnView
+        /// or this returns null.
+        /// </summary>
+        protected override ColumnView MainView
+        {
+            get { return this.gcAdvancedHistory.MainView as ColumnView; }
+        }
+
+        /// <summary>
+        /// Closing is passed to the presenter, which handles the view's teardown.
+        /// </summary>
+        protected override void OnCloseView()
+        {
+            this._presenter.OnCloseView();
+        }
+        protected override void OnCustomDrawEmptyForeground(object sender, CustomDrawEventArgs e)
+        {
+            base.OnCustomDrawEmptyForeground(sender, e);
+        }
+        private void TXREQUESTADV1_TextChanged(object sender, EventArgs e)
+        {
+            // Each flag set here keeps that field's TextChanged handler from reacting while the
+            // calculation below writes into it, so one edit cannot start a chain of recalculations
+            // between linked fields. The flags are cleared once the calculation returns.
+            if (TXREQUESTADV1IsChanged) return;
+            TXREQUESTADV1IsChanged = true;
+            TXRECEIVING1IsChanged = true;
+            TXTOTALRECEIVINGIsChanged = true;
+            teTotalAdvanceIsChanged = true;
+            calculateCashInAdvanceAmountT1();
+            // Writing to linked fields can reset the caret. Putting it back at the end of the text
+            // lets typing carry on after the last digit.
+            TXREQUESTADV1.Select(TXREQUESTADV1.Text.Length, 0);
+            TXREQUESTADV1IsChanged = false;
+            TXRECEIVING1IsChanged = false;
+            TXTOTALRECEIVINGIsChanged = false;
+            teTotalAdvanceIsChanged = false;
+        }
+
+        private void TXREQUESTADV2_TextChanged(object sender, EventArgs e)
+        {
+            if (TXREQUESTADV2IsChanged) return;
+            TXREQUESTADV2IsChanged = true;
+            TXRECEIVING2IsChanged = true;
+            TXTOTALRECEIVINGIsChanged = true;
+            teTotalAdvanceIsChanged = true;
+            calculateCashInAdvanceAmountT2();
+            TXREQUESTADV2.Select(TXREQUESTADV2.Text.Length, 0);
+            TXREQUESTADV2IsChanged = false;
+            TXRECEIVING2IsChanged = false;
+            TXTOTALRECEIVINGIsChanged = false;
+            teTotalAdvanceIsChanged = false;
+        }
+
+        private void TXREQUESTADV3_TextChanged(object sender, EventArgs e)
+        {
+            if (TXREQUESTADV3IsChanged) return;
+            TXREQUESTADV3IsChanged = true;
+            TXRECEIVING3IsChanged = true;
+            TXTOTALRECEIVINGIsChanged = true;
+            teTotalAdvanceIsChanged = true;
+            calculateCashInAdvanceAmountT3();
+            TXREQUESTADV3.Select(TXREQUESTADV3.Text.Length, 0);
+            TXREQUESTADV3IsChanged = false;
+            TXRECEIVING3IsChanged = false;
+            TXTOTALRECEIVINGIsChanged = false;
+            teTotalAdvanceIsChanged = false;
+        }
+
+        private void TXRECEIVING1_TextChanged(object sender, EventArgs e)
+        {
+            if (TXRECEIVING1IsChanged) return;
+            TXRECEIVING1IsChanged = true;
+            TXREQUESTADV1IsChanged = true;
+            TXTOTALRECEIVINGIsChanged = true;
+            teTotalAdvanceIsChanged = true;
+            autoFillT1();
+            TXRECEIVING1.Select(TXRECEIVING1.Text.Length, 0);
+            TXRECEIVING1IsChanged = false;
+            TXREQUESTADV1IsChanged = false;
+            TXTOTALRECEIVINGIsChanged = false;
+            teTotalAdvanceIsChanged = false;
+        }
+
+        private void TXRECEIVING2_TextChanged(object sender, EventArgs e)
+        {
+            if (TXRECEIVING2IsChanged) return;
+            TXRECEIVING2IsChanged = true;
+            TXREQUESTADV2IsChanged = true;
+            TXTOTALRECEIVINGIsChanged = true;
+            teTotalAdvanceIsChanged = true;
+            autoFillT2();
+            TXRECEIVING2.Select(TXRECEIVING2.Text.Length, 0);
+            TXRECEIVING2IsChanged = false;
+            TXREQUESTADV2IsChanged = false;
+            TXTOTALRECEIVINGIsChanged = false;
+            teTotalAdvanceIsChanged = false;
+        }
+
+        private void TXRECEIVING3_TextChanged(object sender, EventArgs e)
+        {
+            if (TXRECEIVING3IsChanged) return;
+            TXRECEIVING3IsChanged = true;
+            TXREQUESTADV3IsChanged = true;
+            TXTOTALRECEIVINGIsChanged = true;
+            teTotalAdvanceIsChanged = true;
+            autoFillT3();
+            TXRECEIVING3.Select(TXRECEIVING3.Text.Length, 0);
+            TXRECEIVING3IsChanged = false;
+            TXREQUESTADV3IsChanged = false;
+            TXTOTALRECEIVINGIsChanged = false;
+            teTotalAdvanceIsChanged = false;
+        }
+        #region Hidden Controls
+        /// <summary>
+        /// Changing the total can rewrite every instalment field, so all eight flags are raised
+        /// before the fill and cleared after it, not just this pair.
+        /// </summary>
+        private void TXTOTALRECEIVING_TextChanged(object sender, EventArgs e)
+        {
+            if (TXTOTALRECEIVINGIsChanged) return;
+            TXTOTALRECEIVINGIsChanged = true;
+            teTotalAdvanceIsChanged = true;
+            TXRECEIVING1IsChanged = true;
+            TXREQUESTADV1IsChanged = true;
+            TXRECEIVING2IsChanged = true;
+            TXREQUESTADV2IsChanged = true;
+            TXRECEIVING3IsChanged = true;
+            TXREQUESTADV3IsChanged = true;
+            autoFillInRealReceiveAmount();
+            TXTOTALRECEIVING.Select(TXTOTALRECEIVING.Text.Length, 0);
+            TXTOTALRECEIVINGIsChanged = false;
+            teTotalAdvanceIsChanged = false;
+            TXRECEIVING1IsChanged = false;
+            TXREQUESTADV1IsChanged = false;
+            TXRECEIVING2IsChanged = false;
+            TXREQUESTADV2IsChanged = false;
+            TXRECEIVING3IsChanged = false;
+            TXREQUESTADV3IsChanged = false;
+        }
+        /// <summary>
+        /// Same pattern as the total-receiving handler: every linked field is guarded because the
+        /// fill may write to any of them.
+        /// </summary>
+        private void teTotalAdvance_TextChanged(object sender, EventArgs e)
+        {
+            if (teTotalAdvanceIsChanged) return;
+            teTotalAdvanceIsChanged = true;
+            TXTOTALRECEIVINGIsChanged = true;
+            TXRECEIVING1IsChanged = true;
+            TXREQUESTADV1IsChanged = true;
+            TXRECEIVING2IsChanged = true;
+            TXREQUESTADV2IsChanged = true;
+            TXRECEIVING3IsChanged = true;
+            TXREQUESTADV3IsChanged = true;
+            autoFillInTotalAWAmount();
+            teTotalAdvance.Select(teTotalAdvance.Text.Length, 0);
+            teTotalAdvanceIsChanged = false;
+            TXTOTALRECEIVINGIsChanged = false;
+            TXRECEIVING1IsChanged = false;
+            TXREQUESTADV1IsChanged = false;
+            TXRECEIVING2IsChanged = false;
+            TXREQUESTADV2IsChanged = false;
+            TXRECEIVING3IsChanged = false;
+            TXREQUESTADV3IsChanged = false;
+        }
+        private void TXTOTALRECEIVING_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // KeyChar 8 is Backspace and must pass through, or digits could not be deleted. Any
+            // other character is dropped unless char.IsNumber accepts it, and that also admits
+            // numeric characters beyond ASCII 0-9.
+            if (e.KeyChar != 8)
+            {
+                e.Handled = !(char.IsNumber(e.KeyChar));
+            }
+        }
+        private void TXTOTALRECEIVING_KeyUp(object sender, KeyEventArgs e)
+        {
+            // An emptied box is reset to "0", which raises TextChanged again, so the linked
+            // amounts are recalculated from zero instead of from blank text.
+            if (string.IsNullOrEmpty(TXTOTALRECEIVING.Text))
+                TXTOTALRECEIVING.Text = "0";
+        }
+
+        private void teTotalAdvance_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (string.IsNullOrEmpty(teTotalAdvance.Text))
+                teTotalAdvance.Text = "0";
+        }
+        private void teTotalAdvance_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                e.Handled = !(char.IsNumber(e.KeyChar));
+            }
+        }
+
+        private void TXREQUESTADV3_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                e.Handled = !(char.IsNumber(e.KeyChar));
+            }
+        }
+        private void TXREQUESTADV3_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (string.IsNullOrEmpty(TXREQUESTADV3.Text))
+                TXREQUESTADV3.Text = "0";
+        }
+        private void TXRECEIVING3_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (string.IsNullOrEmpty(TXRECEIVING3.Text))
+                TXRECEIVING3.Text = "0";
+        }
+
+        private void TXRECEIVING3_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                e.Handled = !(char.IsNumber(e.KeyChar));
+            }
+        }
+
+        private void TXREQUESTADV2_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                e.Handled = !(char.IsNumber(e.KeyChar));
+            }
+        }
+        private void TXREQUESTADV2_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (string.IsNullOrEmpty(TXREQUESTADV2.Text))
+                TXREQUESTADV2.Text = "0";
+        }
+        private void TXRECEIVING2_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                e.Handled = !(char.IsNumber(e.KeyChar));
+            }
+        }
+        private void TXRECEIVING2_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (string.IsNullOrEmpty(TXRECEIVING2.Text))
+                TXRECEIVING2.Text = "0";
+        }
+
+        private void TXREQUESTADV1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                e.Handled = !(char.IsNumber(e.KeyChar));
+            }
+        }
+
+        private void TXREQUESTADV1_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (string.IsNullOrEmpty(TXREQUESTADV1.Text))
+                TXREQUESTADV1.Text = "0";
+        }
+        private void TXRECEIVING1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar != 8)
+            {
+                e.Handled = !(char.IsNumber(e.KeyChar));
+            }
+        }
+        private void TXRECEIVING1_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (string.IsNullOrEmpty(TXRECEIVING1.Text))
+                TXRECEIVING1.Text = "0";
+        }
+
+        #endregion
+
+        private void gvAdvancedHistory_CustomDrawColumnHeader(object sender, ColumnHeaderCustomDrawEventArgs e)
+        {
+            // A null column is the blank header area past the last column; returning without
+            // setting Handled leaves it to the default painter.
+            if (e.Column == null)
+                return;
+
+            Rectangle r = e.Bounds;
+
+            // Paint the bounds
+            ControlPaint.DrawBorder3D(e.Graphics, e.Bounds);
+
+            // Paint the background
+            Brush brush = e.Cache.GetGradientBrush(r, e.Column.AppearanceHeader.BackColor, e.Column.AppearanceHeader.BackColor2, e.Column.AppearanceHeader.GradientMode);
+            // Shrinking by one pixel on each side keeps the fill inside the 3D border drawn above,
+            // so the border stays visible.
+            r.Inflate(-1, -1);
+            e.Graphics.FillRectangle(brush, r);
+
+            //Paint the text  
+            e.Appearance.DrawString(e.Cache, e.Info.Caption, e.Info.CaptionRect);
+
+            //Paint the image (if any)
+            foreach (DrawElementInfo sortInfo in e.Info.InnerElements)
+            {
+                if (sortInfo.Visible)
+                {
+                    ObjectPainter.DrawObject(e.Cache, sortInfo.ElementPainter, sortInfo.ElementInfo);
+                }
+            }
+
+            // Handled stops the grid's own header painting, which would otherwise paint over
+            // everything drawn here.
+            e.Handled = true;
+
+        }
+
+        /// <summary>
+        /// The presenter and the designer components are released only on an explicit Dispose.
+        /// During finalization they are left alone, and the base still runs in both cases.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (this._presenter != null)
+                {
+                    this._presenter.Dispose();
+                }
+
+                if (this.components != null)
+                {
+                    this.components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+    public partial class Advanced : ObdaRex.Infrastructure.Library.Helpers.GridExportControl,IAdvanced, ISmartPartInfoProvider
+    {
+        #region Spresenter
+        private AdvancedPresenter _presenter;
+        [CreateNew]
+        public AdvancedPresenter Presenter
+        {
+            set
+            {
+                this._presenter = value;
+                this._presenter.View = this;
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// A static initializer runs once per process, on whichever thread first touches this type.
+        /// So this holds that thread's "CUSTID" slot value and never picks up later changes.
+        /// </summary>
+        private static readonly Object CustomerId = Thread.GetData(Thread.GetNamedDataSlot("CUSTID"));
+        /// <summary>
+        /// These flags are static, so every open instance of this screen shares the same values.
+        /// </summary>
+        static bool TXREQUESTADV1IsChanged = false;
+        static bool TXREQUESTADV2IsChanged = false;
+        static bool TXREQUESTADV3IsChanged = false;
+        static bool TXRECEIVING1IsChanged = false;
+        static bool TXRECEIVING2IsChanged = false;
+        static bool TXRECEIVING3IsChanged = false;
+        static bool teTotalAdvanceIsChanged = false;
+        static bool TXTOTALRECEIVINGIsChanged = false;
     }
 }

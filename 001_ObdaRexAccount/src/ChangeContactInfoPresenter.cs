@@ -3,7 +3,6 @@ using System.Data;
 using ObdaRex.Infrastructure.Interface;
 using ObdaRex.Account.Services;
 using ObdaRex.Infrastructure.Interface.Services;
-using ObdaRex.Account.Services.MessageInfo;
 using ExtraComponents.Token;
 using ObdaRex.Infrastructure.Library;
 

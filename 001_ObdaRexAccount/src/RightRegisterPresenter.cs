@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using ObdaRex.Infrastructure.Library;
 using ObdaRex.Infrastructure.Interface;
-using ObdaRex.Account.Interface.Services;
 using ObdaRex.Infrastructure.Interface.Services;
 using ObdaRex.Account.Services;
 using ExtraComponents.Token;

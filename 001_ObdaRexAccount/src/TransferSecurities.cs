@@ -14,7 +14,6 @@ using ObdaRex.Infrastructure.Interface;
 using ObdaRex.Infrastructure.Interface.BusinessEntities;
 using ObdaRex.Infrastructure.Interface.BusinessEntities.LogicBusiness;
 using DevExpress.Xpo;
-using ObdaRex.Account.Interface.BusinessEntities.Validator;
 using ObdaRex.Account.Interface;
 using ObdaRex.AppResources;
 using Microsoft.Practices.CompositeUI;

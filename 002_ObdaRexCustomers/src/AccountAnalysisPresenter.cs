@@ -6,7 +6,6 @@ using ObdaRex.Infrastructure.Interface.Services;
 using ObdaRex.Infrastructure.Interface.EventData;
 using ObdaRex.Customers.Services;
 using System.Data;
-using ObdaRex.Infrastructure.Interface.Extra;
 using ObdaRex.Infrastructure.Interface.BusinessEntities;
 
 namespace ObdaRex.Customers

@@ -3,9 +3,7 @@ using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using ObdaRex.Infrastructure.Interface;
 using ObdaRex.Infrastructure.Interface.Services;
-using ObdaRex.Infrastructure.Library.Services;
 using ObdaRex.Customers;
-using ObdaRex.Customers.Commands;
 using System.Data;
 
 namespace ObdaRex.Customers

@@ -8,6 +8,7 @@ using ObdaRex.Infrastructure.Interface;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using DevExpress.LookAndFeel;
 using EventArgs = ObdaRex.Infrastructure.Interface.EventArgs<string>;
+using EventData = ObdaRex.Infrastructure.Interface.EventData;
 
 #endregion
 

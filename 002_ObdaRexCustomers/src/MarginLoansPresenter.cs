@@ -1,7 +1,6 @@
 using System.Data;
 using ObdaRex.Infrastructure.Interface;
 using ObdaRex.Infrastructure.Library;
-using ObdaRex.Infrastructure.Library.Services;
 using ObdaRex.Customers.Services;
 using ObdaRex.Customers;
 using ObdaRex.Infrastructure.Interface.Services;

@@ -7,18 +7,9 @@ using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 
-using sGlobals = ObdaRex.Infrastructure.Library.ClassLibraries.Globals;
-using sSendFile = ObdaRex.Infrastructure.Library.ClassLibraries.SendFiles.SendFile;
-using sGlobalEvent = ObdaRex.Infrastructure.Interface.Services.IGlobalEvents;
 
 using ObdaRex.Infrastructure.Interface;
 using ObdaRex.Infrastructure.Interface.Services;
-using ObdaRex.Infrastructure.Library.ClassLibraries;
-using ObdaRex.Infrastructure.Library.ClassLibraries.ViewUpdates;
-using ObdaRex.Infrastructure.Library.ClassLibraries.CallBacks;
-using ObdaRex.Infrastructure.Library.ClassLibraries.Configuration;
-using ObdaRex.Infrastructure.Library.ClassLibraries.ExceptionHandling;
-using ObdaRex.Infrastructure.Library.ClassLibraries.SchemaDefs;
 using ObdaRex.Customers.Interface;
 using ObdaRex.Customers.Services;
 using ObdaRex.AppResources;

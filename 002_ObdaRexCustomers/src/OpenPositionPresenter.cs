@@ -10,7 +10,6 @@ namespace ObdaRex.Customers
     using ObdaRex.Infrastructure.Interface.BusinessEntities;
     using ObdaRex.Infrastructure.Interface.EventData;
     using ObdaRex.Infrastructure.Interface.Services;
-    using ObdaRex.Infrastructure.Library.Services;
     using Microsoft.Practices.CompositeUI.EventBroker;
 
     using ExtraComponents.ExchangeData;

@@ -2,7 +2,6 @@ using ObdaRex.Infrastructure.Interface;
 using System.Data;
 using ObdaRex.Customers.Services;
 using ObdaRex.Infrastructure.Library;
-using ObdaRex.Infrastructure.Enums;
 using System.Data.SqlClient;
 using ObdaRex.AppResources;
 using DevExpress.Utils;

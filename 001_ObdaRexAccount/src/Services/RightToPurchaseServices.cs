@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.Data;
-using ObdaRex.Account.Interface.Services;
 using ObdaRex.Infrastructure.Interface;
 using ObdaRex.Infrastructure.Interface.Constants;
-using ObdaRex.Infrastructure.Interface.Events;
 using ObdaRex.Infrastructure.Interface.Services;
-using ObdaRex.Infrastructure.Library.Events;
 using Microsoft.Practices.CompositeUI;
 using Microsoft.Practices.CompositeUI.WinForms;
 

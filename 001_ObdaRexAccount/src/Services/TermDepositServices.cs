@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ObdaRex.Account.Interface.Services;
 using ObdaRex.Infrastructure.Interface;
 using ObdaRex.Infrastructure.Interface.Constants;
-using ObdaRex.Infrastructure.Interface.Events;
 using ObdaRex.Infrastructure.Interface.Services;
-using ObdaRex.Infrastructure.Library.Constants;
-using ObdaRex.Infrastructure.Library.Events;
 using ObdaRex.AppResources;
 using ObdaRex.Infrastructure.Library.Helpers;
 using Microsoft.Practices.CompositeUI;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using ObdaRex.Account.Interface.Services;
 using ObdaRex.Infrastructure.Interface.Services;
 using ObdaRex.Infrastructure.Library.Helpers;
 using Newtonsoft.Json;

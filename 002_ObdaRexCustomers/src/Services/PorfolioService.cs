@@ -1,4 +1,3 @@
-using ObdaRex.Customers.Interface.Services;
 using ObdaRex.Infrastructure.Interface.Services;
 using System.Data;
 

@@ -1,0 +1,6 @@
+namespace ObdaRex.Infrastructure.Interface.Constants
+{
+    public class EventTopicNames
+    {
+    }
+}
