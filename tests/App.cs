@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Microsoft.Practices.CompositeUI;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using ObdaRex.Infrastructure.Interface.Services;
 using ObdaRex.Shell;
 
@@ -71,6 +74,79 @@ namespace ObdaRex.Tests
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return parent.Controls.Find(name, true).OfType<T>().First();
+        }
+
+        /// <summary>
+        /// The texts of the message boxes shown since the last call; every box answers OK.
+        /// </summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        static App()
+        {
+            XtraMessageBox.ShowHandler = (text, caption, buttons, icon) =>
+            {
+                Messages.Add(text);
+                return DialogResult.OK;
+            };
+        }
+
+        /// <summary>
+        /// Clicks an entry of the main menu, e.g. ClickMenu(app, "Tài khoản", "Bán chứng khoán lô lẻ").
+        /// </summary>
+        public static void ClickMenu(ShellApplication app, params string[] path)
+        {
+            ToolStripItemCollection items = app.Shell.MainMenuStrip.Items;
+            ToolStripMenuItem item = null;
+            foreach (string text in path)
+            {
+                item = items.OfType<ToolStripMenuItem>().First(i => i.Text == text);
+                items = item.DropDownItems;
+            }
+            item.PerformClick();
+            UiThread.DoEvents();
+        }
+
+        /// <summary>
+        /// Clicks the ribbon button with this caption.
+        /// </summary>
+        public static void ClickRibbon(ShellApplication app, string caption)
+        {
+            app.Shell.Ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks)
+                .First(i => i.Caption == caption).PerformClick();
+            UiThread.DoEvents();
+        }
+
+        /// <summary>
+        /// The open view of type T in any of the shell's workspaces.
+        /// </summary>
+        public static T View<T>(ShellApplication app) where T : Control
+        {
+            return app.RootWorkItem.Workspaces.SelectMany(w => w.Value.SmartParts).OfType<T>().First();
+        }
+
+        /// <summary>
+        /// Runs the action on the next dialog of type TForm the program opens, while it is shown.
+        /// </summary>
+        public static void WhenDialog<TForm>(Action<TForm> action) where TForm : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                TForm form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Dispose();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Reads the back office directly, to check what a job wrote.
+        /// </summary>
+        public static DataTable Query(string procedure, string group, params object[] values)
+        {
+            return NewAdapter().GetDataFromBoReturnDataTable(procedure, group, values.Select(v => "").ToArray(), values);
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace ObdaRex.Account
+namespace ObdaRex.Account.Views.PIN
 {
     partial class ChangePIN
     {

@@ -10,7 +10,7 @@ using ObdaRex.Infrastructure.Library.Helpers;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
 
-namespace ObdaRex.Account
+namespace ObdaRex.Account.Views.PIN
 {
     [SmartPart]
     public partial class ChangePIN : GridExportControl, IChangePIN, ISmartPartInfoProvider

@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using ObdaRex.Account.Interface;
-using ObdaRex.Account.Interface.DTO;
 using ObdaRex.Account.Services;
 using ObdaRex.Account.Views.Bond2Share;
 using ObdaRex.Account.Views.ContactInfo;
@@ -14,7 +13,6 @@ using ObdaRex.Account.Views.MortgageRepayment;
 using ObdaRex.Account.Views.OddLotSecurities;
 using ObdaRex.Account.Views.Other;
 using ObdaRex.Account.Views.RightRegister;
-using ObdaRex.Account.Views.SecuritiesTransfer;
 using ObdaRex.Account.Views.SMS;
 using ObdaRex.Account.Views.TermDeposit;
 using ObdaRex.Account.Views.Transfer;
@@ -98,12 +96,13 @@ namespace ObdaRex.Account
         /// </summary>
         private void ExtendMenu()
         {
-                // Parent entry that holds all the account items; it is given no Text here.
+                // Parent entry that holds all the account items.
                 var accountItem=new ToolStripMenuItem
                                     {
                                         TextImageRelation = TextImageRelation.ImageBeforeText,
                                         DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
                                         ImageScaling = ToolStripItemImageScaling.None,
+                                        Text = @"Tài khoản",
                                     };
 
 
@@ -286,6 +285,7 @@ namespace ObdaRex.Account
                 accountItem.DropDownItems.Add(accountMnBond2Stock);
                 accountItem.DropDownItems.Add(accountMnTransferInternal);
                 accountItem.DropDownItems.Add(accountMnTransferToBank);
+                accountItem.DropDownItems.Add(accountMnRePayment);
                 accountItem.DropDownItems.Add(accountMnStock);
                 accountItem.DropDownItems.Add(accountMnChangeContactInfo);
                 accountItem.DropDownItems.Add(accountMnChangeLoginPass);
@@ -309,11 +309,12 @@ namespace ObdaRex.Account
         #region AddViews 
 
         /// <summary>
-        /// Left empty, so Run adds no menu, ribbon or tool strip entries.
+        /// Builds the module's menu and ribbon entries.
         /// </summary>
         private void AddViews()
         {
-            
+            ExtendMenu();
+            ExtendRibbonControl();
         }
 
         /// <summary>
@@ -596,6 +597,12 @@ namespace ObdaRex.Account
         }
 
         #endregion
+
+        [CommandHandler("TransferToBank")]
+        public void OnShowTransferToBank(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<TransferToBank>("TransferToBank", "TabWorkspace");
+        }
 
         #region Tra no cam co
 

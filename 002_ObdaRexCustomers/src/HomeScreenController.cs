@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using ObdaRex.Infrastructure.Interface;
 using Microsoft.Practices.CompositeUI.WinForms;
-using ObdaRex.Infrastructure.Library.UI;
 
 namespace ObdaRex.Customers
 {

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Practices.CompositeUI.Commands;
 using Microsoft.Practices.CompositeUI.EventBroker;
 using ObdaRex.AppResources;
-using ObdaRex.Customers.Interface.Services;
 using ObdaRex.Customers.Services;
 using ObdaRex.Infrastructure.Interface.Services;
 using ObdaRex.Customers;
@@ -17,7 +16,6 @@ using System.Drawing;
 using ObdaRex.Customers.Properties;
 using ObdaRex.Infrastructure.Interface;
 using ObdaRex.Infrastructure.Library.Helpers;
-using ObdaRex.Infrastructure.Interface.Configuration;
 using WorkItem = Microsoft.Practices.CompositeUI.WorkItem;
 
 namespace ObdaRex.Customers
@@ -188,7 +186,7 @@ namespace ObdaRex.Customers
                 Image = Resources.Users,
                 Text = "Tra cứu Margin Call"
             };
-            WorkItem.Commands["Mr0002"].AddInvoker(tCaMargin, "Click");
+            WorkItem.Commands["ShowTellerMr0002"].AddInvoker(tCaMargin, "Click");
            
             // Tra cứu thiếu tiền
             ToolStripMenuItem tCaThieuTien = new ToolStripMenuItem()
@@ -199,7 +197,7 @@ namespace ObdaRex.Customers
                 Image = Resources.Users,
                 Text = "Tra cứu thiếu tiền"
             };
-            WorkItem.Commands["Mr0008"].AddInvoker(tCaThieuTien, "Click");
+            WorkItem.Commands["LackOfMoney"].AddInvoker(tCaThieuTien, "Click");
 
             // Tra cứu vay
             ToolStripMenuItem tCaCashLoan = new ToolStripMenuItem()
@@ -235,6 +233,138 @@ namespace ObdaRex.Customers
             };
             WorkItem.Commands["Synthetic"].AddInvoker(tCaSynthetic, "Click");
 
+            // Phân tích tài khoản
+            ToolStripMenuItem accountAnalysis = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Phân tích tài khoản"
+            };
+            WorkItem.Commands["AccountAnalysis"].AddInvoker(accountAnalysis, "Click");
+
+            // Màn hình chính
+            ToolStripMenuItem homeScreen = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Màn hình chính"
+            };
+            WorkItem.Commands["HomeScreen"].AddInvoker(homeScreen, "Click");
+
+            // Đăng ký dịch vụ SMS
+            ToolStripMenuItem serviceRegister = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Đăng ký dịch vụ SMS"
+            };
+            WorkItem.Commands["ServieRegister"].AddInvoker(serviceRegister, "Click");
+
+            // Tra cứu trạng thái danh mục ký quỹ
+            ToolStripMenuItem openPosition = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Tra cứu trạng thái danh mục ký quỹ"
+            };
+            WorkItem.Commands["Mr0003"].AddInvoker(openPosition, "Click");
+
+            // Tra cứu MR0003
+            ToolStripMenuItem tellerMr0003 = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Tra cứu MR0003"
+            };
+            WorkItem.Commands["ShowTellerMr0003"].AddInvoker(tellerMr0003, "Click");
+
+            // Tra cứu LN0001
+            ToolStripMenuItem tellerLn0001 = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Tra cứu LN0001"
+            };
+            WorkItem.Commands["Ln0001"].AddInvoker(tellerLn0001, "Click");
+
+            // Đăng ký bán chứng khoán lô lẻ
+            ToolStripMenuItem rightSellOddLot = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Đăng ký bán chứng khoán lô lẻ"
+            };
+            WorkItem.Commands["RightSellOddLot"].AddInvoker(rightSellOddLot, "Click");
+
+            // Danh sách ký quỹ T3
+            ToolStripMenuItem t3List = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Danh sách ký quỹ T3"
+            };
+            WorkItem.Commands["T3List"].AddInvoker(t3List, "Click");
+
+            // Dữ liệu doanh nghiệp
+            ToolStripMenuItem companyData = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Dữ liệu doanh nghiệp"
+            };
+            WorkItem.Commands["CompanyData"].AddInvoker(companyData, "Click");
+
+            // Báo cáo phân tích
+            ToolStripMenuItem analysisReport = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Báo cáo phân tích"
+            };
+            WorkItem.Commands["AnalysisReport"].AddInvoker(analysisReport, "Click");
+
+            // Tin thị trường
+            ToolStripMenuItem marketNews = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Tin thị trường"
+            };
+            WorkItem.Commands["MarketNews"].AddInvoker(marketNews, "Click");
+
+            // Góp ý
+            ToolStripMenuItem feedBack = new ToolStripMenuItem()
+            {
+                TextImageRelation = TextImageRelation.ImageBeforeText,
+                DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
+                ImageScaling = ToolStripItemImageScaling.None,
+                Image = Resources.Users,
+                Text = "Góp ý"
+            };
+            WorkItem.Commands["FeedBack"].AddInvoker(feedBack, "Click");
+
             // Items appear in the order they are added here, not the order they were created
             // above. Margin Call is followed by the synthetic order lookup, then expiring
             // customers, then loans.
@@ -246,9 +376,22 @@ namespace ObdaRex.Customers
             rootMenu.DropDownItems.Add(customerInfo);
             rootMenu.DropDownItems.Add(tCaQ);
             rootMenu.DropDownItems.Add(tCaMargin);
+            rootMenu.DropDownItems.Add(tCaThieuTien);
             rootMenu.DropDownItems.Add(tCaSynthetic);
             rootMenu.DropDownItems.Add(customerExpire);
             rootMenu.DropDownItems.Add(tCaCashLoan);
+            rootMenu.DropDownItems.Add(accountAnalysis);
+            rootMenu.DropDownItems.Add(homeScreen);
+            rootMenu.DropDownItems.Add(serviceRegister);
+            rootMenu.DropDownItems.Add(openPosition);
+            rootMenu.DropDownItems.Add(tellerMr0003);
+            rootMenu.DropDownItems.Add(tellerLn0001);
+            rootMenu.DropDownItems.Add(rightSellOddLot);
+            rootMenu.DropDownItems.Add(t3List);
+            rootMenu.DropDownItems.Add(companyData);
+            rootMenu.DropDownItems.Add(analysisReport);
+            rootMenu.DropDownItems.Add(marketNews);
+            rootMenu.DropDownItems.Add(feedBack);
             // Trailing separator keeps later entries in the same drop-down visually apart.
             rootMenu.DropDownItems.Add(new ToolStripSeparator());
             // Nothing is shown until the finished root menu is registered, so every child item is
@@ -412,10 +555,8 @@ namespace ObdaRex.Customers
                     "Dịch vụ cho vay ký quỹ"
             };                       
 
-            // This button uses "MarginPortfolio". The margin loan handler in this class listens on
-            // "MarginLoan", so the two names must be kept in step with whichever handler should
-            // run.
-            WorkItem.Commands["MarginPortfolio"].AddInvoker(mortageService, "ItemClick");
+            // Runs the margin loan handler in this class.
+            WorkItem.Commands["MarginLoan"].AddInvoker(mortageService, "ItemClick");
             WorkItem.UIExtensionSites["RibbonPageRightsGroup"].Add(mortageService);
 
             // Dư nợ
@@ -428,7 +569,7 @@ namespace ObdaRex.Customers
                     "Dư nợ"
             };
 
-            WorkItem.Commands["BalanceOfDebt"].AddInvoker(balanceOfDebt, "ItemClick");
+            WorkItem.Commands["LackOfMoney"].AddInvoker(balanceOfDebt, "ItemClick");
             WorkItem.UIExtensionSites["RibbonPageRightsGroup"].Add(balanceOfDebt);
 
             // Lịch sử vay tiền
@@ -485,7 +626,7 @@ namespace ObdaRex.Customers
                     "Tổng hợp danh mục"
             };
 
-            WorkItem.Commands["Portfolio"].AddInvoker(portfolio, "ItemClick");
+            WorkItem.Commands["PortfolioResearch"].AddInvoker(portfolio, "ItemClick");
             // Added to the investment group, not the customer group.
             WorkItem.UIExtensionSites["RibbonPageInvestmentsGroup"].Add(portfolio);
 
@@ -525,10 +666,11 @@ namespace ObdaRex.Customers
 
         }
 
-        // Add views in here
+        // Builds the module's menu and ribbon entries.
         private void AddViews()
         {
-            
+            ExtendMenu();
+            ExtendRibbonControl();
         }
 
         /// <summary>

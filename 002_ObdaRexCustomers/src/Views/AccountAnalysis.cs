@@ -1,0 +1,18 @@
+using System;
+using CABDevExpress.SmartPartInfos;
+using Microsoft.Practices.CompositeUI.SmartParts;
+using ObdaRex.Infrastructure.Library.Helpers;
+
+namespace ObdaRex.Customers
+{
+    [SmartPart]
+    public partial class AccountAnalysis : GridExportControl, ISmartPartInfoProvider
+    {
+        private readonly XtraWindowSmartPartInfo xtraWindowSmartPartInfo1 = new XtraWindowSmartPartInfo { Title = "Phân tích tài khoản" };
+
+        public ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
+        {
+            return xtraWindowSmartPartInfo1;
+        }
+    }
+}
