@@ -2480,7 +2480,7 @@ namespace ObdaRex.Account
                         {
                             amt1 = Convert.ToDouble(table.Rows[i]["AMT"]).ToString("n0");
                             claerDate1 = Convert.ToDateTime(table.Rows[i]["CLEARDATE"]).ToString("dd/MM/yyyy");
-                            txdate1 = Convert.ToDateTime(table.Rows[i]["TXDATE"]).ToString("dd/MM/yyyy");
+                            txdate1 = table.Rows[i]["TXDATE"].ToString();
                             aAmt1 = Convert.ToDouble(table.Rows[i]["AAMT"]).ToString("n0");
                             amAmt1 = lcAMT1.Text;
                         }
@@ -2489,7 +2489,7 @@ namespace ObdaRex.Account
                         {
                             amt2 = Convert.ToDouble(table.Rows[i]["AMT"]).ToString("n0");
                             claerDate2 = Convert.ToDateTime(table.Rows[i]["CLEARDATE"]).ToString("dd/MM/yyyy");
-                            txdate2 = Convert.ToDateTime(table.Rows[i]["TXDATE"]).ToString("dd/MM/yyyy");
+                            txdate2 = table.Rows[i]["TXDATE"].ToString();
                             aAmt2 = Convert.ToDouble(table.Rows[i]["AAMT"]).ToString("n0");
                             amAmt2 = lcAMT2.Text;
                         }
@@ -2498,7 +2498,7 @@ namespace ObdaRex.Account
                         {
                             amt3 = Convert.ToDouble(table.Rows[i]["AMT"]).ToString("n0");
                             claerDate3 = Convert.ToDateTime(table.Rows[i]["CLEARDATE"]).ToString("dd/MM/yyyy");
-                            txdate3 = Convert.ToDateTime(table.Rows[i]["TXDATE"]).ToString("dd/MM/yyyy");
+                            txdate3 = table.Rows[i]["TXDATE"].ToString();
                             aAmt3 = Convert.ToDouble(table.Rows[i]["AAMT"]).ToString("n0");
                             amAmt3 = lcAMT3.Text;
                         }

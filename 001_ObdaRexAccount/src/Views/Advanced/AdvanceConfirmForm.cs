@@ -13,8 +13,8 @@ namespace ObdaRex.Account.Views.Advanced
 {
     /// <summary>
     /// Confirms a cash advance prepared on the Advanced screen: shows the three days, checks the
-    /// PIN or token code, then submits the total advance and fee. The caller fills the fields
-    /// before ShowDialog; the labels are built on Load.
+    /// PIN or token code, then registers each day's advance (RegisAdvance) with its fee, days and
+    /// limit. The caller fills the fields before ShowDialog; the labels are built on Load.
     /// </summary>
     public class AdvanceConfirmForm : XtraForm
     {
@@ -31,7 +31,7 @@ namespace ObdaRex.Account.Views.Advanced
         public int AuthType;
 
         private readonly object _username = Thread.GetData(Thread.GetNamedDataSlot("TLNAME"));
-        private readonly TextEdit _tePin = new TextEdit();
+        private readonly TextEdit _tePin = new TextEdit { Name = "tePin" };
 
         public AdvanceConfirmForm()
         {
@@ -53,7 +53,7 @@ namespace ObdaRex.Account.Views.Advanced
             AddRow(150, Validationtype == "PASS" ? "Mật khẩu giao dịch:" : "Mã xác thực:", Validationtype == "MATRIX" ? Matrix : "");
             _tePin.Properties.PasswordChar = '*';
             _tePin.SetBounds(190, 147, 180, 20);
-            var sbConfirm = new SimpleButton { Text = "Xác nhận", Bounds = new Rectangle(190, 200, 85, 26) };
+            var sbConfirm = new SimpleButton { Name = "sbConfirm", Text = "Xác nhận", Bounds = new Rectangle(190, 200, 85, 26) };
             var sbCancel = new SimpleButton { Text = "Hủy", Bounds = new Rectangle(285, 200, 85, 26), DialogResult = DialogResult.Cancel };
             sbConfirm.Click += sbConfirm_Click;
             Controls.AddRange(new Control[] { _tePin, sbConfirm, sbCancel });
@@ -67,6 +67,11 @@ namespace ObdaRex.Account.Views.Advanced
             {
                 Controls.Add(new LabelControl { Text = cells[i] ?? "", Location = new Point(10 + i * 90, top), AutoSize = true });
             }
+        }
+
+        private static decimal Amount(string text)
+        {
+            return string.IsNullOrEmpty(text) ? 0 : Convert.ToDecimal(text);
         }
 
         private void sbConfirm_Click(object sender, EventArgs e)
@@ -86,13 +91,24 @@ namespace ObdaRex.Account.Views.Advanced
                     XtraMessageBox.Show("Sai mã xác nhận", Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                string errCode, errMessage;
-                Pesenter.MobileAdvancePayment(SubAccount, Convert.ToDouble(SumAdvance), Convert.ToDouble(Fee), out errCode, out errMessage);
-                if (errCode != "0")
+                string[][] days =
                 {
-                    XtraMessageBox.Show(ErrorMessage.GetMessage(errCode), Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    EntLibHelper.Debug(errMessage);
-                    return;
+                    new[] { tradingDateT1Submit, dueDate0, totalAmountT1Submit, feeAmountT1Submit, numberDateT1Pop, remainAmountT1Submit },
+                    new[] { tradingDateT2Submit, dueDate1, totalAmountT2Submit, feeAmountT2Submit, numberDateT2Pop, remainAmountT2Submit },
+                    new[] { tradingDateT3Submit, dueDate2, totalAmountT3Submit, feeAmountT3Submit, numberDateT3Pop, remainAmountT3Submit }
+                };
+                foreach (string[] day in days)
+                {
+                    if (Amount(day[2]) <= 0)
+                        continue;
+                    string errCode, errMessage;
+                    Pesenter.RegisAdvance(SubAccount, day[0], day[1], Amount(day[2]), Amount(day[3]), Amount(day[4]), Amount(day[5]), "Ứng trước tiền bán", out errCode, out errMessage);
+                    if (errCode != "0")
+                    {
+                        XtraMessageBox.Show(ErrorMessage.GetMessage(errCode), Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        EntLibHelper.Debug(errMessage);
+                        return;
+                    }
                 }
                 XtraMessageBox.Show("Ứng trước tiền bán thành công!", "", MessageBoxButtons.OK);
                 DialogResult = DialogResult.OK;
