@@ -73,6 +73,9 @@ namespace ObdaRex.Customers
 
             WorkItem.Services.Remove<ICustomerInfoServices>();
             this.WorkItem.Services.Add<ICustomerInfoServices>(new CustomerInfoServices(svc));
+
+            WorkItem.Services.Remove<ITermDepositServices>();
+            this.WorkItem.Services.Add<ITermDepositServices>(new TermDepositServices(svc));
         }       
 
         /// <summary>
@@ -471,8 +474,6 @@ namespace ObdaRex.Customers
                     "Lệnh khớp"
             };
 
-            // Several commands bound on this page, this one included, have no handler in this
-            // class. They must be handled elsewhere in the work item tree.
             WorkItem.Commands["GetCommandHistory"].AddInvoker(commandHistory, "ItemClick");
             WorkItem.UIExtensionSites["RibbonPageRightsGroup"].Add(commandHistory);
 
@@ -944,6 +945,127 @@ namespace ObdaRex.Customers
             // Written before the view is created so the view picks up 4.
             WorkItem.State["StateCustomerInfoSelectedTab"] = 4;
             ShowViewInWorkspace<T3MarginList>("T3List", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Tra cứu lệnh
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("OrderStatement")]
+        public void OnShowOrderStatement(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<OrderStatement>("OrderStatement", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Tiền vay
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("QuerryCashLoan")]
+        public void OnShowQuerryCashLoan(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<QueryCashLoan>("QuerryCashLoan", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Lịch sử giao dịch / Nhật ký lãi lỗ
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("GET_TRADE_DIARY")]
+        public void OnShowTradeDiary(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<TradeDiary>("GET_TRADE_DIARY", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Tra cứu quyền
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("Ca1012")]
+        public void OnShowCa1012(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<Ca1012>("Ca1012", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Số dư
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("TottalBalance")]
+        public void OnShowTottalBalance(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<AccountSummary>("TottalBalance", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Lệnh khớp
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("GetCommandHistory")]
+        public void OnShowCommandHistory(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<CommandHistory>("GetCommandHistory", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Giao dịch tiền
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("GET_CI_TRANSACTION_DETAIL")]
+        public void OnShowCashTransaction(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<CashTransaction>("GET_CI_TRANSACTION_DETAIL", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Giao dịch chứng khoán
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("GET_SE_TRANSACTION_DETAIL")]
+        public void OnShowStockTransaction(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<StockTransaction>("GET_SE_TRANSACTION_DETAIL", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Lịch sử chuyển tiền
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("GetTranferHistory")]
+        public void OnShowTranferHistory(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<TransferHistory>("GetTranferHistory", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Tiền gửi
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("TermDepositInQuery")]
+        public void OnShowTermDepositInQuery(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<TermDepositInQuery>("TermDepositInQuery", "TabWorkspace");
+        }
+
+        /// <summary>
+        /// Register command for Tổng tài sản
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">event args</param>
+        [CommandHandler("GET_NET_ASSET")]
+        public void OnShowNetAsset(object sender, EventArgs e)
+        {
+            ShowViewInWorkspace<NetAsset>("GET_NET_ASSET", "TabWorkspace");
         }
 
         /// <summary>

@@ -519,6 +519,34 @@ namespace ObdaRex.Customers.Services
                 );
         }
 
+        /// <summary>
+        /// Get the orders of a sub account placed between two dates
+        /// </summary>
+        public DataTable GetOrdersByCareby(string custodyCode, string subAccount, string fromdate, string todate)
+        {
+            return ObdaRexAdapter.ExecuteBoReportReturnDataTable(
+                CommandNames.GetOrdersByCareby, "HT4B",
+                new[]
+	            {
+                    "PV_CUSTODYCD",
+                    "PV_AFACCTNO",
+                    "pv_FDATE",
+                    "pv_TDATE"
+	            },
+                new[]
+	            {
+                    custodyCode, 
+                    subAccount, 
+                    fromdate, 
+                    todate
+	            },
+                new[]
+	            {
+                    "VARCHAR2", "VARCHAR2", "VARCHAR2", "VARCHAR2"
+	            }
+                );
+        }
+
         // Get registered service.
         public DataTable GetRegisteredService(string custodyCode)
         {

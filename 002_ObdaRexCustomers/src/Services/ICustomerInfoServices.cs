@@ -36,6 +36,7 @@ namespace ObdaRex.Customers.Services
         DataTable GetTellerMr0002(string tellerId);
         DataTable GetTellerMr0003(string tellerId);
         DataTable GetSyntheticLookup(string custodyCode, string subAccount, string fromdate, string todate);
+        DataTable GetOrdersByCareby(string custodyCode, string subAccount, string fromdate, string todate);
         DataTable GetRegisteredService(string custodyCode);
         /// <summary>
         /// Reports its outcome only through errorCode and errorMessage; there is no return value.

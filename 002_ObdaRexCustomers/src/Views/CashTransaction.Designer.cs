@@ -1,0 +1,152 @@
+using System.Drawing;
+using System.Windows.Forms;
+using CABDevExpress.SmartPartInfos;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace ObdaRex.Customers
+{
+    partial class CashTransaction
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (_presenter != null)
+                {
+                    _presenter.Dispose();
+                }
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.labelControl1 = new LabelControl();
+            this.lueSubAccount = new LookUpEdit();
+            this.labelControl2 = new LabelControl();
+            this.deFromDate = new DateEdit();
+            this.labelControl3 = new LabelControl();
+            this.deToDate = new DateEdit();
+            this.sbSearch = new SimpleButton();
+            this.gcCashTransaction = new GridControl();
+            this.gvCashTransaction = new GridView();
+            this.gridColumn1 = new GridColumn();
+            this.gridColumn2 = new GridColumn();
+            this.gridColumn3 = new GridColumn();
+            this.gridColumn4 = new GridColumn();
+            this.gridColumn5 = new GridColumn();
+            this.gridColumn6 = new GridColumn();
+            this.xtraWindowSmartPartInfo1 = new XtraWindowSmartPartInfo();
+            this.gcCashTransaction.BeginInit();
+            this.gvCashTransaction.BeginInit();
+            this.SuspendLayout();
+            this.labelControl1.Location = new Point(12, 15);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "Tiểu khoản";
+            this.lueSubAccount.Location = new Point(74, 12);
+            this.lueSubAccount.Name = "lueSubAccount";
+            this.lueSubAccount.Size = new Size(200, 20);
+            this.lueSubAccount.TabIndex = 0;
+            this.labelControl2.Location = new Point(288, 15);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Text = "Từ ngày";
+            this.deFromDate.Location = new Point(334, 12);
+            this.deFromDate.Name = "deFromDate";
+            this.deFromDate.Size = new Size(100, 20);
+            this.deFromDate.TabIndex = 1;
+            this.labelControl3.Location = new Point(448, 15);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Text = "Đến ngày";
+            this.deToDate.Location = new Point(500, 12);
+            this.deToDate.Name = "deToDate";
+            this.deToDate.Size = new Size(100, 20);
+            this.deToDate.TabIndex = 2;
+            this.sbSearch.Location = new Point(614, 10);
+            this.sbSearch.Name = "sbSearch";
+            this.sbSearch.TabIndex = 3;
+            this.sbSearch.Text = "Tìm kiếm";
+            this.sbSearch.Click += new System.EventHandler(this.sbSearch_Click);
+            this.gcCashTransaction.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.gcCashTransaction.Location = new Point(0, 45);
+            this.gcCashTransaction.MainView = this.gvCashTransaction;
+            this.gcCashTransaction.Name = "gcCashTransaction";
+            this.gcCashTransaction.Size = new Size(820, 405);
+            this.gvCashTransaction.Columns.AddRange(new GridColumn[] { this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn5, this.gridColumn6 });
+            this.gvCashTransaction.GridControl = this.gcCashTransaction;
+            this.gvCashTransaction.OptionsBehavior.Editable = false;
+            this.gvCashTransaction.CustomDrawEmptyForeground += new CustomDrawEventHandler(this.OnCustomDrawEmptyForeground);
+            this.gridColumn1.Caption = "Ngày giao dịch";
+            this.gridColumn1.FieldName = "TXDATE";
+            this.gridColumn1.VisibleIndex = 0;
+            this.gridColumn2.Caption = "Ngày hiệu lực";
+            this.gridColumn2.FieldName = "BUSDATE";
+            this.gridColumn2.VisibleIndex = 1;
+            this.gridColumn3.Caption = "Số chứng từ";
+            this.gridColumn3.FieldName = "TXNUM";
+            this.gridColumn3.VisibleIndex = 2;
+            this.gridColumn4.Caption = "Diễn giải";
+            this.gridColumn4.FieldName = "TXDESC";
+            this.gridColumn4.VisibleIndex = 3;
+            this.gridColumn4.Width = 200;
+            this.gridColumn5.Caption = "Phát sinh tăng";
+            this.gridColumn5.FieldName = "CREDITAMT";
+            this.gridColumn5.VisibleIndex = 4;
+            this.gridColumn5.Width = 100;
+            this.gridColumn5.DisplayFormat.FormatString = "n0";
+            this.gridColumn5.DisplayFormat.FormatType = FormatType.Numeric;
+            this.gridColumn6.Caption = "Phát sinh giảm";
+            this.gridColumn6.FieldName = "DEBITAMT";
+            this.gridColumn6.VisibleIndex = 5;
+            this.gridColumn6.Width = 100;
+            this.gridColumn6.DisplayFormat.FormatString = "n0";
+            this.gridColumn6.DisplayFormat.FormatType = FormatType.Numeric;
+            this.xtraWindowSmartPartInfo1.Title = "Giao dịch tiền";
+            this.Controls.Add(this.gcCashTransaction);
+            this.Controls.Add(this.labelControl1);
+            this.Controls.Add(this.lueSubAccount);
+            this.Controls.Add(this.labelControl2);
+            this.Controls.Add(this.deFromDate);
+            this.Controls.Add(this.labelControl3);
+            this.Controls.Add(this.deToDate);
+            this.Controls.Add(this.sbSearch);
+            this.Name = "CashTransaction";
+            this.Size = new Size(820, 450);
+            this.gcCashTransaction.EndInit();
+            this.gvCashTransaction.EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private LabelControl labelControl1;
+        private LookUpEdit lueSubAccount;
+        private LabelControl labelControl2;
+        private DateEdit deFromDate;
+        private LabelControl labelControl3;
+        private DateEdit deToDate;
+        private SimpleButton sbSearch;
+        private GridControl gcCashTransaction;
+        private GridView gvCashTransaction;
+        private GridColumn gridColumn1;
+        private GridColumn gridColumn2;
+        private GridColumn gridColumn3;
+        private GridColumn gridColumn4;
+        private GridColumn gridColumn5;
+        private GridColumn gridColumn6;
+        private XtraWindowSmartPartInfo xtraWindowSmartPartInfo1;
+    }
+}

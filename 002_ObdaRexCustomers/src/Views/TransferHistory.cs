@@ -1,0 +1,101 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Microsoft.Practices.CompositeUI.SmartParts;
+using Microsoft.Practices.ObjectBuilder;
+using ObdaRex.AppResources;
+using ObdaRex.Infrastructure.Library.Helpers;
+
+namespace ObdaRex.Customers
+{
+    public interface ITransferHistory
+    {
+    }
+
+    [SmartPart]
+    public partial class TransferHistory : GridExportControl, ITransferHistory, ISmartPartInfoProvider
+    {
+        private TransferHistoryPresenter _presenter;
+        private string _subAccount, _fromDate, _toDate;
+
+        public TransferHistory()
+        {
+            InitializeComponent();
+        }
+
+        [CreateNew]
+        public TransferHistoryPresenter Presenter
+        {
+            set
+            {
+                _presenter = value;
+                _presenter.View = this;
+            }
+        }
+
+        public ISmartPartInfo GetSmartPartInfo(Type smartPartInfoType)
+        {
+            return xtraWindowSmartPartInfo1;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            _presenter.OnViewReady();
+            CreateLookUpEditAccount(CurrentCustodyCode, _presenter.GetSubAccounts(CurrentCustodyCode, TellerId), lueSubAccount);
+            deFromDate.DateTime = GetCurrentDate().AddDays(-30);
+            deToDate.DateTime = GetCurrentDate();
+            base.OnLoad(e);
+        }
+
+        protected override bool ValidateSearchConditions()
+        {
+            if (lueSubAccount.EditValue == null)
+            {
+                XtraMessageBox.Show(Messages.GetMessage("BlankField"), Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                lueSubAccount.Focus();
+                return false;
+            }
+            if (deFromDate.DateTime.Date > deToDate.DateTime.Date)
+            {
+                XtraMessageBox.Show(Messages.GetMessage("VALIDATION_DATETIME"), Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                deFromDate.Focus();
+                return false;
+            }
+            _subAccount = lueSubAccount.EditValue.ToString();
+            _fromDate = deFromDate.DateTime.ToString("dd/MM/yyyy");
+            _toDate = deToDate.DateTime.ToString("dd/MM/yyyy");
+            return true;
+        }
+
+        protected override void OnBackgroundWorkerDoWork(object sender, DoWorkEventArgs e)
+        {
+            MethodInvoker methodInvoker = delegate { e.Result = _presenter.GetTranferHistory(CurrentCustodyCode, _subAccount, "%%", "%%", _fromDate, _toDate); };
+            try
+            {
+                Invoke(methodInvoker);
+            }
+            catch (Exception ex)
+            {
+                EntLibHelper.Error(ex);
+            }
+        }
+
+        protected override void OnBackgroundWorkerRunCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            gcTransferHistory.DataSource = e.Result;
+            base.OnBackgroundWorkerRunCompleted(sender, e);
+        }
+
+        protected override void OnCloseView()
+        {
+            _presenter.OnCloseView();
+        }
+
+        private void sbSearch_Click(object sender, EventArgs e)
+        {
+            gcTransferHistory.DataSource = null;
+            OnSearch();
+        }
+    }
+}

@@ -1,0 +1,289 @@
+-- Look-ups of the Customers module's ribbon and menu (002): orders, matched orders, trade diary,
+-- loans, corporate actions, cash and securities transactions, transfer history, term deposits and
+-- net assets of a sub-account.
+
+CREATE TABLE bo.cus_orders
+(
+    orderid     varchar(20) PRIMARY KEY,
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    txdate      date NOT NULL,
+    symbol      varchar(10) NOT NULL,
+    exectype    varchar(2) NOT NULL CHECK (exectype IN ('NB', 'NS')),
+    orderqtty   numeric NOT NULL,
+    quoteprice  numeric NOT NULL,
+    execqtty    numeric NOT NULL DEFAULT 0,
+    execprice   numeric NOT NULL DEFAULT 0,
+    costprice   numeric NOT NULL DEFAULT 0,
+    via         varchar(1) NOT NULL,
+    cancelled   boolean NOT NULL DEFAULT false
+);
+
+CREATE TABLE bo.cus_citran
+(
+    txnum       varchar(20) PRIMARY KEY,
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    txdate      date NOT NULL,
+    busdate     date NOT NULL,
+    txdesc      text NOT NULL,
+    creditamt   numeric NOT NULL DEFAULT 0,
+    debitamt    numeric NOT NULL DEFAULT 0
+);
+
+CREATE TABLE bo.cus_setran
+(
+    txnum       varchar(20) PRIMARY KEY,
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    txdate      date NOT NULL,
+    busdate     date NOT NULL,
+    symbol      varchar(10) NOT NULL,
+    txdesc      text NOT NULL,
+    creditqtty  numeric NOT NULL DEFAULT 0,
+    debitqtty   numeric NOT NULL DEFAULT 0
+);
+
+CREATE TABLE bo.cus_transfers
+(
+    txnum       varchar(20) PRIMARY KEY,
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    txdate      date NOT NULL,
+    amount      numeric NOT NULL,
+    feeamt      numeric NOT NULL DEFAULT 0,
+    benefacct   varchar(20) NOT NULL,
+    benefname   text NOT NULL,
+    bankname    text NOT NULL,
+    status      varchar(1) NOT NULL,
+    via         varchar(1) NOT NULL
+);
+
+-- Corporate actions other than the rights issues of bo.rights (dividends in cash or shares).
+CREATE TABLE bo.cus_caevents
+(
+    camastid    varchar(20) NOT NULL,
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    symbol      varchar(10) NOT NULL,
+    catype      text NOT NULL,
+    rate        text NOT NULL,
+    reportdate  date NOT NULL,
+    actiondate  date NOT NULL,
+    qtty        numeric NOT NULL DEFAULT 0,
+    amt         numeric NOT NULL DEFAULT 0,
+    PRIMARY KEY (camastid, afacctno)
+);
+
+CREATE TABLE bo.cus_tdaccounts
+(
+    tdacctno    varchar(20) PRIMARY KEY,
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    tdtype      text NOT NULL,
+    frdate      date NOT NULL,
+    todate      date NOT NULL,
+    orgamt      numeric NOT NULL,
+    balance     numeric NOT NULL,
+    intrate     numeric NOT NULL,
+    autorenew   boolean NOT NULL DEFAULT false
+);
+
+INSERT INTO bo.cus_orders (orderid, afacctno, txdate, symbol, exectype, orderqtty, quoteprice, execqtty, execprice, costprice, via, cancelled) VALUES
+    ('OD0000000101', '0001000011', current_date - 20, 'VNM', 'NB', 500, 68000, 500, 68000, 0, 'O', false),
+    ('OD0000000102', '0001000011', current_date - 12, 'FPT', 'NB', 300, 95000, 300, 95000, 0, 'O', false),
+    ('OD0000000103', '0001000011', current_date - 5, 'VNM', 'NS', 200, 71000, 200, 71000, 68500, 'H', false),
+    ('OD0000000104', '0001000011', current_date - 2, 'ACB', 'NB', 1000, 24000, 0, 0, 0, 'O', true),
+    ('OD0000000105', '0001000011', current_date - 60, 'FPT', 'NB', 200, 90000, 200, 90000, 0, 'F', false),
+    ('OD0000000201', '0001000012', current_date - 8, 'HPG', 'NB', 1000, 27500, 1000, 27500, 0, 'O', false),
+    ('OD0000000202', '0001000012', current_date - 3, 'HPG', 'NS', 500, 28000, 0, 0, 27300, 'O', false),
+    ('OD0000000301', '0001000021', current_date - 4, 'SSI', 'NB', 1000, 33000, 1000, 33000, 0, 'O', false);
+
+INSERT INTO bo.cus_citran VALUES
+    ('CI0000000101', '0001000011', current_date - 25, current_date - 25, 'Nộp tiền vào tài khoản', 100000000, 0),
+    ('CI0000000102', '0001000011', current_date - 20, current_date - 18, 'Thanh toán mua VNM', 0, 34051000),
+    ('CI0000000103', '0001000011', current_date - 12, current_date - 10, 'Thanh toán mua FPT', 0, 28542750),
+    ('CI0000000104', '0001000011', current_date - 5, current_date - 3, 'Tiền bán VNM', 14178700, 0),
+    ('CI0000000201', '0001000012', current_date - 8, current_date - 6, 'Thanh toán mua HPG', 0, 27541250),
+    ('CI0000000202', '0001000012', current_date - 1, current_date - 1, 'Trả lãi vay ký quỹ', 0, 520000),
+    ('CI0000000301', '0001000021', current_date - 4, current_date - 2, 'Thanh toán mua SSI', 0, 33049500);
+
+INSERT INTO bo.cus_setran VALUES
+    ('SE0000000101', '0001000011', current_date - 20, current_date - 18, 'VNM', 'Nhận chứng khoán mua', 500, 0),
+    ('SE0000000102', '0001000011', current_date - 12, current_date - 10, 'FPT', 'Nhận chứng khoán mua', 300, 0),
+    ('SE0000000103', '0001000011', current_date - 5, current_date - 5, 'VNM', 'Giao chứng khoán bán', 0, 200),
+    ('SE0000000201', '0001000012', current_date - 8, current_date - 6, 'HPG', 'Nhận chứng khoán mua', 1000, 0),
+    ('SE0000000301', '0001000021', current_date - 4, current_date - 2, 'SSI', 'Nhận chứng khoán mua', 1000, 0);
+
+INSERT INTO bo.cus_transfers VALUES
+    ('TR0000000101', '0001000011', current_date - 15, 20000000, 11000, '0011002233445', 'Nguyen Van An', 'Vietcombank', 'C', 'O'),
+    ('TR0000000102', '0001000011', current_date - 3, 5000000, 0, '0001000012', 'Nguyen Van An', 'Nội bộ', 'P', 'H'),
+    ('TR0000000201', '0001000012', current_date - 7, 10000000, 11000, '0011002233445', 'Nguyen Van An', 'Vietcombank', 'R', 'F'),
+    ('TR0000000301', '0001000021', current_date - 6, 3000000, 0, '0001000022', 'Tran Thi Binh', 'Nội bộ', 'C', 'O');
+
+INSERT INTO bo.cus_caevents VALUES
+    ('CA0101', '0001000011', 'VNM', 'Cổ tức bằng tiền', '15%', current_date - 40, current_date - 10, 1000, 1500000),
+    ('CA0102', '0001000012', 'HPG', 'Cổ tức bằng cổ phiếu', '20:1', current_date - 30, current_date - 2, 100, 0);
+
+INSERT INTO bo.cus_tdaccounts VALUES
+    ('TD000100001101', '0001000011', 'Kỳ hạn 3 tháng', current_date - 45, current_date + 45, 50000000, 50000000, 4.5, true),
+    ('TD000100001102', '0001000011', 'Kỳ hạn 6 tháng', current_date - 100, current_date + 80, 30000000, 20000000, 5.2, false),
+    ('TD000100001201', '0001000012', 'Kỳ hạn 1 tháng', current_date - 10, current_date + 20, 10000000, 10000000, 3.5, false),
+    ('TD000100002101', '0001000021', 'Kỳ hạn 3 tháng', current_date - 20, current_date + 70, 70000000, 70000000, 4.5, true);
+
+-- True when the sub-account belongs to the customer with this custody code.
+CREATE FUNCTION bo.cus_owns(pv_custodycd text, pv_afacctno text)
+RETURNS boolean
+LANGUAGE sql STABLE AS $$
+    SELECT EXISTS (SELECT 1 FROM bo.subaccounts s JOIN bo.customers c ON c.custid = s.custid
+                   WHERE s.afacctno = pv_afacctno AND c.custodycd = upper(pv_custodycd))
+$$;
+
+-- Orders of the sub-account placed between the two dates, newest first.
+CREATE FUNCTION ht4b.bd_get_orders_by_careby(p_custodycd text, p_afacctno text, p_fdate text, p_tdate text)
+RETURNS TABLE ("ORDERID" varchar, "TXDATE" text, "SYMBOL" varchar, "EXECTYPE" text, "ORDERQTTY" numeric,
+    "QUOTEPRICE" numeric, "EXECQTTY" numeric, "EXECPRICE" numeric, "ORSTATUS" text, "VIA" text)
+LANGUAGE sql AS $$
+    SELECT o.orderid, to_char(o.txdate, 'DD/MM/YYYY'), o.symbol, CASE o.exectype WHEN 'NB' THEN 'Mua' ELSE 'Bán' END,
+           o.orderqtty, o.quoteprice, o.execqtty, o.execprice,
+           CASE WHEN o.cancelled THEN 'Đã hủy' WHEN o.execqtty = 0 THEN 'Chờ khớp'
+                WHEN o.execqtty < o.orderqtty THEN 'Khớp một phần' ELSE 'Đã khớp' END,
+           v.cdcontent
+    FROM bo.cus_orders o LEFT JOIN bo.allcode v ON v.cdtype = 'SA' AND v.cdname = 'VIA' AND v.cdval = o.via
+    WHERE bo.cus_owns(p_custodycd, p_afacctno) AND o.afacctno = p_afacctno
+      AND o.txdate BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
+    ORDER BY o.txdate DESC, o.orderid
+$$;
+
+-- Matched orders; an empty or '%' symbol or execution type means all.
+CREATE FUNCTION ht4b.get_deal_record(p_custodycd text, p_afacctno text, p_symbol text, p_exectype text,
+    p_fdate text, p_tdate text)
+RETURNS TABLE ("TXDATE" text, "ORDERID" varchar, "SYMBOL" varchar, "EXECTYPE" text, "EXECQTTY" numeric,
+    "EXECPRICE" numeric, "EXECAMT" numeric)
+LANGUAGE sql AS $$
+    SELECT to_char(txdate, 'DD/MM/YYYY'), orderid, symbol, CASE exectype WHEN 'NB' THEN 'Mua' ELSE 'Bán' END,
+           execqtty, execprice, execqtty * execprice
+    FROM bo.cus_orders
+    WHERE bo.cus_owns(p_custodycd, p_afacctno) AND afacctno = p_afacctno AND execqtty > 0
+      AND symbol LIKE upper(coalesce(nullif(p_symbol, ''), '%'))
+      AND exectype LIKE upper(coalesce(nullif(p_exectype, ''), '%'))
+      AND txdate BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
+    ORDER BY txdate DESC, orderid
+$$;
+
+-- Trade diary: each matched order with its fee (0.15% of the value) and, for a sale, the profit
+-- or loss against the cost price. The service passes its five filters twice; the second five
+-- repeat the first.
+CREATE FUNCTION ht4b.get_trade_diary(p_custodycd text, p_afacctno text, p_symbol text, p_fdate text, p_tdate text,
+    p_custodycd2 text, p_afacctno2 text, p_symbol2 text, p_fdate2 text, p_tdate2 text)
+RETURNS TABLE ("TXDATE" text, "SYMBOL" varchar, "EXECTYPE" text, "EXECQTTY" numeric, "EXECPRICE" numeric,
+    "EXECAMT" numeric, "FEEAMT" numeric, "COSTPRICE" numeric, "PROFITLOSS" numeric)
+LANGUAGE sql AS $$
+    SELECT to_char(txdate, 'DD/MM/YYYY'), symbol, CASE exectype WHEN 'NB' THEN 'Mua' ELSE 'Bán' END,
+           execqtty, execprice, execqtty * execprice, round(execqtty * execprice * 0.0015),
+           CASE exectype WHEN 'NS' THEN costprice END,
+           CASE exectype WHEN 'NS' THEN (execprice - costprice) * execqtty - round(execqtty * execprice * 0.0015) END
+    FROM bo.cus_orders
+    WHERE bo.cus_owns(p_custodycd, p_afacctno) AND afacctno = p_afacctno AND execqtty > 0
+      AND symbol LIKE upper(coalesce(nullif(p_symbol, ''), '%'))
+      AND txdate BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
+    ORDER BY txdate DESC, orderid
+$$;
+
+-- Loans of the sub-account released between the two dates.
+CREATE FUNCTION ht4b.get_loan_info(p_custodycd text, p_afacctno text, p_fdate text, p_tdate text)
+RETURNS TABLE ("LNACCTNO" varchar, "RLSDATE" text, "DUEDATE" text, "PRINAMT" numeric, "INTAMT" numeric,
+    "TOTALAMT" numeric)
+LANGUAGE sql AS $$
+    SELECT lnacctno, to_char(rlsdate, 'DD/MM/YYYY'), to_char(duedate, 'DD/MM/YYYY'), prinamt, intamt, prinamt + intamt
+    FROM bo.loans
+    WHERE bo.cus_owns(p_custodycd, p_afacctno) AND afacctno = p_afacctno
+      AND rlsdate BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
+    ORDER BY rlsdate DESC
+$$;
+
+-- Corporate actions of the sub-account: its rights issues and its dividends.
+CREATE FUNCTION ht4b.get_ca1012(p_afacctno text)
+RETURNS TABLE ("CAMASTID" varchar, "SYMBOL" varchar, "CATYPE" text, "RATE" text, "REPORTDATE" text,
+    "ACTIONDATE" text, "QTTY" numeric, "AMT" numeric, "STATUS" text)
+LANGUAGE sql AS $$
+    SELECT camastid, symbol, catype, rate, to_char(reportdate, 'DD/MM/YYYY'), to_char(actiondate, 'DD/MM/YYYY'),
+           qtty, amt, CASE WHEN actiondate >= current_date THEN 'Đang thực hiện' ELSE 'Đã thực hiện' END
+    FROM (SELECT camastid, symbol, 'Quyền mua' AS catype, rate, reportdate, duedate AS actiondate,
+                 maxqtty AS qtty, exprice * regqtty AS amt
+          FROM bo.rights WHERE afacctno = p_afacctno
+          UNION ALL
+          SELECT camastid, symbol, catype, rate, reportdate, actiondate, qtty, amt
+          FROM bo.cus_caevents WHERE afacctno = p_afacctno) ca
+    ORDER BY ca.reportdate DESC, ca.camastid
+$$;
+
+-- Cash movements between the two dates, by transaction date or, for 'BUSDATE', by value date.
+CREATE FUNCTION ht4b.get_ci_transaction_detail(p_fdate text, p_tdate text, p_custodycd text, p_afacctno text,
+    p_datetype text)
+RETURNS TABLE ("TXDATE" text, "BUSDATE" text, "TXNUM" varchar, "TXDESC" text, "CREDITAMT" numeric,
+    "DEBITAMT" numeric)
+LANGUAGE sql AS $$
+    SELECT to_char(txdate, 'DD/MM/YYYY'), to_char(busdate, 'DD/MM/YYYY'), txnum, txdesc, creditamt, debitamt
+    FROM bo.cus_citran
+    WHERE bo.cus_owns(p_custodycd, p_afacctno) AND afacctno = p_afacctno
+      AND CASE WHEN upper(p_datetype) = 'BUSDATE' THEN busdate ELSE txdate END
+          BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
+    ORDER BY txdate DESC, txnum
+$$;
+
+-- Securities movements, as the cash ones; an empty or '%' symbol means all.
+CREATE FUNCTION ht4b.get_se_transaction_detail(p_fdate text, p_tdate text, p_custodycd text, p_afacctno text,
+    p_symbol text, p_datetype text)
+RETURNS TABLE ("TXDATE" text, "BUSDATE" text, "TXNUM" varchar, "SYMBOL" varchar, "TXDESC" text,
+    "CREDITQTTY" numeric, "DEBITQTTY" numeric)
+LANGUAGE sql AS $$
+    SELECT to_char(txdate, 'DD/MM/YYYY'), to_char(busdate, 'DD/MM/YYYY'), txnum, symbol, txdesc, creditqtty, debitqtty
+    FROM bo.cus_setran
+    WHERE bo.cus_owns(p_custodycd, p_afacctno) AND afacctno = p_afacctno
+      AND symbol LIKE upper(coalesce(nullif(p_symbol, ''), '%'))
+      AND CASE WHEN upper(p_datetype) = 'BUSDATE' THEN busdate ELSE txdate END
+          BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
+    ORDER BY txdate DESC, txnum
+$$;
+
+-- Cash transfers of the sub-account; an empty or '%' status or channel means all.
+CREATE FUNCTION ht4b.get_transfer_record(p_custodycd text, p_afacctno text, p_status text, p_via text,
+    p_fdate text, p_tdate text)
+RETURNS TABLE ("TXDATE" text, "TXNUM" varchar, "AMOUNT" numeric, "FEEAMT" numeric, "BENEFACCT" varchar,
+    "BENEFNAME" text, "BANKNAME" text, "STATUS" text, "VIA" text)
+LANGUAGE sql AS $$
+    SELECT to_char(t.txdate, 'DD/MM/YYYY'), t.txnum, t.amount, t.feeamt, t.benefacct, t.benefname, t.bankname,
+           s.cdcontent, v.cdcontent
+    FROM bo.cus_transfers t
+    LEFT JOIN bo.allcode s ON s.cdtype = 'AD' AND s.cdname = 'ADSTATUS' AND s.cdval = t.status
+    LEFT JOIN bo.allcode v ON v.cdtype = 'SA' AND v.cdname = 'VIA' AND v.cdval = t.via
+    WHERE bo.cus_owns(p_custodycd, p_afacctno) AND t.afacctno = p_afacctno
+      AND t.status LIKE upper(coalesce(nullif(p_status, ''), '%'))
+      AND t.via LIKE upper(coalesce(nullif(p_via, ''), '%'))
+      AND t.txdate BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
+    ORDER BY t.txdate DESC, t.txnum
+$$;
+
+-- Term deposit accounts of the sub-account with the interest accrued so far (actual/365).
+CREATE FUNCTION ht4b.bd_get_term_deposit_accounts(p_custodycd text, p_acctno text)
+RETURNS TABLE ("TDACCTNO" varchar, "TDTYPE" text, "FRDATE" text, "TODATE" text, "ORGAMT" numeric,
+    "BALANCE" numeric, "INTRATE" numeric, "INTAMT" numeric, "AUTORENEW" text)
+LANGUAGE sql AS $$
+    SELECT tdacctno, tdtype, to_char(frdate, 'DD/MM/YYYY'), to_char(todate, 'DD/MM/YYYY'), orgamt, balance, intrate,
+           round(balance * intrate / 100 * (current_date - frdate) / 365),
+           CASE WHEN autorenew THEN 'Có' ELSE 'Không' END
+    FROM bo.cus_tdaccounts
+    WHERE bo.cus_owns(p_custodycd, p_acctno) AND afacctno = p_acctno
+    ORDER BY frdate
+$$;
+
+-- Net assets of the sub-account: cash, securities at the day's match price and term deposits,
+-- less the loans with their interest.
+CREATE FUNCTION ht4b.get_net_asset(p_afacctno text)
+RETURNS TABLE ("AFACCTNO" varchar, "CASHBALANCE" numeric, "STOCKVALUE" numeric, "TDBALANCE" numeric,
+    "DEBTAMT" numeric, "NETASSET" numeric)
+LANGUAGE sql AS $$
+    SELECT s.afacctno, a.cash, a.stock, a.td, a.debt, a.cash + a.stock + a.td - a.debt
+    FROM bo.subaccounts s,
+    LATERAL (SELECT coalesce((SELECT balance FROM bo.cash WHERE afacctno = s.afacctno), 0) AS cash,
+                    coalesce((SELECT sum((h.trade + h.blocked) * k.matchprice) FROM bo.holdings h
+                              JOIN bo.stocks k ON k.symbol = h.symbol WHERE h.afacctno = s.afacctno), 0) AS stock,
+                    coalesce((SELECT sum(balance) FROM bo.cus_tdaccounts WHERE afacctno = s.afacctno), 0) AS td,
+                    coalesce((SELECT sum(prinamt + intamt) FROM bo.loans WHERE afacctno = s.afacctno), 0) AS debt) a
+    WHERE s.afacctno = p_afacctno
+$$;
