@@ -55,11 +55,11 @@ namespace ObdaRex.Customers
             this.labelControl1.Location = new Point(12, 15);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Text = "Tiểu khoản";
-            this.lueSubAccount.Location = new Point(74, 12);
+            this.lueSubAccount.Location = new Point(82, 12);
             this.lueSubAccount.Name = "lueSubAccount";
             this.lueSubAccount.Size = new Size(200, 20);
             this.lueSubAccount.TabIndex = 0;
-            this.sbSearch.Location = new Point(288, 10);
+            this.sbSearch.Location = new Point(296, 10);
             this.sbSearch.Name = "sbSearch";
             this.sbSearch.TabIndex = 1;
             this.sbSearch.Text = "Tìm kiếm";
