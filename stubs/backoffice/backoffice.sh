@@ -47,7 +47,9 @@ SELECT 'CREATE ROLE obdarex LOGIN PASSWORD ''obdarex''' WHERE NOT EXISTS (SELECT
 CREATE DATABASE obdarex OWNER obdarex;
 SQL
     fi
-    if [ -z "$(sql -U postgres -d obdarex -tAc "SELECT 1 FROM pg_namespace WHERE nspname = 'bo'")" ]; then
+    # A database loaded from other SQL files than these is loaded again.
+    if [ "$(cat "$DATA/loaded.md5" 2>/dev/null)" != "$(sqlsum)" ] \
+        || [ -z "$(sql -U postgres -d obdarex -tAc "SELECT 1 FROM pg_namespace WHERE nspname = 'bo'")" ]; then
         load
         LOADED=1
     fi
@@ -58,7 +60,9 @@ load() {
     local args=() f
     for f in "$HERE"/*.sql; do args+=(-f "$f"); done
     PGPASSWORD=obdarex sql -U obdarex -d obdarex -1 "${args[@]}"
+    sqlsum >"$DATA/loaded.md5"
 }
+sqlsum() { cat "$HERE"/*.sql | md5sum | cut -c1-32; }
 
 case "$1" in
     start) start ;;
