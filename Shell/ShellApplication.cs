@@ -1,6 +1,10 @@
+using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.Linq;
 using CABDevExpress;
 using CABDevExpress.Workspaces;
+using ExtraComponents.ExchangeData;
 using Microsoft.Practices.CompositeUI;
 using ObdaRex.Infrastructure.Interface.Constants;
 using ObdaRex.Infrastructure.Interface.Services;
@@ -29,6 +33,23 @@ namespace ObdaRex.Shell
         {
             base.AddServices();
             RootWorkItem.Services.Add<IObdaRexAdapter>(_adapter);
+            LoadMarketData();
+        }
+
+        /// <summary>The market data the modules read: the back office's stock table, in the feed client and the root state.</summary>
+        private void LoadMarketData()
+        {
+            List<StockInfor> stocks = _adapter.GetDataFromBoReturnDataTable("GET_STOCK_LIST", "HT4B", new string[0], new object[0])
+                .Rows.Cast<DataRow>().Select(r => new StockInfor
+                {
+                    Symbol = (string)r["SYMBOL"], Name = (string)r["NAME"], Exchange = (string)r["EXCHANGE"],
+                    ReferencePrice = (decimal)r["REFPRICE"], CeilingPrice = (decimal)r["CEILPRICE"],
+                    FloorPrice = (decimal)r["FLOORPRICE"], MatchPrice = (decimal)r["MATCHPRICE"]
+                }).ToList();
+            SignalClientService.Load(stocks);
+            RootWorkItem.State["STOCKINFOR"] = stocks.ToDictionary(s => s.Symbol);
+            RootWorkItem.State["STOCKLIST"] = stocks.Select(s => new StockList { Symbol = s.Symbol, Name = s.Name, Exchange = s.Exchange }).ToList();
+            RootWorkItem.Services.Add(new IMClientService());
         }
 
         protected override void AfterShellCreated()
