@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Data;
 using ObdaRex.Account.Services;
 using ObdaRex.Infrastructure.Interface;
@@ -25,6 +26,32 @@ namespace ObdaRex.Account
         public override void OnCloseView()
         {
             CloseView();
+        }
+
+        public DataTable GetPersonalInfo(string username)
+        {
+            return AccountServices.GetPersonalInfo(username);
+        }
+
+        public void UpdatePersonalInfo(string custodyCode, string custodyID, string address, string phone, string mobile, string mobilesms,
+            string coAddress, string cophone, string email, string desc, out string errorCode, out string errorMessage)
+        {
+            AccountServices.UpdatePersonalInfo(custodyCode, custodyID, address, phone, mobile, mobilesms, coAddress, cophone, email, desc, out errorCode, out errorMessage);
+        }
+
+        public DataTable PermissionType(string module, string custId)
+        {
+            return ValidationServices.PermissionType(module, custId);
+        }
+
+        public TokenProfile GetTokenProfile(string tokenID)
+        {
+            return ValidationServices.GetTokenProfile(tokenID);
+        }
+
+        public IList<ValidationChallenge> InitValidation(string tokenID, string channelName, string transactionID, string templateMessage)
+        {
+            return ValidationServices.InitValidation(tokenID, channelName, transactionID, templateMessage);
         }
 
         public DataTable CheckPIN(string SuUsername, string sTradingPassword)
