@@ -106,7 +106,7 @@ namespace ObdaRex.Account.Views.ContactInfo
             };
             using (confirm)
             {
-                if (confirm.ShowDialog() != DialogResult.OK)
+                if (confirm.ShowDialog(this) != DialogResult.OK)
                 {
                     return;
                 }

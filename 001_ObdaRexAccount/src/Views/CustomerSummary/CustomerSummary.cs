@@ -113,7 +113,7 @@ namespace ObdaRex.Account.Views.CustomerSummary
             };
             using (confirm)
             {
-                if (confirm.ShowDialog() != DialogResult.OK)
+                if (confirm.ShowDialog(this) != DialogResult.OK)
                 {
                     return;
                 }
