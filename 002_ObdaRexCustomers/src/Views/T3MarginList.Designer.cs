@@ -1,8 +1,19 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using CABDevExpress.SmartPartInfos;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
 namespace ObdaRex.Customers
 {
     partial class T3MarginList
     {
-        private System.ComponentModel.IContainer components = null;
+        private IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
@@ -24,173 +35,115 @@ namespace ObdaRex.Customers
 
         private void InitializeComponent()
         {
-            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.lueSubAccount = new DevExpress.XtraEditors.LookUpEdit();
-            this.gcMarginList = new DevExpress.XtraGrid.GridControl();
-            this.gvMarginList = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.colMarginListSYMBOL = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colMarginListMRRATIO = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colMarginListMRPRICE = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colMarginListPRICE = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colMarginListTRADE = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colMarginListRECEIVING = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colMarginListMRVALUE = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.xtraWindowSmartPartInfo1 = new CABDevExpress.SmartPartInfos.XtraWindowSmartPartInfo();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lueSubAccount.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcMarginList)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvMarginList)).BeginInit();
+            this.panelControl1 = new PanelControl();
+            this.labelControl1 = new LabelControl();
+            this.lueSubAccount = new LookUpEdit();
+            this.gcMarginList = new GridControl();
+            this.gvMarginList = new GridView();
+            this.colSYMBOL = new GridColumn();
+            this.colMRRATIO = new GridColumn();
+            this.colMRPRICE = new GridColumn();
+            this.colPRICE = new GridColumn();
+            this.colTRADE = new GridColumn();
+            this.colRECEIVING = new GridColumn();
+            this.colMRVALUE = new GridColumn();
+            this.xtraWindowSmartPartInfo1 = new XtraWindowSmartPartInfo();
+            ((ISupportInitialize)(this.panelControl1)).BeginInit();
+            ((ISupportInitialize)(this.lueSubAccount.Properties)).BeginInit();
+            ((ISupportInitialize)(this.gcMarginList)).BeginInit();
+            ((ISupportInitialize)(this.gvMarginList)).BeginInit();
             this.SuspendLayout();
-            // 
-            // panelControl1
-            // 
             this.panelControl1.Controls.Add(this.lueSubAccount);
             this.panelControl1.Controls.Add(this.labelControl1);
-            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Dock = DockStyle.Top;
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(900, 40);
+            this.panelControl1.Size = new Size(900, 40);
             this.panelControl1.TabIndex = 0;
-            // 
-            // labelControl1
-            // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 13);
+            this.labelControl1.Location = new Point(12, 13);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(60, 13);
+            this.labelControl1.Size = new Size(60, 13);
             this.labelControl1.Text = "Tiểu khoản";
-            // 
-            // lueSubAccount
-            // 
-            this.lueSubAccount.Location = new System.Drawing.Point(80, 10);
+            this.lueSubAccount.Location = new Point(80, 10);
             this.lueSubAccount.Name = "lueSubAccount";
-            this.lueSubAccount.Size = new System.Drawing.Size(240, 20);
+            this.lueSubAccount.Size = new Size(240, 20);
             this.lueSubAccount.TabIndex = 1;
             this.lueSubAccount.EditValueChanged += new System.EventHandler(this.lueSubAccount_EditValueChanged);
-            // 
-            // gcMarginList
-            // 
-            this.gcMarginList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcMarginList.Dock = DockStyle.Fill;
             this.gcMarginList.MainView = this.gvMarginList;
             this.gcMarginList.Name = "gcMarginList";
-            this.gcMarginList.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvMarginList });
-            // 
-            // gvMarginList
-            // 
-            this.gvMarginList.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colMarginListSYMBOL,
-            this.colMarginListMRRATIO,
-            this.colMarginListMRPRICE,
-            this.colMarginListPRICE,
-            this.colMarginListTRADE,
-            this.colMarginListRECEIVING,
-            this.colMarginListMRVALUE});
+            this.gcMarginList.ViewCollection.AddRange(new BaseView[] { this.gvMarginList });
+            this.gvMarginList.Columns.AddRange(new GridColumn[] {
+            this.colSYMBOL,
+            this.colMRRATIO,
+            this.colMRPRICE,
+            this.colPRICE,
+            this.colTRADE,
+            this.colRECEIVING,
+            this.colMRVALUE});
             this.gvMarginList.GridControl = this.gcMarginList;
             this.gvMarginList.Name = "gvMarginList";
             this.gvMarginList.OptionsBehavior.Editable = false;
             this.gvMarginList.OptionsView.ShowGroupPanel = false;
-            this.gvMarginList.CustomDrawEmptyForeground += new DevExpress.XtraGrid.Views.Base.CustomDrawEventHandler(this.OnCustomDrawEmptyForeground);
-            // 
-            // colMarginListSYMBOL
-            // 
-            this.colMarginListSYMBOL.Caption = "Mã CK";
-            this.colMarginListSYMBOL.FieldName = "SYMBOL";
-            this.colMarginListSYMBOL.Name = "colMarginListSYMBOL";
-            this.colMarginListSYMBOL.Visible = true;
-            this.colMarginListSYMBOL.VisibleIndex = 0;
-            // 
-            // colMarginListMRRATIO
-            // 
-            this.colMarginListMRRATIO.Caption = "Tỷ lệ vay (%)";
-            this.colMarginListMRRATIO.DisplayFormat.FormatString = "n0";
-            this.colMarginListMRRATIO.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colMarginListMRRATIO.FieldName = "MRRATIO";
-            this.colMarginListMRRATIO.Name = "colMarginListMRRATIO";
-            this.colMarginListMRRATIO.Visible = true;
-            this.colMarginListMRRATIO.VisibleIndex = 1;
-            // 
-            // colMarginListMRPRICE
-            // 
-            this.colMarginListMRPRICE.Caption = "Giá vay tối đa";
-            this.colMarginListMRPRICE.DisplayFormat.FormatString = "n0";
-            this.colMarginListMRPRICE.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colMarginListMRPRICE.FieldName = "MRPRICE";
-            this.colMarginListMRPRICE.Name = "colMarginListMRPRICE";
-            this.colMarginListMRPRICE.Visible = true;
-            this.colMarginListMRPRICE.VisibleIndex = 2;
-            // 
-            // colMarginListPRICE
-            // 
-            this.colMarginListPRICE.Caption = "Giá thị trường";
-            this.colMarginListPRICE.DisplayFormat.FormatString = "n0";
-            this.colMarginListPRICE.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colMarginListPRICE.FieldName = "PRICE";
-            this.colMarginListPRICE.Name = "colMarginListPRICE";
-            this.colMarginListPRICE.Visible = true;
-            this.colMarginListPRICE.VisibleIndex = 3;
-            // 
-            // colMarginListTRADE
-            // 
-            this.colMarginListTRADE.Caption = "Số lượng sở hữu";
-            this.colMarginListTRADE.DisplayFormat.FormatString = "n0";
-            this.colMarginListTRADE.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colMarginListTRADE.FieldName = "TRADE";
-            this.colMarginListTRADE.Name = "colMarginListTRADE";
-            this.colMarginListTRADE.Visible = true;
-            this.colMarginListTRADE.VisibleIndex = 4;
-            // 
-            // colMarginListRECEIVING
-            // 
-            this.colMarginListRECEIVING.Caption = "Chờ về (T3)";
-            this.colMarginListRECEIVING.DisplayFormat.FormatString = "n0";
-            this.colMarginListRECEIVING.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colMarginListRECEIVING.FieldName = "RECEIVING";
-            this.colMarginListRECEIVING.Name = "colMarginListRECEIVING";
-            this.colMarginListRECEIVING.Visible = true;
-            this.colMarginListRECEIVING.VisibleIndex = 5;
-            // 
-            // colMarginListMRVALUE
-            // 
-            this.colMarginListMRVALUE.Caption = "Giá trị ký quỹ";
-            this.colMarginListMRVALUE.DisplayFormat.FormatString = "n0";
-            this.colMarginListMRVALUE.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.colMarginListMRVALUE.FieldName = "MRVALUE";
-            this.colMarginListMRVALUE.Name = "colMarginListMRVALUE";
-            this.colMarginListMRVALUE.Visible = true;
-            this.colMarginListMRVALUE.VisibleIndex = 6;
-            // 
-            // xtraWindowSmartPartInfo1
-            // 
+            this.gvMarginList.CustomDrawEmptyForeground += new CustomDrawEventHandler(this.OnCustomDrawEmptyForeground);
+            this.colSYMBOL.Caption = "Mã CK";
+            this.colSYMBOL.FieldName = "SYMBOL";
+            this.colSYMBOL.VisibleIndex = 0;
+            this.colMRRATIO.Caption = "Tỷ lệ vay (%)";
+            this.colMRRATIO.FieldName = "MRRATIO";
+            this.colMRRATIO.VisibleIndex = 1;
+            this.colMRPRICE.Caption = "Giá vay tối đa";
+            this.colMRPRICE.DisplayFormat.FormatString = "n0";
+            this.colMRPRICE.DisplayFormat.FormatType = FormatType.Numeric;
+            this.colMRPRICE.FieldName = "MRPRICE";
+            this.colMRPRICE.VisibleIndex = 2;
+            this.colPRICE.Caption = "Giá thị trường";
+            this.colPRICE.DisplayFormat.FormatString = "n0";
+            this.colPRICE.DisplayFormat.FormatType = FormatType.Numeric;
+            this.colPRICE.FieldName = "PRICE";
+            this.colPRICE.VisibleIndex = 3;
+            this.colTRADE.Caption = "Số lượng sở hữu";
+            this.colTRADE.DisplayFormat.FormatString = "n0";
+            this.colTRADE.DisplayFormat.FormatType = FormatType.Numeric;
+            this.colTRADE.FieldName = "TRADE";
+            this.colTRADE.VisibleIndex = 4;
+            this.colRECEIVING.Caption = "Chờ về (T3)";
+            this.colRECEIVING.DisplayFormat.FormatString = "n0";
+            this.colRECEIVING.DisplayFormat.FormatType = FormatType.Numeric;
+            this.colRECEIVING.FieldName = "RECEIVING";
+            this.colRECEIVING.VisibleIndex = 5;
+            this.colMRVALUE.Caption = "Giá trị ký quỹ";
+            this.colMRVALUE.DisplayFormat.FormatString = "n0";
+            this.colMRVALUE.DisplayFormat.FormatType = FormatType.Numeric;
+            this.colMRVALUE.FieldName = "MRVALUE";
+            this.colMRVALUE.VisibleIndex = 6;
             this.xtraWindowSmartPartInfo1.Title = "Danh sách ký quỹ T3";
-            // 
-            // T3MarginList
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.Controls.Add(this.gcMarginList);
             this.Controls.Add(this.panelControl1);
             this.Name = "T3MarginList";
-            this.Size = new System.Drawing.Size(900, 420);
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lueSubAccount.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gcMarginList)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvMarginList)).EndInit();
+            this.Size = new Size(900, 420);
+            ((ISupportInitialize)(this.panelControl1)).EndInit();
+            ((ISupportInitialize)(this.lueSubAccount.Properties)).EndInit();
+            ((ISupportInitialize)(this.gcMarginList)).EndInit();
+            ((ISupportInitialize)(this.gvMarginList)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.LookUpEdit lueSubAccount;
-        private DevExpress.XtraGrid.GridControl gcMarginList;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvMarginList;
-        private DevExpress.XtraGrid.Columns.GridColumn colMarginListSYMBOL;
-        private DevExpress.XtraGrid.Columns.GridColumn colMarginListMRRATIO;
-        private DevExpress.XtraGrid.Columns.GridColumn colMarginListMRPRICE;
-        private DevExpress.XtraGrid.Columns.GridColumn colMarginListPRICE;
-        private DevExpress.XtraGrid.Columns.GridColumn colMarginListTRADE;
-        private DevExpress.XtraGrid.Columns.GridColumn colMarginListRECEIVING;
-        private DevExpress.XtraGrid.Columns.GridColumn colMarginListMRVALUE;
-        private CABDevExpress.SmartPartInfos.XtraWindowSmartPartInfo xtraWindowSmartPartInfo1;
+        private PanelControl panelControl1;
+        private LabelControl labelControl1;
+        private LookUpEdit lueSubAccount;
+        private GridControl gcMarginList;
+        private GridView gvMarginList;
+        private GridColumn colSYMBOL;
+        private GridColumn colMRRATIO;
+        private GridColumn colMRPRICE;
+        private GridColumn colPRICE;
+        private GridColumn colTRADE;
+        private GridColumn colRECEIVING;
+        private GridColumn colMRVALUE;
+        private XtraWindowSmartPartInfo xtraWindowSmartPartInfo1;
     }
 }
