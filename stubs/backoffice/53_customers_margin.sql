@@ -11,9 +11,9 @@ CREATE TABLE bo.mrpolicies
     mrlrate     numeric NOT NULL
 );
 INSERT INTO bo.mrpolicies VALUES
-    ('0001000012', 300000000, 150, 140, 120),
-    ('0001000022', 200000000, 150, 140, 120),
-    ('0001000032', 100000000, 150, 140, 120);
+    ('0001000012', 300000000, 150, 130, 105),
+    ('0001000022', 200000000, 150, 130, 105),
+    ('0001000032', 100000000, 150, 130, 105);
 
 -- Securities a margin account may borrow on: the share of the value lent and the highest price counted.
 CREATE TABLE bo.mrbasket
@@ -41,9 +41,9 @@ INSERT INTO bo.pendingtrades VALUES
     ('0001000012', current_date - 1, current_date + 1, 'HPG', 'B', 3000, 27800);
 
 -- Odd lots (fewer than 100 shares) registered for sale to the broker; the shares are blocked meanwhile.
-INSERT INTO bo.stocks VALUES ('MWG', 'Công ty CP Đầu tư Thế Giới Di Động', 'HOSE', 52000, 55600, 48400, 52500)
+-- The odd lot of ACB is the holding the Account module's odd-lot sale seeds too (hence ON CONFLICT).
+INSERT INTO bo.holdings (afacctno, symbol, trade, blocked, costprice) VALUES ('0001000011', 'ACB', 155, 0, 24300)
 ON CONFLICT DO NOTHING;
-INSERT INTO bo.holdings (afacctno, symbol, trade, blocked, costprice) VALUES ('0001000012', 'MWG', 250, 0, 49800);
 
 CREATE TABLE bo.oddlotsells
 (
@@ -57,7 +57,7 @@ CREATE TABLE bo.oddlotsells
     status      char(1) NOT NULL DEFAULT 'P' CHECK (status IN ('P', 'C'))
 );
 INSERT INTO bo.oddlotsells (afacctno, txdate, symbol, qtty, price, description, status) VALUES
-    ('0001000012', current_date - 10, 'MWG', 20, 47000, 'Bán lô lẻ MWG', 'C');
+    ('0001000011', current_date - 10, 'ACB', 20, 23000, 'Bán lô lẻ ACB', 'C');
 
 -- Margin position of each margin sub-account: collateral is the market value of its securities,
 -- the ratio is collateral over debt (principal and interest) in %.

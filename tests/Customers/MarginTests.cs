@@ -40,7 +40,7 @@ namespace ObdaRex.Tests.Customers
                 App.Find<LookUpEdit>(view, "lueSubAccount").EditValue = "0001000012";
                 var grid = Grid(view, "gcMargin");
                 Assert.Equal(50520000m, grid.GetRowCellValue(0, "TOTALDEBT"));
-                Assert.Equal(136.04m, grid.GetRowCellValue(0, "MARGINRATE"));
+                Assert.Equal(110.06m, grid.GetRowCellValue(0, "MARGINRATE"));
                 Assert.Equal("Gọi ký quỹ", grid.GetRowCellValue(0, "STATUS"));
                 app.Shell.Close();
             });
@@ -71,7 +71,7 @@ namespace ObdaRex.Tests.Customers
                 var grid = Grid(Open<MR0002>(app, "Tra cứu Margin Call", null), "gcMr0002");
                 Assert.Equal(1, grid.RowCount);
                 Assert.Equal("0001000012", grid.GetRowCellValue(0, "AFACCTNO"));
-                Assert.Equal(4703333m, grid.GetRowCellValue(0, "CALLAMT"));
+                Assert.Equal(13453333m, grid.GetRowCellValue(0, "CALLAMT"));
                 app.Shell.Close();
             });
         }
@@ -83,8 +83,8 @@ namespace ObdaRex.Tests.Customers
             UiThread.Run(() =>
             {
                 var grid = Grid(Open<MR0003>(app, "Tra cứu MR0003", null), "gcMr0003");
-                Assert.Equal(68725000m, grid.GetRowCellValue(0, "ASSETVALUE"));
-                Assert.Equal(136.04m, grid.GetRowCellValue(0, "MARGINRATE"));
+                Assert.Equal(55600000m, grid.GetRowCellValue(0, "ASSETVALUE"));
+                Assert.Equal(110.06m, grid.GetRowCellValue(0, "MARGINRATE"));
                 app.Shell.Close();
             });
         }

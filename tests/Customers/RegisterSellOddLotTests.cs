@@ -15,13 +15,12 @@ namespace ObdaRex.Tests.Customers
             return (GridView)App.Find<GridControl>(view, name).MainView;
         }
 
-        /// <summary>Opens the screen on the margin sub-account, whose odd lot is 50 MWG, and registers.</summary>
+        /// <summary>Opens the screen on the first sub-account, whose odd lot is 55 ACB, and registers.</summary>
         private static RegisterSellOddLot Register(ShellApplication app, string qtty, string pin)
         {
             App.ClickMenu(app, "Khách hàng", "Đăng ký bán chứng khoán lô lẻ");
             var view = App.View<RegisterSellOddLot>(app);
-            App.Find<LookUpEdit>(view, "lueSubAccount").EditValue = "0001000012";
-            Assert.Equal("MWG", App.Find<TextEdit>(view, "teSymbol").Text);
+            Assert.Equal("ACB", App.Find<TextEdit>(view, "teSymbol").Text);
             App.Find<TextEdit>(view, "teQtty").Text = qtty;
             App.Find<TextEdit>(view, "tePin").Text = pin;
             App.Messages.Clear();
@@ -31,7 +30,7 @@ namespace ObdaRex.Tests.Customers
 
         private static decimal OddLot()
         {
-            return (decimal)App.Query("GETLISTSELLSTOCK", "Orders", "0001000012").Rows[0]["ODDQTTY"];
+            return (decimal)App.Query("GETLISTSELLSTOCK", "Orders", "0001000011").Rows[0]["ODDQTTY"];
         }
 
         [Fact]
@@ -43,9 +42,9 @@ namespace ObdaRex.Tests.Customers
                 var view = Register(app, "30", "654321");
                 Assert.Equal(new[] { Messages.GetMessage("REGISTER_SUCCESS") }, App.Messages);
                 Assert.Equal(30m, Grid(view, "gcStatus").GetRowCellValue(0, "QTTY"));
-                Assert.Equal("MWG", Grid(view, "gcStatement").GetRowCellValue(0, "SYMBOL"));
-                Assert.Equal(20m, Grid(view, "gcStock").GetRowCellValue(0, "ODDQTTY"));
-                Assert.Equal(20m, OddLot());
+                Assert.Equal("ACB", Grid(view, "gcStatement").GetRowCellValue(0, "SYMBOL"));
+                Assert.Equal(25m, Grid(view, "gcStock").GetRowCellValue(0, "ODDQTTY"));
+                Assert.Equal(25m, OddLot());
                 app.Shell.Close();
             });
         }
@@ -58,7 +57,7 @@ namespace ObdaRex.Tests.Customers
             {
                 Register(app, "60", "654321");
                 Assert.Equal(new[] { "Số lượng vượt quá số chứng khoán lô lẻ" }, App.Messages);
-                Assert.Equal(50m, OddLot());
+                Assert.Equal(55m, OddLot());
                 app.Shell.Close();
             });
         }
@@ -71,7 +70,7 @@ namespace ObdaRex.Tests.Customers
             {
                 Register(app, "30", "000000");
                 Assert.Equal(new[] { Messages.GetMessage("WRONG_PASSWORD") }, App.Messages);
-                Assert.Equal(50m, OddLot());
+                Assert.Equal(55m, OddLot());
                 app.Shell.Close();
             });
         }
@@ -84,7 +83,7 @@ namespace ObdaRex.Tests.Customers
             {
                 Register(app, "", "654321");
                 Assert.Equal(new[] { Messages.GetMessage("BlankField") }, App.Messages);
-                Assert.Equal(50m, OddLot());
+                Assert.Equal(55m, OddLot());
                 app.Shell.Close();
             });
         }
