@@ -302,6 +302,24 @@ namespace ObdaRex.Customers.Services
                 );
         }
 
+        /// <summary>
+        /// To return the changes of the customer's information between two dates.
+        /// </summary>
+        public DataTable GetHistoryChangeInfo(string custodycd, string fromDate, string toDate)
+        {
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable(
+                CommandNames.HistoryChangeInfo, "HT4B",
+                new[]
+	            {
+                    "p_custodycd", "F_DATE", "T_DATE"
+	            },
+                new[]
+	            {
+                    custodycd, fromDate, toDate
+	            }
+                );
+        }
+
         // Get account info.
         public DataTable GetAccountInfo(string custodyCode, string custid)
         {

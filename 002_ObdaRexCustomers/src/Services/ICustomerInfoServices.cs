@@ -54,6 +54,7 @@ namespace ObdaRex.Customers.Services
         DataTable GetBankInfo(string afacctno);
         DataTable GetTellerLn0001(string tellerId);
         DataTable GetAuthorizedList(string custodyCode);
+        DataTable GetHistoryChangeInfo(string custodyCode, string fromDate, string toDate);
 
         DataSet getSEOddLot(string afacctno);
 

@@ -1,0 +1,315 @@
+-- Customer information screens (module 002): account overview, payments due, customer profile,
+-- change history of the profile, and the SMS services a customer registers. A teller argument
+-- (p_tlid) is the signed-in user, whose custody code is the user name.
+
+-- Orders placed and not yet fully matched: a buy holds its value in bo.cash.holdbalance, a sell
+-- its quantity in bo.holdings.blocked.
+CREATE TABLE bo.openorders
+(
+    orderid     varchar(20) PRIMARY KEY,
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    txdate      date NOT NULL,
+    exectype    varchar(2) NOT NULL CHECK (exectype IN ('NB', 'NS')),
+    symbol      varchar(10) NOT NULL,
+    orderqtty   numeric NOT NULL,
+    quoteprice  numeric NOT NULL,
+    execqtty    numeric NOT NULL DEFAULT 0
+);
+INSERT INTO bo.openorders VALUES
+    ('OD0000000001', '0001000012', current_date, 'NB', 'ACB', 200, 25000, 0),
+    ('OD0000000002', '0001000011', current_date, 'NS', 'FPT', 100, 97500, 0);
+
+-- What made up each loan's outstanding balance.
+CREATE TABLE bo.loandetails
+(
+    lnacctno    varchar(14) NOT NULL REFERENCES bo.loans,
+    txdate      date NOT NULL,
+    txdesc      text NOT NULL,
+    prinamt     numeric NOT NULL DEFAULT 0,
+    intamt      numeric NOT NULL DEFAULT 0
+);
+INSERT INTO bo.loandetails VALUES
+    ('LN000100001201', current_date - 30, 'Giải ngân khoản vay ký quỹ', 50000000, 0),
+    ('LN000100001201', current_date - 1, 'Lãi vay cộng dồn', 0, 520000),
+    ('LN000100002201', current_date - 10, 'Giải ngân khoản vay ký quỹ', 20000000, 0),
+    ('LN000100002201', current_date - 1, 'Lãi vay cộng dồn', 0, 70000);
+
+-- Cash a sub-account owes for its buys, to be paid by the due date.
+CREATE TABLE bo.cashdue
+(
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    txdate      date NOT NULL,
+    duedate     date NOT NULL,
+    amount      numeric NOT NULL,
+    paidamt     numeric NOT NULL DEFAULT 0
+);
+INSERT INTO bo.cashdue VALUES
+    ('0001000011', current_date - 2, current_date, 3200000, 0),
+    ('0001000012', current_date - 1, current_date + 1, 12500000, 2500000),
+    ('0001000012', current_date - 5, current_date - 3, 4000000, 4000000),
+    ('0001000021', current_date - 2, current_date, 7800000, 0);
+
+CREATE TABLE bo.afbanks
+(
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    bankacctno  varchar(20) NOT NULL,
+    bankacname  text NOT NULL,
+    bankname    text NOT NULL,
+    branch      text NOT NULL,
+    PRIMARY KEY (afacctno, bankacctno)
+);
+INSERT INTO bo.afbanks VALUES
+    ('0001000011', '0011004455661', 'NGUYEN VAN AN', 'Vietcombank', 'Chi nhánh Hoàn Kiếm'),
+    ('0001000012', '1200123456789', 'NGUYEN VAN AN', 'BIDV', 'Chi nhánh Hà Thành'),
+    ('0001000021', '0071000778899', 'TRAN THI BINH', 'Vietcombank', 'Chi nhánh TP HCM');
+
+-- People a customer authorises to trade for them.
+CREATE TABLE bo.cfauth
+(
+    custodycd   varchar(10) NOT NULL REFERENCES bo.customers (custodycd),
+    fullname    text NOT NULL,
+    idcode      varchar(20) NOT NULL,
+    iddate      date,
+    idplace     text,
+    scope       text NOT NULL,
+    valdate     date NOT NULL,
+    expdate     date NOT NULL
+);
+INSERT INTO bo.cfauth VALUES
+    ('001C000001', 'Nguyen Thi Hoa', '045678901', '2017-04-12', 'Ha Noi', 'Đặt lệnh, rút tiền', current_date - 100, current_date + 265),
+    ('001C000002', 'Tran Van Duc', '056789012', '2019-09-30', 'TP HCM', 'Đặt lệnh', current_date - 50, current_date + 315);
+
+-- Changes made to a customer's profile.
+CREATE TABLE bo.cfchangelog
+(
+    custodycd   varchar(10) NOT NULL REFERENCES bo.customers (custodycd),
+    changetime  timestamp NOT NULL,
+    fieldname   text NOT NULL,
+    oldvalue    text,
+    newvalue    text,
+    via         text NOT NULL
+);
+INSERT INTO bo.cfchangelog VALUES
+    ('001C000001', current_date - 40 + time '09:15', 'Địa chỉ', '5 Trang Tien, Hoan Kiem, Ha Noi', '12 Hang Bai, Hoan Kiem, Ha Noi', 'Tại quầy'),
+    ('001C000001', current_date - 12 + time '14:02', 'Điện thoại di động', '0912999001', '0912000001', 'Trực tuyến'),
+    ('001C000001', current_date - 3 + time '10:47', 'Email', 'an.nv@mail.example', 'an.nguyen@mail.example', 'Trực tuyến'),
+    ('001C000002', current_date - 8 + time '08:30', 'Email', 'binh.tt@mail.example', 'binh.tran@mail.example', 'Trực tuyến');
+
+CREATE TABLE bo.smsservices
+(
+    code        varchar(10) PRIMARY KEY,
+    name        text NOT NULL,
+    fee         numeric NOT NULL
+);
+INSERT INTO bo.smsservices VALUES
+    ('SMSORD', 'Thông báo kết quả khớp lệnh', 0),
+    ('SMSCASH', 'Thông báo biến động số dư tiền', 11000),
+    ('SMSRIGHT', 'Thông báo quyền phát sinh', 0),
+    ('SMSMARKET', 'Tin tức thị trường cuối ngày', 22000);
+
+CREATE TABLE bo.smsregistrations
+(
+    custodycd   varchar(10) NOT NULL REFERENCES bo.customers (custodycd),
+    code        varchar(10) NOT NULL REFERENCES bo.smsservices,
+    regdate     date NOT NULL DEFAULT current_date,
+    PRIMARY KEY (custodycd, code)
+);
+INSERT INTO bo.smsregistrations VALUES
+    ('001C000001', 'SMSORD', current_date - 200),
+    ('001C000002', 'SMSORD', current_date - 90),
+    ('001C000002', 'SMSCASH', current_date - 90);
+
+-- Account overview -------------------------------------------------------------------------------
+
+-- Cash, market value of the holdings and debt of one sub-account.
+CREATE FUNCTION ci.getsubaccountsummary(p_afacctno text)
+RETURNS TABLE ("AFACCTNO" varchar, "CUSTODYCD" varchar, "FULLNAME" text, "BALANCE" numeric, "SECVALUE" numeric,
+    "LOANAMT" numeric, "NAV" numeric)
+LANGUAGE sql AS $$
+    SELECT s.afacctno, c.custodycd, c.fullname, m.balance, v.secvalue, l.loanamt, m.balance + v.secvalue - l.loanamt
+    FROM bo.subaccounts s
+    JOIN bo.customers c ON c.custid = s.custid
+    JOIN bo.cash m ON m.afacctno = s.afacctno
+    CROSS JOIN LATERAL (SELECT coalesce(sum((h.trade + h.blocked) * coalesce(k.matchprice, h.costprice)), 0) AS secvalue
+                        FROM bo.holdings h LEFT JOIN bo.stocks k ON k.symbol = h.symbol
+                        WHERE h.afacctno = s.afacctno) v
+    CROSS JOIN LATERAL (SELECT coalesce(sum(n.prinamt + n.intamt), 0) AS loanamt
+                        FROM bo.loans n WHERE n.afacctno = s.afacctno) l
+    WHERE s.afacctno = p_afacctno
+$$;
+
+-- Cash of the customer's sub-accounts; an empty or '%' account means all.
+CREATE FUNCTION orders.getcashbalance(p_custodycd text, p_afacctno text)
+RETURNS TABLE ("AFACCTNO" varchar, "BALANCE" numeric, "HOLDBALANCE" numeric, "AVLBALANCE" numeric)
+LANGUAGE sql AS $$
+    SELECT m.afacctno, m.balance, m.holdbalance, m.balance - m.holdbalance
+    FROM bo.cash m
+    JOIN bo.subaccounts s ON s.afacctno = m.afacctno
+    JOIN bo.customers c ON c.custid = s.custid
+    WHERE c.custodycd = upper(p_custodycd) AND m.afacctno LIKE coalesce(nullif(p_afacctno, ''), '%')
+    ORDER BY m.afacctno
+$$;
+
+-- Holdings valued at the day's match price; an empty or '%' account or symbol means all.
+CREATE FUNCTION orders.getseacount(p_custodycd text, p_afacctno text, p_symbol text)
+RETURNS TABLE ("AFACCTNO" varchar, "SYMBOL" varchar, "TRADE" numeric, "BLOCKED" numeric, "TOTAL" numeric,
+    "COSTPRICE" numeric, "MARKETPRICE" numeric, "MARKETVALUE" numeric, "GAINLOSS" numeric)
+LANGUAGE sql AS $$
+    SELECT h.afacctno, h.symbol, h.trade, h.blocked, h.trade + h.blocked, h.costprice, p.price,
+           (h.trade + h.blocked) * p.price, (h.trade + h.blocked) * (p.price - h.costprice)
+    FROM bo.holdings h
+    JOIN bo.subaccounts s ON s.afacctno = h.afacctno
+    JOIN bo.customers c ON c.custid = s.custid
+    LEFT JOIN bo.stocks k ON k.symbol = h.symbol
+    CROSS JOIN LATERAL (SELECT coalesce(k.matchprice, h.costprice) AS price) p
+    WHERE c.custodycd = upper(p_custodycd)
+      AND h.afacctno LIKE coalesce(nullif(p_afacctno, ''), '%')
+      AND h.symbol LIKE upper(coalesce(nullif(p_symbol, ''), '%'))
+    ORDER BY h.afacctno, h.symbol
+$$;
+
+CREATE FUNCTION orders.getlnmaster(p_custodycd text, p_afacctno text)
+RETURNS TABLE ("LNACCTNO" varchar, "AFACCTNO" varchar, "RLSDATE" date, "DUEDATE" date, "PRINAMT" numeric,
+    "INTAMT" numeric, "TOTALAMT" numeric)
+LANGUAGE sql AS $$
+    SELECT l.lnacctno, l.afacctno, l.rlsdate, l.duedate, l.prinamt, l.intamt, l.prinamt + l.intamt
+    FROM bo.loans l
+    JOIN bo.subaccounts s ON s.afacctno = l.afacctno
+    JOIN bo.customers c ON c.custid = s.custid
+    WHERE c.custodycd = upper(p_custodycd) AND l.afacctno LIKE coalesce(nullif(p_afacctno, ''), '%')
+    ORDER BY l.duedate
+$$;
+
+CREATE FUNCTION bodata.bd_get_out_standing_detail_statement(p_custodycd text, p_acctno text)
+RETURNS TABLE ("LNACCTNO" varchar, "TXDATE" date, "TXDESC" text, "PRINAMT" numeric, "INTAMT" numeric)
+LANGUAGE sql AS $$
+    SELECT d.lnacctno, d.txdate, d.txdesc, d.prinamt, d.intamt
+    FROM bo.loandetails d
+    JOIN bo.loans l ON l.lnacctno = d.lnacctno
+    JOIN bo.subaccounts s ON s.afacctno = l.afacctno
+    JOIN bo.customers c ON c.custid = s.custid
+    WHERE c.custodycd = upper(p_custodycd) AND l.afacctno LIKE coalesce(nullif(p_acctno, ''), '%')
+    ORDER BY d.lnacctno, d.txdate
+$$;
+
+-- Open orders of one side (NB buy, NS sell); the teller is accepted and does not narrow the list.
+CREATE FUNCTION orders.open_orders(p_custodycd text, p_afacctno text, p_exectype text)
+RETURNS TABLE ("ORDERID" varchar, "TXDATE" date, "AFACCTNO" varchar, "SYMBOL" varchar, "ORDERQTTY" numeric,
+    "QUOTEPRICE" numeric, "EXECQTTY" numeric, "REMAINQTTY" numeric, "STATUS" text)
+LANGUAGE sql AS $$
+    SELECT o.orderid, o.txdate, o.afacctno, o.symbol, o.orderqtty, o.quoteprice, o.execqtty,
+           o.orderqtty - o.execqtty, CASE WHEN o.execqtty > 0 THEN 'Khớp một phần' ELSE 'Chờ khớp' END
+    FROM bo.openorders o
+    JOIN bo.subaccounts s ON s.afacctno = o.afacctno
+    JOIN bo.customers c ON c.custid = s.custid
+    WHERE c.custodycd = upper(p_custodycd) AND o.afacctno LIKE coalesce(nullif(p_afacctno, ''), '%')
+      AND o.exectype = p_exectype AND o.execqtty < o.orderqtty
+    ORDER BY o.orderid
+$$;
+
+CREATE FUNCTION orders.getodmastbuy(p_custodycd text, p_afacctno text, p_tlid text)
+RETURNS TABLE ("ORDERID" varchar, "TXDATE" date, "AFACCTNO" varchar, "SYMBOL" varchar, "ORDERQTTY" numeric,
+    "QUOTEPRICE" numeric, "EXECQTTY" numeric, "REMAINQTTY" numeric, "STATUS" text)
+LANGUAGE sql AS $$ SELECT * FROM orders.open_orders(p_custodycd, p_afacctno, 'NB') $$;
+
+CREATE FUNCTION orders.getodmastsell(p_custodycd text, p_afacctno text, p_tlid text)
+RETURNS TABLE ("ORDERID" varchar, "TXDATE" date, "AFACCTNO" varchar, "SYMBOL" varchar, "ORDERQTTY" numeric,
+    "QUOTEPRICE" numeric, "EXECQTTY" numeric, "REMAINQTTY" numeric, "STATUS" text)
+LANGUAGE sql AS $$ SELECT * FROM orders.open_orders(p_custodycd, p_afacctno, 'NS') $$;
+
+-- Payments due ----------------------------------------------------------------------------------
+
+-- What the user's sub-accounts still owe, earliest due first.
+CREATE FUNCTION ht4b.get_customer_expire_money(p_tlid text)
+RETURNS TABLE ("CUSTODYCD" varchar, "FULLNAME" text, "AFACCTNO" varchar, "TXDATE" date, "DUEDATE" date,
+    "AMOUNT" numeric, "PAIDAMT" numeric, "DUEAMT" numeric)
+LANGUAGE sql AS $$
+    SELECT c.custodycd, c.fullname, d.afacctno, d.txdate, d.duedate, d.amount, d.paidamt, d.amount - d.paidamt
+    FROM bo.cashdue d
+    JOIN bo.subaccounts s ON s.afacctno = d.afacctno
+    JOIN bo.customers c ON c.custid = s.custid
+    WHERE c.custodycd = upper(p_tlid) AND d.amount > d.paidamt
+    ORDER BY d.duedate, d.afacctno
+$$;
+
+-- Customer profile ------------------------------------------------------------------------------
+
+-- The module 002 form, with the teller (accepted, does not narrow); module 001 calls a one-argument form.
+CREATE FUNCTION ht4b.get_personal_info(p_custodycd text, p_tlid text)
+RETURNS TABLE ("CUSTODYCD" varchar, "CUSTID" varchar, "FULLNAME" text, "IDCODE" varchar, "IDDATE" date,
+    "IDPLACE" text, "BIRTHDATE" date, "SEX" text, "ADDRESS" text, "PHONE" varchar, "MOBILE" varchar, "EMAIL" text)
+LANGUAGE sql AS $$
+    SELECT custodycd, custid, fullname, idcode, iddate, idplace, birthdate,
+           CASE sex WHEN 'M' THEN 'Nam' WHEN 'F' THEN 'Nữ' ELSE '' END, address, phone, mobile, email
+    FROM bo.customers WHERE custodycd = upper(p_custodycd)
+$$;
+
+CREATE FUNCTION ht4b.pr_getaccount_info(p_custodycd text, p_custid text)
+RETURNS TABLE ("AFACCTNO" varchar, "TYPE" varchar, "DESCRIPTION" text, "STATUS" text)
+LANGUAGE sql AS $$
+    SELECT s.afacctno, s.type, s.description, CASE s.status WHEN 'A' THEN 'Hoạt động' ELSE 'Đóng' END
+    FROM bo.subaccounts s JOIN bo.customers c ON c.custid = s.custid
+    WHERE c.custodycd = upper(p_custodycd) AND c.custid = p_custid
+    ORDER BY s.afacctno
+$$;
+
+CREATE FUNCTION ht4b.bd_get_bank_info(p_afacctno text)
+RETURNS TABLE ("AFACCTNO" varchar, "BANKACCTNO" varchar, "BANKACNAME" text, "BANKNAME" text, "BRANCH" text)
+LANGUAGE sql AS $$
+    SELECT afacctno, bankacctno, bankacname, bankname, branch FROM bo.afbanks WHERE afacctno = p_afacctno
+    ORDER BY bankacctno
+$$;
+
+-- Authorisations in force today.
+CREATE FUNCTION ht4b.get_authorized_list(p_custodycd text)
+RETURNS TABLE ("FULLNAME" text, "IDCODE" varchar, "IDDATE" date, "IDPLACE" text, "SCOPE" text, "VALDATE" date,
+    "EXPDATE" date)
+LANGUAGE sql AS $$
+    SELECT fullname, idcode, iddate, idplace, scope, valdate, expdate FROM bo.cfauth
+    WHERE custodycd = upper(p_custodycd) AND current_date BETWEEN valdate AND expdate
+    ORDER BY fullname
+$$;
+
+-- Changes of the customer's profile between two dates (dd/MM/yyyy), newest first.
+CREATE FUNCTION ht4b.getcfchangelog(p_custodycd text, p_fromdate text, p_todate text)
+RETURNS TABLE ("TXDATE" date, "TXTIME" text, "FIELDNAME" text, "OLDVALUE" text, "NEWVALUE" text, "VIA" text)
+LANGUAGE sql AS $$
+    SELECT changetime::date, to_char(changetime, 'HH24:MI:SS'), fieldname, oldvalue, newvalue, via
+    FROM bo.cfchangelog
+    WHERE custodycd = upper(p_custodycd)
+      AND changetime::date BETWEEN to_date(p_fromdate, 'DD/MM/YYYY') AND to_date(p_todate, 'DD/MM/YYYY')
+    ORDER BY changetime DESC
+$$;
+
+-- SMS services ----------------------------------------------------------------------------------
+
+-- Every service, with whether the customer has registered it.
+CREATE FUNCTION ht4b.get_registered_service(pv_custodycd text)
+RETURNS TABLE ("CODE" varchar, "SERVICENAME" text, "FEE" numeric, "REGISTERED" text, "STATUS" text, "REGDATE" date)
+LANGUAGE sql AS $$
+    SELECT v.code, v.name, v.fee, CASE WHEN r.code IS NULL THEN 'N' ELSE 'Y' END,
+           CASE WHEN r.code IS NULL THEN 'Chưa đăng ký' ELSE 'Đã đăng ký' END, r.regdate
+    FROM bo.smsservices v
+    LEFT JOIN bo.smsregistrations r ON r.code = v.code AND r.custodycd = upper(pv_custodycd)
+    ORDER BY v.code
+$$;
+
+-- Registers (Y) or cancels (N) a service for the customer.
+CREATE FUNCTION ht4b.registere_service(pv_custodycd text, pv_code text, pv_register text,
+    OUT p_err_code text, OUT p_err_message text)
+LANGUAGE plpgsql AS $$
+BEGIN
+    IF NOT EXISTS (SELECT 1 FROM bo.customers WHERE custodycd = upper(pv_custodycd) AND status = 'A') THEN
+        p_err_code := '-2'; p_err_message := 'Tài khoản không tồn tại'; RETURN;
+    END IF;
+    IF NOT EXISTS (SELECT 1 FROM bo.smsservices WHERE code = pv_code) OR pv_register NOT IN ('Y', 'N') THEN
+        p_err_code := '-1'; p_err_message := 'Dịch vụ không hợp lệ'; RETURN;
+    END IF;
+    IF pv_register = 'Y' THEN
+        INSERT INTO bo.smsregistrations (custodycd, code) VALUES (upper(pv_custodycd), pv_code) ON CONFLICT DO NOTHING;
+    ELSE
+        DELETE FROM bo.smsregistrations WHERE custodycd = upper(pv_custodycd) AND code = pv_code;
+    END IF;
+    p_err_code := '0'; p_err_message := '';
+END
+$$;
