@@ -1,8 +1,21 @@
 namespace ObdaRex.Customers
 {
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+    using CABDevExpress.SmartPartInfos;
+    using DevExpress.Data;
+    using DevExpress.Utils;
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraGrid;
+    using DevExpress.XtraGrid.Columns;
+    using DevExpress.XtraGrid.Views.Base;
+    using DevExpress.XtraGrid.Views.Grid;
+
     partial class HistoryChangeCusInfo
     {
-        private System.ComponentModel.IContainer components = null;
+        private IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {
@@ -24,27 +37,21 @@ namespace ObdaRex.Customers
 
         private void InitializeComponent()
         {
-            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.teCustodyCode = new DevExpress.XtraEditors.TextEdit();
-            this.deFromDate = new DevExpress.XtraEditors.DateEdit();
-            this.deToDate = new DevExpress.XtraEditors.DateEdit();
-            this.sbSearch = new DevExpress.XtraEditors.SimpleButton();
-            this.gcHistory = new DevExpress.XtraGrid.GridControl();
-            this.gvHistory = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.gcolTxDate = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gcolTxTime = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gcolFieldName = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gcolOldValue = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gcolNewValue = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gcolVia = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.xtraWindowSmartPartInfo1 = new CABDevExpress.SmartPartInfos.XtraWindowSmartPartInfo();
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1 = new PanelControl();
+            this.labelControl1 = new LabelControl();
+            this.teCustodyCode = new TextEdit();
+            this.labelControl2 = new LabelControl();
+            this.deFromDate = new DateEdit();
+            this.labelControl3 = new LabelControl();
+            this.deToDate = new DateEdit();
+            this.sbSearch = new SimpleButton();
+            this.gcHistory = new GridControl();
+            this.gvHistory = new GridView();
+            this.xtraWindowSmartPartInfo1 = new XtraWindowSmartPartInfo();
+            ((ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gcHistory)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvHistory)).BeginInit();
+            ((ISupportInitialize)(this.gcHistory)).BeginInit();
+            ((ISupportInitialize)(this.gvHistory)).BeginInit();
             this.SuspendLayout();
             // 
             // panelControl1
@@ -56,127 +63,81 @@ namespace ObdaRex.Customers
             this.panelControl1.Controls.Add(this.labelControl3);
             this.panelControl1.Controls.Add(this.deToDate);
             this.panelControl1.Controls.Add(this.sbSearch);
-            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panelControl1.Dock = DockStyle.Top;
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(760, 44);
+            this.panelControl1.Size = new Size(760, 44);
             // 
             // labelControl1
             // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 15);
+            this.labelControl1.Location = new Point(12, 15);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(50, 13);
+            this.labelControl1.Size = new Size(50, 13);
             this.labelControl1.Text = "Số lưu ký";
             // 
             // teCustodyCode
             // 
-            this.teCustodyCode.Location = new System.Drawing.Point(68, 12);
+            this.teCustodyCode.Location = new Point(68, 12);
             this.teCustodyCode.Name = "teCustodyCode";
-            this.teCustodyCode.Size = new System.Drawing.Size(100, 20);
+            this.teCustodyCode.Size = new Size(100, 20);
             this.teCustodyCode.TabIndex = 0;
             // 
             // labelControl2
             // 
-            this.labelControl2.Location = new System.Drawing.Point(188, 15);
+            this.labelControl2.Location = new Point(188, 15);
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(45, 13);
+            this.labelControl2.Size = new Size(45, 13);
             this.labelControl2.Text = "Từ ngày";
             // 
             // deFromDate
             // 
-            this.deFromDate.Location = new System.Drawing.Point(239, 12);
+            this.deFromDate.Location = new Point(239, 12);
             this.deFromDate.Name = "deFromDate";
-            this.deFromDate.Size = new System.Drawing.Size(100, 20);
+            this.deFromDate.Size = new Size(100, 20);
             this.deFromDate.TabIndex = 1;
             // 
             // labelControl3
             // 
-            this.labelControl3.Location = new System.Drawing.Point(357, 15);
+            this.labelControl3.Location = new Point(357, 15);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(50, 13);
+            this.labelControl3.Size = new Size(50, 13);
             this.labelControl3.Text = "Đến ngày";
             // 
             // deToDate
             // 
-            this.deToDate.Location = new System.Drawing.Point(413, 12);
+            this.deToDate.Location = new Point(413, 12);
             this.deToDate.Name = "deToDate";
-            this.deToDate.Size = new System.Drawing.Size(100, 20);
+            this.deToDate.Size = new Size(100, 20);
             this.deToDate.TabIndex = 2;
             // 
             // sbSearch
             // 
-            this.sbSearch.Location = new System.Drawing.Point(533, 10);
+            this.sbSearch.Location = new Point(533, 10);
             this.sbSearch.Name = "sbSearch";
-            this.sbSearch.Size = new System.Drawing.Size(75, 23);
+            this.sbSearch.Size = new Size(75, 23);
             this.sbSearch.TabIndex = 3;
             this.sbSearch.Text = "Tra cứu";
-            this.sbSearch.Click += new System.EventHandler(this.sbSearch_Click);
+            this.sbSearch.Click += new EventHandler(this.sbSearch_Click);
             // 
             // gcHistory
             // 
-            this.gcHistory.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcHistory.Dock = DockStyle.Fill;
             this.gcHistory.MainView = this.gvHistory;
             this.gcHistory.Name = "gcHistory";
-            this.gcHistory.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvHistory });
-            // 
-            // gvHistory
-            // 
-            this.gvHistory.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gcolTxDate, this.gcolTxTime, this.gcolFieldName, this.gcolOldValue, this.gcolNewValue, this.gcolVia });
+            this.gcHistory.ViewCollection.AddRange(new BaseView[] { this.gvHistory });
+            this.gvHistory.Columns.AddRange(new[]
+            {
+                new GridColumn { Caption = "Ngày thay đổi", DisplayFormat = { FormatString = "dd/MM/yyyy", FormatType = FormatType.DateTime }, FieldName = "TXDATE", VisibleIndex = 0, Width = 90 },
+                new GridColumn { Caption = "Giờ", FieldName = "TXTIME", VisibleIndex = 1, Width = 70 },
+                new GridColumn { Caption = "Thông tin thay đổi", FieldName = "FIELDNAME", VisibleIndex = 2, Width = 130 },
+                new GridColumn { Caption = "Giá trị cũ", FieldName = "OLDVALUE", VisibleIndex = 3, Width = 190 },
+                new GridColumn { Caption = "Giá trị mới", FieldName = "NEWVALUE", VisibleIndex = 4, Width = 190 },
+                new GridColumn { Caption = "Kênh", FieldName = "VIA", VisibleIndex = 5, Width = 90 }
+            });
             this.gvHistory.GridControl = this.gcHistory;
-            this.gvHistory.Name = "gvHistory";
             this.gvHistory.OptionsBehavior.Editable = false;
             this.gvHistory.OptionsView.ShowGroupPanel = false;
             this.gvHistory.OptionsView.ShowIndicator = false;
-            this.gvHistory.CustomDrawEmptyForeground += new DevExpress.XtraGrid.Views.Base.CustomDrawEventHandler(this.OnCustomDrawEmptyForeground);
-            // 
-            // gcolTxDate
-            // 
-            this.gcolTxDate.Caption = "Ngày thay đổi";
-            this.gcolTxDate.DisplayFormat.FormatString = "dd/MM/yyyy";
-            this.gcolTxDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.gcolTxDate.FieldName = "TXDATE";
-            this.gcolTxDate.Name = "gcolTxDate";
-            this.gcolTxDate.VisibleIndex = 0;
-            this.gcolTxDate.Width = 90;
-            // 
-            // gcolTxTime
-            // 
-            this.gcolTxTime.Caption = "Giờ";
-            this.gcolTxTime.FieldName = "TXTIME";
-            this.gcolTxTime.Name = "gcolTxTime";
-            this.gcolTxTime.VisibleIndex = 1;
-            this.gcolTxTime.Width = 70;
-            // 
-            // gcolFieldName
-            // 
-            this.gcolFieldName.Caption = "Thông tin thay đổi";
-            this.gcolFieldName.FieldName = "FIELDNAME";
-            this.gcolFieldName.Name = "gcolFieldName";
-            this.gcolFieldName.VisibleIndex = 2;
-            this.gcolFieldName.Width = 130;
-            // 
-            // gcolOldValue
-            // 
-            this.gcolOldValue.Caption = "Giá trị cũ";
-            this.gcolOldValue.FieldName = "OLDVALUE";
-            this.gcolOldValue.Name = "gcolOldValue";
-            this.gcolOldValue.VisibleIndex = 3;
-            this.gcolOldValue.Width = 190;
-            // 
-            // gcolNewValue
-            // 
-            this.gcolNewValue.Caption = "Giá trị mới";
-            this.gcolNewValue.FieldName = "NEWVALUE";
-            this.gcolNewValue.Name = "gcolNewValue";
-            this.gcolNewValue.VisibleIndex = 4;
-            this.gcolNewValue.Width = 190;
-            // 
-            // gcolVia
-            // 
-            this.gcolVia.Caption = "Kênh";
-            this.gcolVia.FieldName = "VIA";
-            this.gcolVia.Name = "gcolVia";
-            this.gcolVia.VisibleIndex = 5;
-            this.gcolVia.Width = 90;
+            this.gvHistory.CustomDrawEmptyForeground += new CustomDrawEventHandler(this.OnCustomDrawEmptyForeground);
             // 
             // xtraWindowSmartPartInfo1
             // 
@@ -187,32 +148,26 @@ namespace ObdaRex.Customers
             this.Controls.Add(this.gcHistory);
             this.Controls.Add(this.panelControl1);
             this.Name = "HistoryChangeCusInfo";
-            this.Size = new System.Drawing.Size(760, 400);
-            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
+            this.Size = new Size(760, 400);
+            ((ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.gcHistory)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gvHistory)).EndInit();
+            ((ISupportInitialize)(this.gcHistory)).EndInit();
+            ((ISupportInitialize)(this.gvHistory)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private DevExpress.XtraEditors.PanelControl panelControl1;
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.TextEdit teCustodyCode;
-        private DevExpress.XtraEditors.DateEdit deFromDate;
-        private DevExpress.XtraEditors.DateEdit deToDate;
-        private DevExpress.XtraEditors.SimpleButton sbSearch;
-        private DevExpress.XtraGrid.GridControl gcHistory;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvHistory;
-        private DevExpress.XtraGrid.Columns.GridColumn gcolTxDate;
-        private DevExpress.XtraGrid.Columns.GridColumn gcolTxTime;
-        private DevExpress.XtraGrid.Columns.GridColumn gcolFieldName;
-        private DevExpress.XtraGrid.Columns.GridColumn gcolOldValue;
-        private DevExpress.XtraGrid.Columns.GridColumn gcolNewValue;
-        private DevExpress.XtraGrid.Columns.GridColumn gcolVia;
-        private CABDevExpress.SmartPartInfos.XtraWindowSmartPartInfo xtraWindowSmartPartInfo1;
+        private PanelControl panelControl1;
+        private LabelControl labelControl1;
+        private TextEdit teCustodyCode;
+        private LabelControl labelControl2;
+        private DateEdit deFromDate;
+        private LabelControl labelControl3;
+        private DateEdit deToDate;
+        private SimpleButton sbSearch;
+        private GridControl gcHistory;
+        private GridView gvHistory;
+        private XtraWindowSmartPartInfo xtraWindowSmartPartInfo1;
     }
 }
