@@ -116,7 +116,7 @@ namespace ObdaRex.Customers
             // 
             // lueSubAccount
             // 
-            this.lueSubAccount.Location = new Point(247, 12);
+            this.lueSubAccount.Location = new Point(252, 12);
             this.lueSubAccount.Name = "lueSubAccount";
             this.lueSubAccount.Size = new Size(175, 20);
             this.lueSubAccount.TabIndex = 1;
@@ -124,21 +124,21 @@ namespace ObdaRex.Customers
             // 
             // labelControl3
             // 
-            this.labelControl3.Location = new Point(440, 15);
+            this.labelControl3.Location = new Point(445, 15);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new Size(45, 13);
             this.labelControl3.Text = "Số CMND";
             // 
             // teIdCode
             // 
-            this.teIdCode.Location = new Point(491, 12);
+            this.teIdCode.Location = new Point(500, 12);
             this.teIdCode.Name = "teIdCode";
             this.teIdCode.Size = new Size(100, 20);
             this.teIdCode.TabIndex = 2;
             // 
             // sbFindCustodyCode
             // 
-            this.sbFindCustodyCode.Location = new Point(597, 10);
+            this.sbFindCustodyCode.Location = new Point(606, 10);
             this.sbFindCustodyCode.Name = "sbFindCustodyCode";
             this.sbFindCustodyCode.Size = new Size(95, 23);
             this.sbFindCustodyCode.TabIndex = 3;
@@ -147,7 +147,7 @@ namespace ObdaRex.Customers
             // 
             // lcFoundCustodyCode
             // 
-            this.lcFoundCustodyCode.Location = new Point(702, 15);
+            this.lcFoundCustodyCode.Location = new Point(711, 15);
             this.lcFoundCustodyCode.Name = "lcFoundCustodyCode";
             this.lcFoundCustodyCode.Size = new Size(180, 13);
             // 

@@ -114,7 +114,7 @@ namespace ObdaRex.Customers
             // 
             // lueSubAccount
             // 
-            this.lueSubAccount.Location = new Point(73, 12);
+            this.lueSubAccount.Location = new Point(78, 12);
             this.lueSubAccount.Name = "lueSubAccount";
             this.lueSubAccount.Size = new Size(200, 20);
             this.lueSubAccount.TabIndex = 0;
