@@ -1,6 +1,6 @@
 -- Customer information screens (module 002): account overview, payments due, customer profile,
--- change history of the profile, and the SMS services a customer registers. A teller argument
--- (p_tlid) is the signed-in user, whose custody code is the user name.
+-- change history of the customer's information, and the SMS services a customer registers. A
+-- teller argument (p_tlid) is the signed-in user, whose custody code is the user name.
 
 -- Orders placed and not yet fully matched: a buy holds its value in bo.cash.holdbalance, a sell
 -- its quantity in bo.holdings.blocked.
@@ -78,22 +78,6 @@ CREATE TABLE bo.cfauth
 INSERT INTO bo.cfauth VALUES
     ('001C000001', 'Nguyen Thi Hoa', '045678901', '2017-04-12', 'Ha Noi', 'Đặt lệnh, rút tiền', current_date - 100, current_date + 265),
     ('001C000002', 'Tran Van Duc', '056789012', '2019-09-30', 'TP HCM', 'Đặt lệnh', current_date - 50, current_date + 315);
-
--- Changes made to a customer's profile.
-CREATE TABLE bo.cfchangelog
-(
-    custodycd   varchar(10) NOT NULL REFERENCES bo.customers (custodycd),
-    changetime  timestamp NOT NULL,
-    fieldname   text NOT NULL,
-    oldvalue    text,
-    newvalue    text,
-    via         text NOT NULL
-);
-INSERT INTO bo.cfchangelog VALUES
-    ('001C000001', current_date - 40 + time '09:15', 'Địa chỉ', '5 Trang Tien, Hoan Kiem, Ha Noi', '12 Hang Bai, Hoan Kiem, Ha Noi', 'Tại quầy'),
-    ('001C000001', current_date - 12 + time '14:02', 'Điện thoại di động', '0912999001', '0912000001', 'Trực tuyến'),
-    ('001C000001', current_date - 3 + time '10:47', 'Email', 'an.nv@mail.example', 'an.nguyen@mail.example', 'Trực tuyến'),
-    ('001C000002', current_date - 8 + time '08:30', 'Email', 'binh.tt@mail.example', 'binh.tran@mail.example', 'Trực tuyến');
 
 CREATE TABLE bo.smsservices
 (
@@ -270,12 +254,13 @@ LANGUAGE sql AS $$
     ORDER BY fullname
 $$;
 
--- Changes of the customer's profile between two dates (dd/MM/yyyy), newest first.
+-- Changes of the customer's information between two dates (dd/MM/yyyy), newest first, from the
+-- change history of 40_account_passwords.sql.
 CREATE FUNCTION ht4b.getcfchangelog(p_custodycd text, p_fromdate text, p_todate text)
-RETURNS TABLE ("TXDATE" date, "TXTIME" text, "FIELDNAME" text, "OLDVALUE" text, "NEWVALUE" text, "VIA" text)
+RETURNS TABLE ("TXDATE" date, "TXTIME" text, "FIELDNAME" text, "OLDVALUE" text, "NEWVALUE" text, "DESCRIPTION" text)
 LANGUAGE sql AS $$
-    SELECT changetime::date, to_char(changetime, 'HH24:MI:SS'), fieldname, oldvalue, newvalue, via
-    FROM bo.cfchangelog
+    SELECT changetime::date, to_char(changetime, 'HH24:MI:SS'), fieldname, oldvalue, newvalue, description
+    FROM bo.infochanges
     WHERE custodycd = upper(p_custodycd)
       AND changetime::date BETWEEN to_date(p_fromdate, 'DD/MM/YYYY') AND to_date(p_todate, 'DD/MM/YYYY')
     ORDER BY changetime DESC

@@ -13,6 +13,7 @@ namespace ObdaRex.Tests.Customers
         public void SearchShowsTheChangesOfThePeriod()
         {
             var app = App.Start();
+            App.Query("CHANGE_PASSWORD", "HT4B", App.User, "LOGINPWD", "223344");
             UiThread.Run(() =>
             {
                 App.ClickRibbon(app, "Lịch sử thay đổi thông tin khách hàng");
@@ -22,7 +23,8 @@ namespace ObdaRex.Tests.Customers
                 for (var end = DateTime.Now.AddSeconds(10); grid.RowCount == 0 && DateTime.Now < end; )
                     UiThread.DoEvents();
                 Assert.Equal(2, grid.RowCount);
-                Assert.Equal("0912000001", grid.GetRowCellValue(1, "NEWVALUE"));
+                Assert.Equal("Mật khẩu đăng nhập", grid.GetRowCellValue(0, "FIELDNAME"));
+                Assert.Equal("02438250001", grid.GetRowCellValue(1, "NEWVALUE"));
                 app.Shell.Close();
             });
         }

@@ -131,7 +131,7 @@ namespace ObdaRex.Customers
                 new GridColumn { Caption = "Thông tin thay đổi", FieldName = "FIELDNAME", VisibleIndex = 2, Width = 130 },
                 new GridColumn { Caption = "Giá trị cũ", FieldName = "OLDVALUE", VisibleIndex = 3, Width = 190 },
                 new GridColumn { Caption = "Giá trị mới", FieldName = "NEWVALUE", VisibleIndex = 4, Width = 190 },
-                new GridColumn { Caption = "Kênh", FieldName = "VIA", VisibleIndex = 5, Width = 90 }
+                new GridColumn { Caption = "Ghi chú", FieldName = "DESCRIPTION", VisibleIndex = 5, Width = 110 }
             });
             this.gvHistory.GridControl = this.gcHistory;
             this.gvHistory.OptionsBehavior.Editable = false;
