@@ -1,0 +1,48 @@
+using DevExpress.XtraEditors;
+using ObdaRex.Account;
+using Xunit;
+
+namespace ObdaRex.Tests.Account
+{
+    public class TransferSecuritiesTests
+    {
+        [Fact]
+        public void SharesMoveToTheOtherSubAccount()
+        {
+            var app = App.Start();
+            UiThread.Run(() =>
+            {
+                App.ClickMenu(app, "Tài khoản", "Chuyển khoản chứng khoán");
+                var view = App.View<TransferSecurities>(app);
+                App.Find<LookUpEdit>(view, "lueSymbol").EditValue = "FPT";
+                Assert.Equal("500", App.Find<LabelControl>(view, "lcTrade").Text);
+                App.Find<TextEdit>(view, "teTrade").Text = "200";
+                App.Messages.Clear();
+                App.Find<SimpleButton>(view, "sbConfirm").PerformClick();
+                Assert.Equal(new[] { "Chuyển khoản thành công" }, App.Messages);
+                App.Find<LookUpEdit>(view, "lueSymbol").EditValue = "FPT";
+                Assert.Equal("300", App.Find<LabelControl>(view, "lcTrade").Text);
+                Assert.Equal(200m, App.Query("GETSTOCKAVAIABLE", "HT4B", "0001000012", "FPT").Rows[0]["AVL"]);
+                app.Shell.Close();
+            });
+        }
+
+        [Fact]
+        public void QuantityOverTheAvailableIsRefused()
+        {
+            var app = App.Start();
+            UiThread.Run(() =>
+            {
+                App.ClickMenu(app, "Tài khoản", "Chuyển khoản chứng khoán");
+                var view = App.View<TransferSecurities>(app);
+                App.Find<LookUpEdit>(view, "lueSymbol").EditValue = "FPT";
+                App.Find<TextEdit>(view, "teTrade").Text = "501";
+                App.Messages.Clear();
+                App.Find<SimpleButton>(view, "sbConfirm").PerformClick();
+                Assert.Equal(new[] { "Số lượng chuyển phải nhỏ hơn số lượng được chuyển" }, App.Messages);
+                Assert.Equal(500m, App.Query("GETSTOCKAVAIABLE", "HT4B", "0001000011", "FPT").Rows[0]["AVL"]);
+                app.Shell.Close();
+            });
+        }
+    }
+}
