@@ -261,9 +261,9 @@ CREATE TABLE bo.oddorders
     status      char(1) NOT NULL CHECK (status IN ('P', 'X'))
 );
 
-INSERT INTO bo.holdings (afacctno, symbol, trade, blocked, costprice) VALUES
-    ('0001000011', 'ACB', 155, 0, 24300)
-ON CONFLICT DO NOTHING;
+-- A sale of the 45 odd FPT shares that 0001000011 held before the seeded holding of 500.
+INSERT INTO bo.oddorders (txdate, afacctno, symbol, quantity, quoteprice, status)
+SELECT currdate, '0001000011', 'FPT', 45, 89300, 'P' FROM bo.sysparams;
 
 CREATE FUNCTION ht4b.getselloddorderlist(p_acctno text)
 RETURNS TABLE ("SYMBOL" varchar, "TRADE" numeric, "ODDQTTY" numeric, "QUOTEPRICE" numeric)
