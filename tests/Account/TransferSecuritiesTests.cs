@@ -14,13 +14,12 @@ namespace ObdaRex.Tests.Account
             {
                 App.ClickMenu(app, "Tài khoản", "Chuyển khoản chứng khoán");
                 var view = App.View<TransferSecurities>(app);
-                App.Find<LookUpEdit>(view, "lueSymbol").EditValue = "FPT";
+                Assert.Equal("FPT", App.Find<LookUpEdit>(view, "lueSymbol").EditValue);
                 Assert.Equal("500", App.Find<LabelControl>(view, "lcTrade").Text);
                 App.Find<TextEdit>(view, "teTrade").Text = "200";
                 App.Messages.Clear();
                 App.Find<SimpleButton>(view, "sbConfirm").PerformClick();
                 Assert.Equal(new[] { "Chuyển khoản thành công" }, App.Messages);
-                App.Find<LookUpEdit>(view, "lueSymbol").EditValue = "FPT";
                 Assert.Equal("300", App.Find<LabelControl>(view, "lcTrade").Text);
                 Assert.Equal(200m, App.Query("GETSTOCKAVAIABLE", "HT4B", "0001000012", "FPT").Rows[0]["AVL"]);
                 app.Shell.Close();
@@ -35,7 +34,6 @@ namespace ObdaRex.Tests.Account
             {
                 App.ClickMenu(app, "Tài khoản", "Chuyển khoản chứng khoán");
                 var view = App.View<TransferSecurities>(app);
-                App.Find<LookUpEdit>(view, "lueSymbol").EditValue = "FPT";
                 App.Find<TextEdit>(view, "teTrade").Text = "501";
                 App.Messages.Clear();
                 App.Find<SimpleButton>(view, "sbConfirm").PerformClick();
