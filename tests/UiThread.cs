@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -16,6 +17,8 @@ namespace ObdaRex.Tests
         {
             Control invoker = null;
             var ready = new ManualResetEvent(false);
+            // An exception in a window event fails the test instead of opening an error dialog.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
             var thread = new Thread(() =>
             {
                 invoker = new Control();
@@ -30,14 +33,30 @@ namespace ObdaRex.Tests
             return invoker;
         }
 
+        /// <summary>
+        /// Runs the action on the UI thread; a test left waiting on a window nobody answers
+        /// closes every window after a minute and fails.
+        /// </summary>
         public static void Run(Action action)
         {
             Exception error = null;
-            Invoker.Invoke((MethodInvoker)(() =>
+            var done = new ManualResetEvent(false);
+            Invoker.BeginInvoke((MethodInvoker)(() =>
             {
                 try { action(); }
                 catch (Exception e) { error = e; }
+                finally { done.Set(); }
             }));
+            if (!done.WaitOne(TimeSpan.FromSeconds(60)))
+            {
+                Invoker.BeginInvoke((MethodInvoker)(() =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        form.Close();
+                }));
+                done.WaitOne(TimeSpan.FromSeconds(10));
+                throw new TimeoutException("The UI thread was still busy after a minute.");
+            }
             if (error != null)
                 ExceptionDispatchInfo.Capture(error).Throw();
         }
