@@ -46,7 +46,8 @@ CREATE TABLE bo.advances
 );
 INSERT INTO bo.advances (afacctno, odate, txdate, duedate, amt, advamt, feeamt, advdays, status, via, description) VALUES
     ('0001000011', current_date - 6, current_date - 5, current_date - 3, 40000000, 35000000, 28000, 2, 'C', 'H', 'Ứng trước tiền bán'),
-    ('0001000011', current_date - 4, current_date - 3, current_date - 1, 12000000, 12000000, 20000, 2, 'C', 'F', 'Ứng trước tiền bán');
+    ('0001000011', current_date - 4, current_date - 3, current_date - 1, 12000000, 12000000, 20000, 2, 'C', 'F', 'Ứng trước tiền bán'),
+    ('0001000011', current_date - 9, current_date - 8, current_date - 6, 10000000, 8000000, 20000, 2, 'R', 'O', 'Ứng trước tiền bán');
 
 -- The three latest trading days' proceeds (oldest first) with what is advanced and what may still be.
 CREATE FUNCTION ht4b.get_info_advance_payment(p_afacctno text)

@@ -82,7 +82,7 @@ CREATE TABLE bo.bankaccounts
 CREATE SEQUENCE bo.cashtransfer_seq;
 
 -- Type I: to another sub-account (completed at once); E: to a bank account (pending until the
--- bank pays, the cash already debited).
+-- bank pays, the cash already debited). Channel: SA/VIA, H for this client.
 CREATE TABLE bo.cashtransfers
 (
     txnum       varchar(10) PRIMARY KEY DEFAULT lpad(nextval('bo.cashtransfer_seq')::text, 6, '0'),
@@ -96,7 +96,8 @@ CREATE TABLE bo.cashtransfers
     feeamt      numeric NOT NULL DEFAULT 0,
     vatamt      numeric NOT NULL DEFAULT 0,
     description text NOT NULL DEFAULT '',
-    status      char(1) NOT NULL CHECK (status IN ('P', 'C'))
+    status      char(1) NOT NULL CHECK (status IN ('P', 'C')),
+    via         char(1) NOT NULL DEFAULT 'H'
 );
 
 INSERT INTO bo.banks VALUES
@@ -245,8 +246,9 @@ LANGUAGE sql AS $$
 $$;
 
 -- Odd lots ---------------------------------------------------------------------------------------
--- The odd lot of a holding is its free quantity modulo 100. A sale order takes the shares out of
--- the holding at once; the broker buys them at the day's floor price.
+-- The odd lot of a holding is its free quantity modulo 100. A sale order (also the Customers module's
+-- odd-lot registration) takes the shares out of the holding at once; the broker buys them at the
+-- day's floor price (status C) unless the order is cancelled first (X).
 
 CREATE SEQUENCE bo.oddorder_seq;
 
@@ -258,12 +260,14 @@ CREATE TABLE bo.oddorders
     symbol      varchar(10) NOT NULL,
     quantity    numeric NOT NULL,
     quoteprice  numeric NOT NULL,
-    status      char(1) NOT NULL CHECK (status IN ('P', 'X'))
+    description text NOT NULL DEFAULT '',
+    status      char(1) NOT NULL CHECK (status IN ('P', 'X', 'C'))
 );
 
--- A sale of the 45 odd FPT shares that 0001000011 held before the seeded holding of 500.
-INSERT INTO bo.oddorders (txdate, afacctno, symbol, quantity, quoteprice, status)
-SELECT currdate, '0001000011', 'FPT', 45, 89300, 'P' FROM bo.sysparams;
+-- 0001000011 holds an odd lot of 55 ACB, having sold 20 of them ten days ago.
+INSERT INTO bo.holdings (afacctno, symbol, trade, blocked, costprice) VALUES ('0001000011', 'ACB', 155, 0, 24300);
+INSERT INTO bo.oddorders (txdate, afacctno, symbol, quantity, quoteprice, description, status)
+SELECT currdate - 10, '0001000011', 'ACB', 20, 23000, 'Bán lô lẻ ACB', 'C' FROM bo.sysparams;
 
 CREATE FUNCTION ht4b.getselloddorderlist(p_acctno text)
 RETURNS TABLE ("SYMBOL" varchar, "TRADE" numeric, "ODDQTTY" numeric, "QUOTEPRICE" numeric)

@@ -2,22 +2,35 @@
 -- change history of the customer's information, and the SMS services a customer registers. A
 -- teller argument (p_tlid) is the signed-in user, whose custody code is the user name.
 
--- Orders placed and not yet fully matched: a buy holds its value in bo.cash.holdbalance, a sell
--- its quantity in bo.holdings.blocked.
-CREATE TABLE bo.openorders
+-- Orders of the sub-accounts (read by the look-ups of 54_customers_lookups.sql too). An order not
+-- cancelled and not fully matched is open: a buy holds its value in bo.cash.holdbalance, a sell its
+-- quantity in bo.holdings.blocked.
+CREATE TABLE bo.orders
 (
     orderid     varchar(20) PRIMARY KEY,
     afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
     txdate      date NOT NULL,
-    exectype    varchar(2) NOT NULL CHECK (exectype IN ('NB', 'NS')),
     symbol      varchar(10) NOT NULL,
+    exectype    varchar(2) NOT NULL CHECK (exectype IN ('NB', 'NS')),
     orderqtty   numeric NOT NULL,
     quoteprice  numeric NOT NULL,
-    execqtty    numeric NOT NULL DEFAULT 0
+    execqtty    numeric NOT NULL DEFAULT 0,
+    execprice   numeric NOT NULL DEFAULT 0,
+    costprice   numeric NOT NULL DEFAULT 0,
+    via         varchar(1) NOT NULL,
+    cancelled   boolean NOT NULL DEFAULT false
 );
-INSERT INTO bo.openorders VALUES
-    ('OD0000000001', '0001000012', current_date, 'NB', 'ACB', 200, 25000, 0),
-    ('OD0000000002', '0001000011', current_date, 'NS', 'FPT', 100, 97500, 0);
+INSERT INTO bo.orders (orderid, afacctno, txdate, symbol, exectype, orderqtty, quoteprice, execqtty, execprice, costprice, via, cancelled) VALUES
+    ('OD0000000001', '0001000012', current_date, 'ACB', 'NB', 200, 25000, 0, 0, 0, 'O', false),
+    ('OD0000000002', '0001000011', current_date, 'FPT', 'NS', 100, 97500, 0, 0, 95200, 'O', false),
+    ('OD0000000101', '0001000011', current_date - 20, 'VNM', 'NB', 500, 68000, 500, 68000, 0, 'O', false),
+    ('OD0000000102', '0001000011', current_date - 12, 'FPT', 'NB', 300, 95000, 300, 95000, 0, 'O', false),
+    ('OD0000000103', '0001000011', current_date - 5, 'VNM', 'NS', 200, 71000, 200, 71000, 68500, 'H', false),
+    ('OD0000000104', '0001000011', current_date - 2, 'ACB', 'NB', 1000, 24000, 0, 0, 0, 'O', true),
+    ('OD0000000105', '0001000011', current_date - 60, 'FPT', 'NB', 200, 90000, 200, 90000, 0, 'F', false),
+    ('OD0000000201', '0001000012', current_date - 8, 'HPG', 'NB', 1000, 27500, 1000, 27500, 0, 'O', false),
+    ('OD0000000202', '0001000012', current_date - 3, 'HPG', 'NS', 500, 28000, 0, 0, 27300, 'O', true),
+    ('OD0000000301', '0001000021', current_date - 4, 'SSI', 'NB', 1000, 33000, 1000, 33000, 0, 'O', false);
 
 -- What made up each loan's outstanding balance.
 CREATE TABLE bo.loandetails
@@ -183,11 +196,11 @@ RETURNS TABLE ("ORDERID" varchar, "TXDATE" date, "AFACCTNO" varchar, "SYMBOL" va
 LANGUAGE sql AS $$
     SELECT o.orderid, o.txdate, o.afacctno, o.symbol, o.orderqtty, o.quoteprice, o.execqtty,
            o.orderqtty - o.execqtty, CASE WHEN o.execqtty > 0 THEN 'Khớp một phần' ELSE 'Chờ khớp' END
-    FROM bo.openorders o
+    FROM bo.orders o
     JOIN bo.subaccounts s ON s.afacctno = o.afacctno
     JOIN bo.customers c ON c.custid = s.custid
     WHERE c.custodycd = upper(p_custodycd) AND o.afacctno LIKE coalesce(nullif(p_afacctno, ''), '%')
-      AND o.exectype = p_exectype AND o.execqtty < o.orderqtty
+      AND o.exectype = p_exectype AND o.execqtty < o.orderqtty AND NOT o.cancelled
     ORDER BY o.orderid
 $$;
 

@@ -1,41 +1,14 @@
 -- Customers module (002): advance history, portfolio and asset structure, home screen, open position,
 -- and the stock list the shell loads into its market data at start.
 
--- Advances on sale proceeds, one row per advance (status: AD/ADSTATUS, channel: SA/VIA).
-CREATE TABLE bo.cus_advance_records
-(
-    autoid      serial PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    oddate      date NOT NULL,
-    txdate      date NOT NULL,
-    execdate    date NOT NULL,
-    amt         numeric NOT NULL,
-    aamt        numeric NOT NULL,
-    feeamt      numeric NOT NULL,
-    status      char(1) NOT NULL,
-    advplace    char(1) NOT NULL
-);
-INSERT INTO bo.cus_advance_records (afacctno, oddate, txdate, execdate, amt, aamt, feeamt, status, advplace) VALUES
-    ('0001000011', current_date - 12, current_date - 11, current_date - 10, 68000000, 50000000, 41667, 'C', 'O'),
-    ('0001000011', current_date - 5, current_date - 5, current_date - 3, 45000000, 30000000, 25000, 'C', 'F'),
-    ('0001000011', current_date - 1, current_date, current_date + 1, 20000000, 15000000, 4167, 'P', 'O'),
-    ('0001000012', current_date - 40, current_date - 40, current_date - 38, 10000000, 8000000, 4444, 'R', 'H');
-
--- Advance history of a sub-account between two dates; status '%%' and channel 'A' or '%%' mean all.
+-- Advance history of a sub-account between two dates: the advances of 42_account_advance.sql;
+-- status '%%' and channel 'A' or '%%' mean all.
 CREATE FUNCTION ht4b.pr_get_advance_record(p_afacctno text, p_f_date text, p_t_date text, p_status text, p_advplace text)
 RETURNS TABLE ("ODDATE" text, "EXECDATE" text, "TXDATE" text, "AMT" numeric, "AAMT" numeric, "FEEAMT" numeric,
     "RECVAMT" numeric, "ADVDAYS" integer, "STATUS" text, "ADVPLACE" text)
 LANGUAGE sql AS $$
-    SELECT to_char(r.oddate, 'DD/MM/YYYY'), to_char(r.execdate, 'DD/MM/YYYY'), to_char(r.txdate, 'DD/MM/YYYY'),
-           r.amt, r.aamt, r.feeamt, r.aamt - r.feeamt, r.execdate - r.txdate, s.cdcontent, v.cdcontent
-    FROM bo.cus_advance_records r
-    JOIN bo.allcode s ON s.cdtype = 'AD' AND s.cdname = 'ADSTATUS' AND s.cdval = r.status
-    JOIN bo.allcode v ON v.cdtype = 'SA' AND v.cdname = 'VIA' AND v.cdval = r.advplace
-    WHERE r.afacctno = p_afacctno
-      AND r.txdate BETWEEN to_date(p_f_date, 'DD/MM/YYYY') AND to_date(p_t_date, 'DD/MM/YYYY')
-      AND r.status LIKE coalesce(nullif(p_status, ''), '%')
-      AND (p_advplace IN ('A', '%%', '') OR r.advplace = p_advplace)
-    ORDER BY r.txdate DESC, r.autoid DESC
+    SELECT * FROM ci.getadvancerecord(p_afacctno, p_f_date, p_t_date, coalesce(nullif(p_status, ''), '%'),
+                                      CASE WHEN p_advplace IN ('A', '') THEN '%' ELSE p_advplace END)
 $$;
 
 -- Holdings of the customer valued at the day's match price; an empty or '%%' account or symbol means

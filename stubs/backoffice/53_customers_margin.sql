@@ -1,5 +1,6 @@
 -- Margin, cash shortfall, loans and odd-lot sale look-ups of the Customers module: margin policies,
--- the margin basket, trades awaiting settlement and odd-lot sale registrations, with their functions.
+-- the margin basket and trades awaiting settlement, with their functions. Odd-lot sale registrations
+-- are the odd-lot sale orders of 43_account_transfer.sql (bo.oddorders).
 
 -- Credit limit and the ratios (%) of a margin sub-account: initial, maintenance (call) and liquidation.
 CREATE TABLE bo.mrpolicies
@@ -39,25 +40,6 @@ INSERT INTO bo.pendingtrades VALUES
     ('0001000011', current_date - 1, current_date + 1, 'FPT', 'S', 100, 97500),
     ('0001000011', current_date, current_date + 2, 'VNM', 'B', 500, 71200),
     ('0001000012', current_date - 1, current_date + 1, 'HPG', 'B', 3000, 27800);
-
--- Odd lots (fewer than 100 shares) registered for sale to the broker; the shares are blocked meanwhile.
--- The odd lot of ACB is the holding the Account module's odd-lot sale seeds too (hence ON CONFLICT).
-INSERT INTO bo.holdings (afacctno, symbol, trade, blocked, costprice) VALUES ('0001000011', 'ACB', 155, 0, 24300)
-ON CONFLICT DO NOTHING;
-
-CREATE TABLE bo.oddlotsells
-(
-    id          serial PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    symbol      varchar(10) NOT NULL,
-    qtty        numeric NOT NULL,
-    price       numeric NOT NULL,
-    description text NOT NULL DEFAULT '',
-    status      char(1) NOT NULL DEFAULT 'P' CHECK (status IN ('P', 'C'))
-);
-INSERT INTO bo.oddlotsells (afacctno, txdate, symbol, qtty, price, description, status) VALUES
-    ('0001000011', current_date - 10, 'ACB', 20, 23000, 'Bán lô lẻ ACB', 'C');
 
 -- Margin position of each margin sub-account: collateral is the market value of its securities,
 -- the ratio is collateral over debt (principal and interest) in %.
@@ -182,15 +164,12 @@ $$;
 CREATE FUNCTION orders.getlistsellstock(p_afacctno text)
 RETURNS TABLE ("SYMBOL" varchar, "TRADE" numeric, "ODDQTTY" numeric, "PRICE" numeric)
 LANGUAGE sql AS $$
-    SELECT h.symbol, h.trade, h.trade % 100, k.floorprice
-    FROM bo.holdings h JOIN bo.stocks k ON k.symbol = h.symbol
-    WHERE h.afacctno = p_afacctno AND h.trade % 100 > 0
-    ORDER BY h.symbol
+    SELECT * FROM ht4b.getselloddorderlist(p_afacctno)
 $$;
 
 CREATE FUNCTION bo.oddlotstatustext(status char) RETURNS text
 LANGUAGE sql IMMUTABLE AS $$
-    SELECT CASE status WHEN 'P' THEN 'Chờ xử lý' ELSE 'Đã hoàn tất' END
+    SELECT CASE status WHEN 'P' THEN 'Chờ xử lý' WHEN 'X' THEN 'Đã hủy' ELSE 'Đã hoàn tất' END
 $$;
 
 -- Registrations the sub-account made on the business date.
@@ -198,11 +177,11 @@ CREATE FUNCTION orders.getlistsearchstatus(p_afacctno text)
 RETURNS TABLE ("TXDATE" text, "SYMBOL" varchar, "QTTY" numeric, "PRICE" numeric, "AMT" numeric, "STATUS" text,
     "DESCRIPTION" text)
 LANGUAGE sql AS $$
-    SELECT to_char(o.txdate, 'DD/MM/YYYY'), o.symbol, o.qtty, o.price, o.qtty * o.price, bo.oddlotstatustext(o.status),
-           o.description
-    FROM bo.oddlotsells o JOIN bo.sysparams p ON o.txdate = p.currdate
+    SELECT to_char(o.txdate, 'DD/MM/YYYY'), o.symbol, o.quantity, o.quoteprice, o.quantity * o.quoteprice,
+           bo.oddlotstatustext(o.status), o.description
+    FROM bo.oddorders o JOIN bo.sysparams p ON o.txdate = p.currdate
     WHERE o.afacctno = p_afacctno
-    ORDER BY o.id
+    ORDER BY o.txnum
 $$;
 
 -- Registrations of the customer between two dates; an empty, '%' or 'ALL' account or symbol means all.
@@ -211,20 +190,20 @@ CREATE FUNCTION orders.getlistsellstockstatement(p_custodycd text, p_afacctno te
 RETURNS TABLE ("TXDATE" text, "AFACCTNO" varchar, "SYMBOL" varchar, "QTTY" numeric, "PRICE" numeric, "AMT" numeric,
     "STATUS" text, "DESCRIPTION" text)
 LANGUAGE sql AS $$
-    SELECT to_char(o.txdate, 'DD/MM/YYYY'), o.afacctno, o.symbol, o.qtty, o.price, o.qtty * o.price,
+    SELECT to_char(o.txdate, 'DD/MM/YYYY'), o.afacctno, o.symbol, o.quantity, o.quoteprice, o.quantity * o.quoteprice,
            bo.oddlotstatustext(o.status), o.description
-    FROM bo.oddlotsells o
+    FROM bo.oddorders o
     JOIN bo.subaccounts s ON s.afacctno = o.afacctno
     JOIN bo.customers c ON c.custid = s.custid
     WHERE c.custodycd = upper(p_custodycd)
       AND (coalesce(p_afacctno, '') IN ('', '%', 'ALL') OR o.afacctno = p_afacctno)
       AND (coalesce(p_symbol, '') IN ('', '%', 'ALL') OR o.symbol = upper(trim(p_symbol)))
       AND o.txdate BETWEEN to_date(p_f_date, 'DD/MM/YYYY') AND to_date(p_t_date, 'DD/MM/YYYY')
-    ORDER BY o.txdate DESC, o.id DESC
+    ORDER BY o.txdate DESC, o.txnum DESC
 $$;
 
--- Registers an odd lot for sale: the quantity must not exceed the odd lot of the free shares; the
--- shares are blocked until the broker buys them.
+-- Registers an odd lot for sale: the quantity must not exceed the odd lot of the free shares, which
+-- leave the holding as with the Account module's odd-lot sale.
 CREATE FUNCTION orders.registersellstock(p_afacctno text, p_symbol text, p_qtty text, p_desc text,
     OUT p_err_code text, OUT p_err_message text)
 LANGUAGE plpgsql AS $$
@@ -239,10 +218,9 @@ BEGIN
     IF v_trade IS NULL OR v_qtty <= 0 OR v_qtty <> trunc(v_qtty) OR v_qtty > v_trade % 100 THEN
         p_err_code := '-3'; p_err_message := 'Số lượng vượt quá số chứng khoán lô lẻ'; RETURN;
     END IF;
-    UPDATE bo.holdings SET trade = trade - v_qtty, blocked = blocked + v_qtty
-    WHERE afacctno = p_afacctno AND symbol = upper(p_symbol);
-    INSERT INTO bo.oddlotsells (afacctno, txdate, symbol, qtty, price, description)
-    SELECT p_afacctno, p.currdate, k.symbol, v_qtty, k.floorprice, coalesce(p_desc, '')
+    UPDATE bo.holdings SET trade = trade - v_qtty WHERE afacctno = p_afacctno AND symbol = upper(p_symbol);
+    INSERT INTO bo.oddorders (afacctno, txdate, symbol, quantity, quoteprice, description, status)
+    SELECT p_afacctno, p.currdate, k.symbol, v_qtty, k.floorprice, coalesce(p_desc, ''), 'P'
     FROM bo.sysparams p CROSS JOIN bo.stocks k WHERE k.symbol = upper(p_symbol);
     p_err_code := '0'; p_err_message := '';
 END

@@ -2,22 +2,6 @@
 -- loans, corporate actions, cash and securities transactions, transfer history, term deposits and
 -- net assets of a sub-account.
 
-CREATE TABLE bo.cus_orders
-(
-    orderid     varchar(20) PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    symbol      varchar(10) NOT NULL,
-    exectype    varchar(2) NOT NULL CHECK (exectype IN ('NB', 'NS')),
-    orderqtty   numeric NOT NULL,
-    quoteprice  numeric NOT NULL,
-    execqtty    numeric NOT NULL DEFAULT 0,
-    execprice   numeric NOT NULL DEFAULT 0,
-    costprice   numeric NOT NULL DEFAULT 0,
-    via         varchar(1) NOT NULL,
-    cancelled   boolean NOT NULL DEFAULT false
-);
-
 CREATE TABLE bo.cus_citran
 (
     txnum       varchar(20) PRIMARY KEY,
@@ -41,20 +25,6 @@ CREATE TABLE bo.cus_setran
     debitqtty   numeric NOT NULL DEFAULT 0
 );
 
-CREATE TABLE bo.cus_transfers
-(
-    txnum       varchar(20) PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    amount      numeric NOT NULL,
-    feeamt      numeric NOT NULL DEFAULT 0,
-    benefacct   varchar(20) NOT NULL,
-    benefname   text NOT NULL,
-    bankname    text NOT NULL,
-    status      varchar(1) NOT NULL,
-    via         varchar(1) NOT NULL
-);
-
 -- Corporate actions other than the rights issues of bo.rights (dividends in cash or shares).
 CREATE TABLE bo.cus_caevents
 (
@@ -69,29 +39,6 @@ CREATE TABLE bo.cus_caevents
     amt         numeric NOT NULL DEFAULT 0,
     PRIMARY KEY (camastid, afacctno)
 );
-
-CREATE TABLE bo.cus_tdaccounts
-(
-    tdacctno    varchar(20) PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    tdtype      text NOT NULL,
-    frdate      date NOT NULL,
-    todate      date NOT NULL,
-    orgamt      numeric NOT NULL,
-    balance     numeric NOT NULL,
-    intrate     numeric NOT NULL,
-    autorenew   boolean NOT NULL DEFAULT false
-);
-
-INSERT INTO bo.cus_orders (orderid, afacctno, txdate, symbol, exectype, orderqtty, quoteprice, execqtty, execprice, costprice, via, cancelled) VALUES
-    ('OD0000000101', '0001000011', current_date - 20, 'VNM', 'NB', 500, 68000, 500, 68000, 0, 'O', false),
-    ('OD0000000102', '0001000011', current_date - 12, 'FPT', 'NB', 300, 95000, 300, 95000, 0, 'O', false),
-    ('OD0000000103', '0001000011', current_date - 5, 'VNM', 'NS', 200, 71000, 200, 71000, 68500, 'H', false),
-    ('OD0000000104', '0001000011', current_date - 2, 'ACB', 'NB', 1000, 24000, 0, 0, 0, 'O', true),
-    ('OD0000000105', '0001000011', current_date - 60, 'FPT', 'NB', 200, 90000, 200, 90000, 0, 'F', false),
-    ('OD0000000201', '0001000012', current_date - 8, 'HPG', 'NB', 1000, 27500, 1000, 27500, 0, 'O', false),
-    ('OD0000000202', '0001000012', current_date - 3, 'HPG', 'NS', 500, 28000, 0, 0, 27300, 'O', false),
-    ('OD0000000301', '0001000021', current_date - 4, 'SSI', 'NB', 1000, 33000, 1000, 33000, 0, 'O', false);
 
 INSERT INTO bo.cus_citran VALUES
     ('CI0000000101', '0001000011', current_date - 25, current_date - 25, 'Nộp tiền vào tài khoản', 100000000, 0),
@@ -109,21 +56,9 @@ INSERT INTO bo.cus_setran VALUES
     ('SE0000000201', '0001000012', current_date - 8, current_date - 6, 'HPG', 'Nhận chứng khoán mua', 1000, 0),
     ('SE0000000301', '0001000021', current_date - 4, current_date - 2, 'SSI', 'Nhận chứng khoán mua', 1000, 0);
 
-INSERT INTO bo.cus_transfers VALUES
-    ('TR0000000101', '0001000011', current_date - 15, 20000000, 11000, '0011002233445', 'Nguyen Van An', 'Vietcombank', 'C', 'O'),
-    ('TR0000000102', '0001000011', current_date - 3, 5000000, 0, '0001000012', 'Nguyen Van An', 'Nội bộ', 'P', 'H'),
-    ('TR0000000201', '0001000012', current_date - 7, 10000000, 11000, '0011002233445', 'Nguyen Van An', 'Vietcombank', 'R', 'F'),
-    ('TR0000000301', '0001000021', current_date - 6, 3000000, 0, '0001000022', 'Tran Thi Binh', 'Nội bộ', 'C', 'O');
-
 INSERT INTO bo.cus_caevents VALUES
     ('CA0101', '0001000011', 'VNM', 'Cổ tức bằng tiền', '15%', current_date - 40, current_date - 10, 1000, 1500000),
     ('CA0102', '0001000012', 'HPG', 'Cổ tức bằng cổ phiếu', '20:1', current_date - 30, current_date - 2, 100, 0);
-
-INSERT INTO bo.cus_tdaccounts VALUES
-    ('TD000100001101', '0001000011', 'Kỳ hạn 3 tháng', current_date - 45, current_date + 45, 50000000, 50000000, 4.5, true),
-    ('TD000100001102', '0001000011', 'Kỳ hạn 6 tháng', current_date - 100, current_date + 80, 30000000, 20000000, 5.2, false),
-    ('TD000100001201', '0001000012', 'Kỳ hạn 1 tháng', current_date - 10, current_date + 20, 10000000, 10000000, 3.5, false),
-    ('TD000100002101', '0001000021', 'Kỳ hạn 3 tháng', current_date - 20, current_date + 70, 70000000, 70000000, 4.5, true);
 
 -- True when the sub-account belongs to the customer with this custody code.
 CREATE FUNCTION bo.cus_owns(pv_custodycd text, pv_afacctno text)
@@ -143,7 +78,7 @@ LANGUAGE sql AS $$
            CASE WHEN o.cancelled THEN 'Đã hủy' WHEN o.execqtty = 0 THEN 'Chờ khớp'
                 WHEN o.execqtty < o.orderqtty THEN 'Khớp một phần' ELSE 'Đã khớp' END,
            v.cdcontent
-    FROM bo.cus_orders o LEFT JOIN bo.allcode v ON v.cdtype = 'SA' AND v.cdname = 'VIA' AND v.cdval = o.via
+    FROM bo.orders o LEFT JOIN bo.allcode v ON v.cdtype = 'SA' AND v.cdname = 'VIA' AND v.cdval = o.via
     WHERE bo.cus_owns(p_custodycd, p_afacctno) AND o.afacctno = p_afacctno
       AND o.txdate BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
     ORDER BY o.txdate DESC, o.orderid
@@ -157,7 +92,7 @@ RETURNS TABLE ("TXDATE" text, "ORDERID" varchar, "SYMBOL" varchar, "EXECTYPE" te
 LANGUAGE sql AS $$
     SELECT to_char(txdate, 'DD/MM/YYYY'), orderid, symbol, CASE exectype WHEN 'NB' THEN 'Mua' ELSE 'Bán' END,
            execqtty, execprice, execqtty * execprice
-    FROM bo.cus_orders
+    FROM bo.orders
     WHERE bo.cus_owns(p_custodycd, p_afacctno) AND afacctno = p_afacctno AND execqtty > 0
       AND symbol LIKE upper(coalesce(nullif(p_symbol, ''), '%'))
       AND exectype LIKE upper(coalesce(nullif(p_exectype, ''), '%'))
@@ -177,7 +112,7 @@ LANGUAGE sql AS $$
            execqtty, execprice, execqtty * execprice, round(execqtty * execprice * 0.0015),
            CASE exectype WHEN 'NS' THEN costprice END,
            CASE exectype WHEN 'NS' THEN (execprice - costprice) * execqtty - round(execqtty * execprice * 0.0015) END
-    FROM bo.cus_orders
+    FROM bo.orders
     WHERE bo.cus_owns(p_custodycd, p_afacctno) AND afacctno = p_afacctno AND execqtty > 0
       AND symbol LIKE upper(coalesce(nullif(p_symbol, ''), '%'))
       AND txdate BETWEEN to_date(p_fdate, 'DD/MM/YYYY') AND to_date(p_tdate, 'DD/MM/YYYY')
@@ -241,15 +176,16 @@ LANGUAGE sql AS $$
     ORDER BY txdate DESC, txnum
 $$;
 
--- Cash transfers of the sub-account; an empty or '%' status or channel means all.
+-- Cash transfers of the sub-account (bo.cashtransfers, 43_account_transfer.sql); an empty or '%' status
+-- or channel means all.
 CREATE FUNCTION ht4b.get_transfer_record(p_custodycd text, p_afacctno text, p_status text, p_via text,
     p_fdate text, p_tdate text)
 RETURNS TABLE ("TXDATE" text, "TXNUM" varchar, "AMOUNT" numeric, "FEEAMT" numeric, "BENEFACCT" varchar,
     "BENEFNAME" text, "BANKNAME" text, "STATUS" text, "VIA" text)
 LANGUAGE sql AS $$
-    SELECT to_char(t.txdate, 'DD/MM/YYYY'), t.txnum, t.amount, t.feeamt, t.benefacct, t.benefname, t.bankname,
-           s.cdcontent, v.cdcontent
-    FROM bo.cus_transfers t
+    SELECT to_char(t.txdate, 'DD/MM/YYYY'), t.txnum, t.amount, t.feeamt, t.toacctno, t.benefname,
+           CASE t.trftype WHEN 'I' THEN 'Nội bộ' ELSE t.bankname END, s.cdcontent, v.cdcontent
+    FROM bo.cashtransfers t
     LEFT JOIN bo.allcode s ON s.cdtype = 'AD' AND s.cdname = 'ADSTATUS' AND s.cdval = t.status
     LEFT JOIN bo.allcode v ON v.cdtype = 'SA' AND v.cdname = 'VIA' AND v.cdval = t.via
     WHERE bo.cus_owns(p_custodycd, p_afacctno) AND t.afacctno = p_afacctno
@@ -259,17 +195,18 @@ LANGUAGE sql AS $$
     ORDER BY t.txdate DESC, t.txnum
 $$;
 
--- Term deposit accounts of the sub-account with the interest accrued so far (actual/365).
+-- Term deposits of the sub-account (bo.tdmast, 44_account_deposit.sql) with the interest accrued so far
+-- (actual/365).
 CREATE FUNCTION ht4b.bd_get_term_deposit_accounts(p_custodycd text, p_acctno text)
 RETURNS TABLE ("TDACCTNO" varchar, "TDTYPE" text, "FRDATE" text, "TODATE" text, "ORGAMT" numeric,
     "BALANCE" numeric, "INTRATE" numeric, "INTAMT" numeric, "AUTORENEW" text)
 LANGUAGE sql AS $$
-    SELECT tdacctno, tdtype, to_char(frdate, 'DD/MM/YYYY'), to_char(todate, 'DD/MM/YYYY'), orgamt, balance, intrate,
-           round(balance * intrate / 100 * (current_date - frdate) / 365),
-           CASE WHEN autorenew THEN 'Có' ELSE 'Không' END
-    FROM bo.cus_tdaccounts
-    WHERE bo.cus_owns(p_custodycd, p_acctno) AND afacctno = p_acctno
-    ORDER BY frdate
+    SELECT m.acctno, t.typename, to_char(m.opndate, 'DD/MM/YYYY'), to_char(m.expdate, 'DD/MM/YYYY'), m.orgamt,
+           m.balance, m.intrate, round(m.balance * m.intrate / 100 * (current_date - m.opndate) / 365),
+           CASE m.autownd WHEN 'Y' THEN 'Có' ELSE 'Không' END
+    FROM bo.tdmast m JOIN bo.tdtypes t ON t.actype = m.actype
+    WHERE bo.cus_owns(p_custodycd, p_acctno) AND m.afacctno = p_acctno
+    ORDER BY m.opndate
 $$;
 
 -- Net assets of the sub-account: cash, securities at the day's match price and term deposits,
@@ -283,7 +220,7 @@ LANGUAGE sql AS $$
     LATERAL (SELECT coalesce((SELECT balance FROM bo.cash WHERE afacctno = s.afacctno), 0) AS cash,
                     coalesce((SELECT sum((h.trade + h.blocked) * k.matchprice) FROM bo.holdings h
                               JOIN bo.stocks k ON k.symbol = h.symbol WHERE h.afacctno = s.afacctno), 0) AS stock,
-                    coalesce((SELECT sum(balance) FROM bo.cus_tdaccounts WHERE afacctno = s.afacctno), 0) AS td,
+                    coalesce((SELECT sum(balance) FROM bo.tdmast WHERE afacctno = s.afacctno), 0) AS td,
                     coalesce((SELECT sum(prinamt + intamt) FROM bo.loans WHERE afacctno = s.afacctno), 0) AS debt) a
     WHERE s.afacctno = p_afacctno
 $$;

@@ -14,14 +14,14 @@ namespace ObdaRex.Tests.Account
             {
                 App.ClickMenu(app, "Tài khoản", "Chuyển khoản chứng khoán");
                 var view = App.View<TransferSecurities>(app);
-                Assert.Equal("FPT", App.Find<LookUpEdit>(view, "lueSymbol").EditValue);
-                Assert.Equal("500", App.Find<LabelControl>(view, "lcTrade").Text);
-                App.Find<TextEdit>(view, "teTrade").Text = "200";
+                Assert.Equal("ACB", App.Find<LookUpEdit>(view, "lueSymbol").EditValue);
+                Assert.Equal("155", App.Find<LabelControl>(view, "lcTrade").Text);
+                App.Find<TextEdit>(view, "teTrade").Text = "100";
                 App.Messages.Clear();
                 App.Find<SimpleButton>(view, "sbConfirm").PerformClick();
                 Assert.Equal(new[] { "Chuyển khoản thành công" }, App.Messages);
-                Assert.Equal("300", App.Find<LabelControl>(view, "lcTrade").Text);
-                Assert.Equal(200m, App.Query("GETSTOCKAVAIABLE", "HT4B", "0001000012", "FPT").Rows[0]["AVL"]);
+                Assert.Equal("55", App.Find<LabelControl>(view, "lcTrade").Text);
+                Assert.Equal(100m, App.Query("GETSTOCKAVAIABLE", "HT4B", "0001000012", "ACB").Rows[0]["AVL"]);
                 app.Shell.Close();
             });
         }
@@ -34,11 +34,11 @@ namespace ObdaRex.Tests.Account
             {
                 App.ClickMenu(app, "Tài khoản", "Chuyển khoản chứng khoán");
                 var view = App.View<TransferSecurities>(app);
-                App.Find<TextEdit>(view, "teTrade").Text = "501";
+                App.Find<TextEdit>(view, "teTrade").Text = "156";
                 App.Messages.Clear();
                 App.Find<SimpleButton>(view, "sbConfirm").PerformClick();
                 Assert.Equal(new[] { "Số lượng chuyển phải nhỏ hơn số lượng được chuyển" }, App.Messages);
-                Assert.Equal(500m, App.Query("GETSTOCKAVAIABLE", "HT4B", "0001000011", "FPT").Rows[0]["AVL"]);
+                Assert.Equal(155m, App.Query("GETSTOCKAVAIABLE", "HT4B", "0001000011", "ACB").Rows[0]["AVL"]);
                 app.Shell.Close();
             });
         }

@@ -19,10 +19,10 @@ namespace ObdaRex.Tests.Customers
                 App.Find<LookUpEdit>(view, "lueAccount").EditValue = "0001000011";
                 App.Find<SimpleButton>(view, "sbSearch").PerformClick();
                 var assets = (GridView)App.Find<GridControl>(view, "gcAssets").MainView;
-                Assert.Equal(3, assets.RowCount);
+                Assert.Equal(4, assets.RowCount);
                 Assert.Equal("Tiền", assets.GetRowCellValue(0, "Name"));
-                Assert.Equal(53.63m, assets.GetRowCellValue(0, "Percent"));
-                Assert.Equal(2, ((GridView)App.Find<GridControl>(view, "gcPortfolio").MainView).RowCount);
+                Assert.Equal(52.89m, assets.GetRowCellValue(0, "Percent"));
+                Assert.Equal(3, ((GridView)App.Find<GridControl>(view, "gcPortfolio").MainView).RowCount);
                 app.Shell.Close();
             });
         }

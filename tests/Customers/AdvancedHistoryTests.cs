@@ -21,7 +21,7 @@ namespace ObdaRex.Tests.Customers
                 App.Find<SimpleButton>(view, "sbSearch").PerformClick();
                 var grid = (GridView)App.Find<GridControl>(view, "gcHistory").MainView;
                 Assert.Equal(2, grid.RowCount);
-                Assert.Equal(29975000m, grid.GetRowCellValue(0, "RECVAMT"));
+                Assert.Equal(11980000m, grid.GetRowCellValue(0, "RECVAMT"));
                 Assert.Equal("Tại quầy", grid.GetRowCellValue(0, "ADVPLACE"));
                 app.Shell.Close();
             });

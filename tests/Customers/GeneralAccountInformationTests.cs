@@ -17,7 +17,7 @@ namespace ObdaRex.Tests.Customers
                 App.ClickMenu(app, "Khách hàng", "Thông tin khách hàng");
                 var view = App.View<GeneralAccountInformation>(app);
                 GridView Grid(string name) => (GridView)App.Find<GridControl>(view, name).MainView;
-                Assert.Equal(2, Grid("gcSecurities").RowCount);
+                Assert.Equal(3, Grid("gcSecurities").RowCount);
                 Assert.Equal("FPT", Grid("gcSellOrders").GetRowCellValue(0, "SYMBOL"));
                 Assert.Equal(0, Grid("gcLoans").RowCount);
                 App.Find<LookUpEdit>(view, "lueSubAccount").EditValue = "0001000012";

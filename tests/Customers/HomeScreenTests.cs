@@ -20,8 +20,8 @@ namespace ObdaRex.Tests.Customers
                 var view = App.View<HomeScreen>(app);
                 var cash = (GridView)App.Find<GridControl>(view, "gcCash").MainView;
                 Assert.Equal(2, cash.RowCount);
-                Assert.Equal(279700000m, cash.GetRowCellValue(0, "NAV"));
-                Assert.Equal(3, ((GridView)App.Find<GridControl>(view, "gcPortfolio").MainView).RowCount);
+                Assert.Equal(283590500m, cash.GetRowCellValue(0, "NAV"));
+                Assert.Equal(4, ((GridView)App.Find<GridControl>(view, "gcPortfolio").MainView).RowCount);
                 app.RootWorkItem.EventTopics["SetStatusUsers"].Fire(app, new EventArgs<string>("Trực tuyến"), app.RootWorkItem, PublicationScope.Global);
                 UiThread.DoEvents();
                 Assert.Equal("Trực tuyến", App.Find<LabelControl>(view, "lblStatus").Text);

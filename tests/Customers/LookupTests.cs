@@ -55,7 +55,7 @@ namespace ObdaRex.Tests.Customers
         [Fact]
         public void OrderStatementListsTheOrdersOfTheLastMonth()
         {
-            Run(app => Assert.Equal(4, Grid(Search<OrderStatement>(app, "Tra cứu lệnh", Normal), "gcOrders").RowCount));
+            Run(app => Assert.Equal(5, Grid(Search<OrderStatement>(app, "Tra cứu lệnh", Normal), "gcOrders").RowCount));
         }
 
         [Fact]
@@ -88,7 +88,7 @@ namespace ObdaRex.Tests.Customers
             {
                 var view = Search<AccountSummary>(app, "Số dư", Normal);
                 Assert.Equal(150000000m, Grid(view, "gcCash").GetRowCellValue(0, "AVLBALANCE"));
-                Assert.Equal(2, Grid(view, "gcSecurities").RowCount);
+                Assert.Equal(3, Grid(view, "gcSecurities").RowCount);
             });
         }
 
@@ -119,7 +119,7 @@ namespace ObdaRex.Tests.Customers
         [Fact]
         public void TermDepositListsTheDepositsOfTheSubAccount()
         {
-            Run(app => Assert.Equal(2, Grid(Search<TermDepositInQuery>(app, "Tiền gửi", Normal), "gcTermDeposit").RowCount));
+            Run(app => Assert.Equal(1, Grid(Search<TermDepositInQuery>(app, "Tiền gửi", Normal), "gcTermDeposit").RowCount));
         }
 
         [Fact]

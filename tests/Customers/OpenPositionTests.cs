@@ -21,11 +21,11 @@ namespace ObdaRex.Tests.Customers
                 App.Find<LookUpEdit>(view, "lueAccount").EditValue = "0001000011";
                 App.Find<SimpleButton>(view, "sbSearch").PerformClick();
                 var grid = (GridView)App.Find<GridControl>(view, "gcPortfolio").MainView;
-                Assert.Equal(2, grid.RowCount);
-                Assert.Equal("Công ty CP FPT", grid.GetRowCellValue(0, "NAME"));
-                Assert.Equal(58500000m, grid.GetRowCellValue(0, "MARKETVALUE"));
-                Assert.Equal(2, ((GridView)App.Find<GridControl>(view, "gcBalance").MainView).RowCount);
-                Assert.Equal("FPT,VNM", app.RootWorkItem.Services.Get<IMClientService>().SentMessages.Last());
+                Assert.Equal(3, grid.RowCount);
+                Assert.Equal("Công ty CP FPT", grid.GetRowCellValue(1, "NAME"));
+                Assert.Equal(58500000m, grid.GetRowCellValue(1, "MARKETVALUE"));
+                Assert.Equal(3, ((GridView)App.Find<GridControl>(view, "gcBalance").MainView).RowCount);
+                Assert.Equal("ACB,FPT,VNM", app.RootWorkItem.Services.Get<IMClientService>().SentMessages.Last());
                 app.Shell.Close();
             });
         }
