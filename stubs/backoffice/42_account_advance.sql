@@ -10,23 +10,24 @@ INSERT INTO bo.sysvars VALUES
     ('ADVMINAMT', '100000'),
     ('ADVCOREBANK', 'N');
 
--- Sales not yet settled: their proceeds reach the account on cleardate (T+3).
-CREATE TABLE bo.receivables
+-- Matched trades not yet settled: a buy is paid and a sale's proceeds reach the account on cleardate.
+CREATE TABLE bo.pendingtrades
 (
     afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
     txdate      date NOT NULL,
+    cleardate   date NOT NULL,
     symbol      varchar(10) NOT NULL,
+    side        char(1) NOT NULL CHECK (side IN ('B', 'S')),
     qtty        numeric NOT NULL,
-    price       numeric NOT NULL,
-    amt         numeric NOT NULL,
-    cleardate   date NOT NULL
+    price       numeric NOT NULL
 );
-INSERT INTO bo.receivables VALUES
-    ('0001000011', current_date - 2, 'VNM', 400, 75000, 30000000, current_date + 1),
-    ('0001000011', current_date - 1, 'FPT', 200, 97500, 19500000, current_date + 2),
-    ('0001000011', current_date - 1, 'VNM', 350, 74000, 25900000, current_date + 2),
-    ('0001000011', current_date, 'VNM', 850, 73000, 62050000, current_date + 3),
-    ('0001000012', current_date - 1, 'HPG', 1000, 27800, 27800000, current_date + 2);
+INSERT INTO bo.pendingtrades VALUES
+    ('0001000011', current_date - 2, current_date + 1, 'VNM', 'S', 400, 75000),
+    ('0001000011', current_date - 1, current_date + 2, 'FPT', 'S', 200, 97500),
+    ('0001000011', current_date - 1, current_date + 2, 'VNM', 'S', 350, 74000),
+    ('0001000011', current_date, current_date + 3, 'VNM', 'S', 850, 73000),
+    ('0001000011', current_date, current_date + 2, 'VNM', 'B', 500, 71200),
+    ('0001000012', current_date - 1, current_date + 1, 'HPG', 'B', 3000, 27800);
 
 -- Advances taken: odate the sale, txdate the advance, duedate the day the proceeds repay it.
 CREATE TABLE bo.advances
@@ -58,8 +59,8 @@ LANGUAGE sql AS $$
     WITH p AS (SELECT currdate, drateadvance FROM bo.sysparams),
     d AS (SELECT (p.currdate - n)::date AS txdate FROM p, generate_series(2, 0, -1) n),
     r AS (SELECT d.txdate,
-                 coalesce((SELECT max(cleardate) FROM bo.receivables x WHERE x.afacctno = p_afacctno AND x.txdate = d.txdate), d.txdate + 3) AS duedate,
-                 coalesce((SELECT sum(amt) FROM bo.receivables x WHERE x.afacctno = p_afacctno AND x.txdate = d.txdate), 0) AS amt,
+                 coalesce((SELECT max(cleardate) FROM bo.pendingtrades x WHERE x.side = 'S' AND x.afacctno = p_afacctno AND x.txdate = d.txdate), d.txdate + 3) AS duedate,
+                 coalesce((SELECT sum(qtty * price) FROM bo.pendingtrades x WHERE x.side = 'S' AND x.afacctno = p_afacctno AND x.txdate = d.txdate), 0) AS amt,
                  coalesce((SELECT sum(advamt) FROM bo.advances a WHERE a.afacctno = p_afacctno AND a.odate = d.txdate AND a.status <> 'R'), 0) AS aamt
           FROM d)
     SELECT r.txdate, r.duedate, r.amt, r.aamt, greatest(r.amt - r.aamt, 0), greatest(r.duedate - p.currdate, 0),

@@ -47,35 +47,6 @@ INSERT INTO bo.loandetails VALUES
     ('LN000100002201', current_date - 10, 'Giải ngân khoản vay ký quỹ', 20000000, 0),
     ('LN000100002201', current_date - 1, 'Lãi vay cộng dồn', 0, 70000);
 
--- Cash a sub-account owes for its buys, to be paid by the due date.
-CREATE TABLE bo.cashdue
-(
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    duedate     date NOT NULL,
-    amount      numeric NOT NULL,
-    paidamt     numeric NOT NULL DEFAULT 0
-);
-INSERT INTO bo.cashdue VALUES
-    ('0001000011', current_date - 2, current_date, 3200000, 0),
-    ('0001000012', current_date - 1, current_date + 1, 12500000, 2500000),
-    ('0001000012', current_date - 5, current_date - 3, 4000000, 4000000),
-    ('0001000021', current_date - 2, current_date, 7800000, 0);
-
-CREATE TABLE bo.afbanks
-(
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    bankacctno  varchar(20) NOT NULL,
-    bankacname  text NOT NULL,
-    bankname    text NOT NULL,
-    branch      text NOT NULL,
-    PRIMARY KEY (afacctno, bankacctno)
-);
-INSERT INTO bo.afbanks VALUES
-    ('0001000011', '0011004455661', 'NGUYEN VAN AN', 'Vietcombank', 'Chi nhánh Hoàn Kiếm'),
-    ('0001000012', '1200123456789', 'NGUYEN VAN AN', 'BIDV', 'Chi nhánh Hà Thành'),
-    ('0001000021', '0071000778899', 'TRAN THI BINH', 'Vietcombank', 'Chi nhánh TP HCM');
-
 -- People a customer authorises to trade for them.
 CREATE TABLE bo.cfauth
 (
@@ -216,17 +187,18 @@ LANGUAGE sql AS $$ SELECT * FROM orders.open_orders(p_custodycd, p_afacctno, 'NS
 
 -- Payments due ----------------------------------------------------------------------------------
 
--- What the user's sub-accounts still owe, earliest due first.
+-- What the user's sub-accounts still owe for their buys not yet settled (bo.pendingtrades,
+-- 42_account_advance.sql), earliest due first; a buy is paid in full on its clearing date.
 CREATE FUNCTION ht4b.get_customer_expire_money(p_tlid text)
 RETURNS TABLE ("CUSTODYCD" varchar, "FULLNAME" text, "AFACCTNO" varchar, "TXDATE" date, "DUEDATE" date,
     "AMOUNT" numeric, "PAIDAMT" numeric, "DUEAMT" numeric)
 LANGUAGE sql AS $$
-    SELECT c.custodycd, c.fullname, d.afacctno, d.txdate, d.duedate, d.amount, d.paidamt, d.amount - d.paidamt
-    FROM bo.cashdue d
+    SELECT c.custodycd, c.fullname, d.afacctno, d.txdate, d.cleardate, d.qtty * d.price, 0, d.qtty * d.price
+    FROM bo.pendingtrades d
     JOIN bo.subaccounts s ON s.afacctno = d.afacctno
     JOIN bo.customers c ON c.custid = s.custid
-    WHERE c.custodycd = upper(p_tlid) AND d.amount > d.paidamt
-    ORDER BY d.duedate, d.afacctno
+    WHERE c.custodycd = upper(p_tlid) AND d.side = 'B'
+    ORDER BY d.cleardate, d.afacctno
 $$;
 
 -- Customer profile ------------------------------------------------------------------------------
@@ -250,11 +222,14 @@ LANGUAGE sql AS $$
     ORDER BY s.afacctno
 $$;
 
+-- Bank accounts the sub-account's customer has registered (bo.bankaccounts, 43_account_transfer.sql).
 CREATE FUNCTION ht4b.bd_get_bank_info(p_afacctno text)
 RETURNS TABLE ("AFACCTNO" varchar, "BANKACCTNO" varchar, "BANKACNAME" text, "BANKNAME" text, "BRANCH" text)
 LANGUAGE sql AS $$
-    SELECT afacctno, bankacctno, bankacname, bankname, branch FROM bo.afbanks WHERE afacctno = p_afacctno
-    ORDER BY bankacctno
+    SELECT s.afacctno, a.bankacct, a.bankacname, b.bankname, a.branch
+    FROM bo.subaccounts s JOIN bo.bankaccounts a ON a.custid = s.custid JOIN bo.banks b ON b.bankid = a.bankid
+    WHERE s.afacctno = p_afacctno
+    ORDER BY a.bankacct
 $$;
 
 -- Authorisations in force today.

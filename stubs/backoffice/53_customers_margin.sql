@@ -1,5 +1,6 @@
 -- Margin, cash shortfall, loans and odd-lot sale look-ups of the Customers module: margin policies,
--- the margin basket and trades awaiting settlement, with their functions. Odd-lot sale registrations
+-- the margin basket, with their functions; trades awaiting settlement are bo.pendingtrades of
+-- 42_account_advance.sql. Odd-lot sale registrations
 -- are the odd-lot sale orders of 43_account_transfer.sql (bo.oddorders).
 
 -- Credit limit and the ratios (%) of a margin sub-account: initial, maintenance (call) and liquidation.
@@ -24,22 +25,6 @@ CREATE TABLE bo.mrbasket
     mrprice     numeric NOT NULL
 );
 INSERT INTO bo.mrbasket VALUES ('VNM', 50, 72000), ('FPT', 50, 100000), ('HPG', 40, 28000), ('SSI', 50, 35000);
-
--- Matched trades not yet settled: a buy is paid and a sale is received on the clearing date.
-CREATE TABLE bo.pendingtrades
-(
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    cleardate   date NOT NULL,
-    symbol      varchar(10) NOT NULL,
-    side        char(1) NOT NULL CHECK (side IN ('B', 'S')),
-    qtty        numeric NOT NULL,
-    price       numeric NOT NULL
-);
-INSERT INTO bo.pendingtrades VALUES
-    ('0001000011', current_date - 1, current_date + 1, 'FPT', 'S', 100, 97500),
-    ('0001000011', current_date, current_date + 2, 'VNM', 'B', 500, 71200),
-    ('0001000012', current_date - 1, current_date + 1, 'HPG', 'B', 3000, 27800);
 
 -- Margin position of each margin sub-account: collateral is the market value of its securities,
 -- the ratio is collateral over debt (principal and interest) in %.

@@ -18,9 +18,9 @@ namespace ObdaRex.Tests.Customers
                 GridView Grid(string name) => (GridView)App.Find<GridControl>(view, name).MainView;
                 Assert.Equal("Nguyen Van An", Grid("gcPersonalInfo").GetRowCellValue(0, "FULLNAME"));
                 Assert.Equal(2, Grid("gcAccountInfo").RowCount);
-                Assert.Equal("0011004455661", Grid("gcBankInfo").GetRowCellValue(0, "BANKACCTNO"));
+                Assert.Equal("0011000123456", Grid("gcBankInfo").GetRowCellValue(0, "BANKACCTNO"));
                 App.Find<DevExpress.XtraEditors.LookUpEdit>(view, "lueSubAccount").EditValue = "0001000012";
-                Assert.Equal("1200123456789", Grid("gcBankInfo").GetRowCellValue(0, "BANKACCTNO"));
+                Assert.Equal("0001000012", Grid("gcBankInfo").GetRowCellValue(0, "AFACCTNO"));
                 Assert.Equal("Nguyen Thi Hoa", Grid("gcAuthorized").GetRowCellValue(0, "FULLNAME"));
                 app.Shell.Close();
             });

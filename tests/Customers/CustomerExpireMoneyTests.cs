@@ -17,8 +17,8 @@ namespace ObdaRex.Tests.Customers
                 var view = App.View<CustomerExpireMoney>(app);
                 var grid = (GridView)App.Find<GridControl>(view, "gcCustomerExpire").MainView;
                 Assert.Equal(2, grid.RowCount);
-                Assert.Equal("0001000012", grid.GetRowCellValue(1, "AFACCTNO"));
-                Assert.Equal(10000000m, grid.GetRowCellValue(1, "DUEAMT"));
+                Assert.Equal("0001000011", grid.GetRowCellValue(1, "AFACCTNO"));
+                Assert.Equal(35600000m, grid.GetRowCellValue(1, "DUEAMT"));
                 app.Shell.Close();
             });
         }
