@@ -34,7 +34,7 @@ namespace ObdaRex.Tests.Customers
         }
 
         [Fact]
-        public void RegisteredOddLotIsListedAndBlocked()
+        public void RegisteredOddLotIsListedAndLeavesTheHolding()
         {
             var app = App.Start();
             UiThread.Run(() =>
