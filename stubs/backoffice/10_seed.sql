@@ -17,4 +17,4 @@ INSERT INTO bo.subaccounts (afacctno, custid, type, description) VALUES
 INSERT INTO bo.logins (custodycd, loginpwd, tradingpwd, tokenid, authtype) VALUES
     ('001C000001', md5('123456'), md5('654321'), '', 'PASS'),
     ('001C000002', md5('123456'), md5('654321'), 'TK0000002', 'TOKEN'),
-    ('001C000003', md5('123456'), md5('654321'), '', 'MATRIX');
+    ('001C000003', md5('123456'), md5('654321'), 'MX0000003', 'MATRIX');
