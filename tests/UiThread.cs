@@ -29,7 +29,9 @@ namespace ObdaRex.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            ready.WaitOne();
+            // Mono's Windows Forms now and then never finishes starting on a new thread.
+            if (!ready.WaitOne(TimeSpan.FromSeconds(30)))
+                throw new TimeoutException("The UI thread did not start.");
             return invoker;
         }
 
