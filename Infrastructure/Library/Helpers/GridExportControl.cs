@@ -227,7 +227,8 @@ namespace ObdaRex.Infrastructure.Library.Helpers
             }
         }
 
-        private static string Slot(string name)
+        /// <summary>A thread slot the shell set at sign-in, as text.</summary>
+        protected static string Slot(string name)
         {
             return Convert.ToString(Thread.GetData(Thread.GetNamedDataSlot(name)));
         }

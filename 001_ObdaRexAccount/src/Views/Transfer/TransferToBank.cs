@@ -190,10 +190,5 @@ namespace ObdaRex.Account.Views.Transfer
         {
             XtraMessageBox.Show(text, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
-
-        private static string Slot(string name)
-        {
-            return Convert.ToString(Thread.GetData(Thread.GetNamedDataSlot(name)));
-        }
     }
 }

@@ -175,10 +175,5 @@ namespace ObdaRex.Account.Views.TransferInternal
         {
             XtraMessageBox.Show(text, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
-
-        private static string Slot(string name)
-        {
-            return Convert.ToString(Thread.GetData(Thread.GetNamedDataSlot(name)));
-        }
     }
 }
