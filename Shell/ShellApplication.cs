@@ -6,6 +6,7 @@ using CABDevExpress;
 using CABDevExpress.Workspaces;
 using ExtraComponents.ExchangeData;
 using Microsoft.Practices.CompositeUI;
+using Microsoft.Practices.CompositeUI.Commands;
 using ObdaRex.Infrastructure.Interface.Constants;
 using ObdaRex.Infrastructure.Interface.Services;
 
@@ -60,6 +61,10 @@ namespace ObdaRex.Shell
             RootWorkItem.Workspaces.Add(Shell.TabWorkspace, WorkspaceNames.TabWorkspace);
             RootWorkItem.Workspaces.Add(Shell.DockWorkspace, WorkspaceNames.DockManagerWorkspace);
             RootWorkItem.Workspaces.Add(new XtraWindowWorkspace(Shell), WorkspaceNames.ModalWindows);
+            // The main window opens on the customer's summary: the command is held by the root before
+            // the Account module attaches its handler, and fired once the window is shown.
+            Command customerSummary = RootWorkItem.Commands["CustomerSummary"];
+            Shell.Load += (sender, e) => customerSummary.Execute();
         }
     }
 }

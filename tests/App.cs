@@ -47,7 +47,7 @@ namespace ObdaRex.Tests
         /// Signs in through the login dialog, then builds the shell application (root work item,
         /// main window, modules from the catalog) and shows the main window.
         /// </summary>
-        public static ShellApplication Start()
+        public static ShellApplication Start(string user = User)
         {
             ReloadBackOffice();
             ShellApplication app = null;
@@ -57,7 +57,7 @@ namespace ObdaRex.Tests
                 using (var login = new LoginForm(adapter))
                 {
                     login.Show();
-                    Find<TextBox>(login, "txtUserName").Text = User;
+                    Find<TextBox>(login, "txtUserName").Text = user;
                     Find<TextBox>(login, "txtPassword").Text = Password;
                     Find<Button>(login, "btnLogin").PerformClick();
                     if (login.DialogResult != DialogResult.OK)

@@ -107,7 +107,8 @@ INSERT INTO bo.banks VALUES
 INSERT INTO bo.bankaccounts VALUES
     ('0001000001', '0011000123456', 'NGUYEN VAN AN', 'VCB', 'Chi nhánh Hà Nội'),
     ('0001000001', '12610000654321', 'NGUYEN VAN AN', 'BIDV', 'Chi nhánh Hoàn Kiếm'),
-    ('0001000002', '0071000222333', 'TRAN THI BINH', 'VCB', 'Chi nhánh TP HCM');
+    ('0001000002', '0071000222333', 'TRAN THI BINH', 'VCB', 'Chi nhánh TP HCM'),
+    ('0001000003', '0041000333444', 'LE VAN CUONG', 'VCB', 'Chi nhánh Đà Nẵng');
 
 INSERT INTO bo.cashtransfers (txdate, afacctno, trftype, toacctno, benefname, bankname, amount, feeamt, vatamt, description, status)
 SELECT currdate - 5, '0001000011', 'I', '0001000012', 'Nguyen Van An', '', 2000000, 0, 0, 'Chuyển sang tiểu khoản ký quỹ', 'C' FROM bo.sysparams

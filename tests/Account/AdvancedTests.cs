@@ -48,6 +48,19 @@ namespace ObdaRex.Tests.Account
         }
 
         [Fact]
+        public void FeeHeaderShowsTheRate()
+        {
+            var app = App.Start();
+            UiThread.Run(() =>
+            {
+                App.ClickMenu(app, "Tài khoản", "Ứng trước tiền bán");
+                // 14.4% a year over 360 days.
+                Assert.Equal("(7)=0.04%*(6)*(9)", App.Find<LabelControl>(App.View<Advanced>(app), "labelControl16").Text);
+                app.Shell.Close();
+            });
+        }
+
+        [Fact]
         public void WrongPINRegistersNothing()
         {
             var app = App.Start();

@@ -1,9 +1,6 @@
-using System.Linq;
 using DevExpress.XtraEditors;
-using ObdaRex.Account;
 using ObdaRex.Account.Views.CustomerSummary;
 using ObdaRex.AppResources;
-using ObdaRex.Infrastructure.Interface;
 using Xunit;
 
 namespace ObdaRex.Tests.Account
@@ -16,9 +13,7 @@ namespace ObdaRex.Tests.Account
             var app = App.Start();
             UiThread.Run(() =>
             {
-                app.RootWorkItem.WorkItems.Select(w => w.Value).OfType<ControlledWorkItem<ModuleController>>().Single()
-                    .Commands["CustomerSummary"].Execute();
-                UiThread.DoEvents();
+                // The main window opens on the summary.
                 var view = App.View<CustomerSummary>(app);
                 Assert.Equal("012345678", App.Find<LabelControl>(view, "lcIdCode").Text);
                 App.Find<TextEdit>(view, "teMobileSMS").Text = "0987654321";

@@ -53,6 +53,26 @@ namespace ObdaRex.Tests.Account
         }
 
         [Fact]
+        public void MatrixCardUserAnswersTheChallenge()
+        {
+            var app = App.Start("001C000003");
+            UiThread.Run(() =>
+            {
+                var view = Fill(app, "5000000", "000000");
+                Assert.StartsWith("Giao dịch ", App.Find<LabelControl>(view, "lcMatrix").Text);
+                App.Find<SimpleButton>(view, "sbTransfer").PerformClick();
+                Assert.Equal(new[] { ObdaRex.AppResources.Messages.GetMessage("WRONG_PASSWORD") }, App.Messages);
+                App.Find<TextEdit>(view, "tePin").Text = "357913";
+                App.Messages.Clear();
+                App.WhenDialog<ConfirmForm>(form => App.Find<SimpleButton>(form, "sbConfirm").PerformClick());
+                App.Find<SimpleButton>(view, "sbTransfer").PerformClick();
+                Assert.Equal(new[] { "Chuyển khoản thành công!" }, App.Messages);
+                Assert.Equal(15000000m, App.Query("GET_CASH_AVAILABLE", "CI", "0001000032").Rows[0]["AVLWITHDRAW"]);
+                app.Shell.Close();
+            });
+        }
+
+        [Fact]
         public void WrongPINIsRefused()
         {
             var app = App.Start();

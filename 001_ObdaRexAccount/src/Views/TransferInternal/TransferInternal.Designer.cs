@@ -51,6 +51,7 @@ namespace ObdaRex.Account.Views.TransferInternal
             this.teAmount = new TextEdit();
             this.teDesc = new TextEdit();
             this.tePin = new TextEdit();
+            this.lcMatrix = new LabelControl();
             this.sbTransfer = new SimpleButton();
             this.sbReset = new SimpleButton();
             this.groupControl2 = new GroupControl();
@@ -88,6 +89,7 @@ namespace ObdaRex.Account.Views.TransferInternal
             this.groupControl1.Controls.Add(this.teAmount);
             this.groupControl1.Controls.Add(this.teDesc);
             this.groupControl1.Controls.Add(this.tePin);
+            this.groupControl1.Controls.Add(this.lcMatrix);
             this.groupControl1.Controls.Add(this.sbTransfer);
             this.groupControl1.Controls.Add(this.sbReset);
             this.groupControl1.Dock = DockStyle.Top;
@@ -145,6 +147,9 @@ namespace ObdaRex.Account.Views.TransferInternal
             this.tePin.Properties.PasswordChar = '*';
             this.tePin.Size = new Size(260, 20);
             this.tePin.TabIndex = 5;
+            this.lcMatrix.Appearance.ForeColor = Color.Red;
+            this.lcMatrix.Location = new Point(450, 176);
+            this.lcMatrix.Name = "lcMatrix";
             this.sbTransfer.Appearance.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
             this.sbTransfer.Appearance.Options.UseFont = true;
             this.sbTransfer.Location = new Point(180, 208);
@@ -243,6 +248,7 @@ namespace ObdaRex.Account.Views.TransferInternal
         private TextEdit teAmount;
         private TextEdit teDesc;
         private TextEdit tePin;
+        private LabelControl lcMatrix;
         private SimpleButton sbTransfer;
         private SimpleButton sbReset;
         private GroupControl groupControl2;

@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ExtraComponents.Supports;
+using ExtraComponents.Token;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
 using ObdaRex.AppResources;
@@ -16,6 +18,8 @@ namespace ObdaRex.Account.Views.TransferInternal
     public partial class TransferInternal : GridExportControl, ITransferInternal, ISmartPartInfoProvider
     {
         private TransferInternalPresenter _presenter;
+        private string _validationType;
+        private string _transactionId;
         private DataTable _receivers;
 
         [CreateNew]
@@ -37,6 +41,8 @@ namespace ObdaRex.Account.Views.TransferInternal
         {
             _presenter.OnViewReady();
             CreateLookUpEditAccount(CurrentCustodyCode, GetAccounts(CurrentCustodyCode), lueSubAccount);
+            _validationType = _presenter.PermissionType("TRANSFER", Slot("CUSTID")).Rows[0]["RESULT"].ToString();
+            NewChallenge();
             base.OnLoad(e);
         }
 
@@ -79,8 +85,7 @@ namespace ObdaRex.Account.Views.TransferInternal
         {
             try
             {
-                string validationType = _presenter.PermissionType("TRANSFER", Slot("CUSTID")).Rows[0]["RESULT"].ToString();
-                if (validationType.Equals("NONE"))
+                if (_validationType.Equals("NONE"))
                 {
                     ShowError(Messages.GetMessage("NotRegister"));
                     return;
@@ -108,7 +113,7 @@ namespace ObdaRex.Account.Views.TransferInternal
                     ShowError(ErrorMessage.GetMessage(code));
                     return;
                 }
-                if (!Authenticated(validationType))
+                if (!Authenticated())
                 {
                     ShowError(Messages.GetMessage("WRONG_PASSWORD"));
                     return;
@@ -150,13 +155,28 @@ namespace ObdaRex.Account.Views.TransferInternal
             }
         }
 
-        private bool Authenticated(string validationType)
+        // A new transaction id for each transfer; for a token or matrix card its challenge is issued and shown beside the code box.
+        private void NewChallenge()
         {
-            if (validationType.Equals("PASS"))
+            _transactionId = Guid.NewGuid().ToString();
+            lcMatrix.Text = "";
+            if (_validationType.Equals("PASS") || _validationType.Equals("NONE"))
+                return;
+            string tokenId = Slot("TOKENID");
+            IList<ValidationChallenge> vc = _presenter.InitValidation(tokenId, _presenter.GetTokenProfile(tokenId).defaultChannel.channel, _transactionId, string.Empty);
+            if (vc == null)
+                ShowError(Messages.GetMessage("CantCreateToken"));
+            else
+                lcMatrix.Text = vc[0].challengeQuestion;
+        }
+
+        private bool Authenticated()
+        {
+            if (_validationType.Equals("PASS"))
                 return _presenter.CheckPIN(TellerId, MD5Helper.Encrypt(tePin.Text)).Rows.Count > 0;
             string tokenId = Slot("TOKENID");
             return _presenter.DoValidateToken(tokenId, _presenter.GetTokenProfile(tokenId).defaultChannel.channel,
-                Guid.NewGuid().ToString(), tePin.Text).resultCode == "OK";
+                _transactionId, tePin.Text).resultCode == "OK";
         }
 
         private void sbReset_Click(object sender, EventArgs e)
@@ -169,6 +189,7 @@ namespace ObdaRex.Account.Views.TransferInternal
             teAmount.EditValue = null;
             teDesc.Text = "";
             tePin.Text = "";
+            NewChallenge();
         }
 
         private static void ShowError(string text)
