@@ -21,6 +21,12 @@ namespace ObdaRex.Shell
                 "HT4B",
                 new[] { "SUSERNAME", "SPASSWORD" },
                 new object[] { userName, MD5Helper.Encrypt(password) });
+            // Every attempt, accepted or refused, goes to the sign-in history; the channel is Home Trading.
+            adapter.GetDataFromBoReturnDataTable(
+                "INSERT_LOGIN_HISTORY",
+                "HT4B",
+                new[] { "SUSERNAME", "SACCEPTED", "SVIA" },
+                new object[] { userName, login.Rows.Count > 0 ? "Y" : "N", "H" });
             if (login.Rows.Count == 0)
                 return false;
 

@@ -14,7 +14,7 @@ INSERT INTO bo.cfcontacts VALUES
     ('0001000002', '0912000002', '', ''),
     ('0001000003', '0912000003', '', '');
 
--- Sign-ins; the sign-in check itself records nothing, these rows are seeded.
+-- Sign-ins: the shell records each attempt (ht4b.insert_login_history), the check itself records nothing.
 CREATE TABLE bo.loginhistory
 (
     custodycd   varchar(10) NOT NULL REFERENCES bo.logins (custodycd),
@@ -101,4 +101,17 @@ LANGUAGE sql AS $$
     WHERE custodycd = upper(p_userid)
       AND logintime::date BETWEEN to_date(p_fromdate, 'DD/MM/YYYY') AND to_date(p_todate, 'DD/MM/YYYY')
     ORDER BY logintime DESC
+$$;
+
+-- Records a sign-in attempt of the login dialog, accepted (Y) or refused, from the channel (SA/VIA code)
+-- at the caller's address; an unknown user name records nothing. The result is '0'.
+CREATE FUNCTION ht4b.insert_login_history(p_username text, p_accepted text, p_via text)
+RETURNS text
+LANGUAGE sql AS $$
+    INSERT INTO bo.loginhistory
+    SELECT custodycd, localtimestamp, coalesce(host(inet_client_addr()), ''),
+           (SELECT cdcontent FROM bo.allcode WHERE cdtype = 'SA' AND cdname = 'VIA' AND cdval = p_via),
+           CASE p_accepted WHEN 'Y' THEN 'Thành công' ELSE 'Sai mật khẩu' END
+    FROM bo.logins WHERE custodycd = upper(p_username);
+    SELECT '0'
 $$;

@@ -1,8 +1,10 @@
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using ObdaRex.Account.Views.LoginHistory;
 using ObdaRex.Account.Views.Other;
+using ObdaRex.Shell;
 using Xunit;
 
 namespace ObdaRex.Tests.Account
@@ -39,11 +41,36 @@ namespace ObdaRex.Tests.Account
                 App.ClickRibbon(app, "Lịch sử đăng nhập");
                 var view = App.View<LoginHistory>(app);
                 GridView grid = Grid(view);
-                Assert.Equal(4, grid.RowCount);
-                Assert.Equal("Sai mật khẩu", grid.GetRowCellValue(2, "STATUS"));
+                Assert.Equal(5, grid.RowCount);
+                Assert.Equal("Sai mật khẩu", grid.GetRowCellValue(3, "STATUS"));
                 App.Find<DateEdit>(view, "deFromDate").DateTime = App.Find<DateEdit>(view, "deToDate").DateTime.AddDays(-2);
                 App.Find<SimpleButton>(view, "sbSearch").PerformClick();
-                Assert.Equal(1, grid.RowCount);
+                Assert.Equal(2, grid.RowCount);
+                app.Shell.Close();
+            });
+        }
+
+        [Fact]
+        public void LoginHistoryListsTodaysRefusedAndAcceptedSignIns()
+        {
+            var app = App.Start();
+            UiThread.Run(() =>
+            {
+                using (var login = new LoginForm(App.NewAdapter()))
+                {
+                    login.Show();
+                    App.Find<TextBox>(login, "txtUserName").Text = App.User;
+                    App.Find<TextBox>(login, "txtPassword").Text = "wrong-password";
+                    App.Find<Button>(login, "btnLogin").PerformClick();
+                }
+                App.ClickRibbon(app, "Lịch sử đăng nhập");
+                var view = App.View<LoginHistory>(app);
+                App.Find<DateEdit>(view, "deFromDate").DateTime = App.Find<DateEdit>(view, "deToDate").DateTime;
+                App.Find<SimpleButton>(view, "sbSearch").PerformClick();
+                GridView grid = Grid(view);
+                Assert.Equal(2, grid.RowCount);
+                Assert.Equal("Sai mật khẩu", grid.GetRowCellValue(0, "STATUS"));
+                Assert.Equal("Thành công", grid.GetRowCellValue(1, "STATUS"));
                 app.Shell.Close();
             });
         }
