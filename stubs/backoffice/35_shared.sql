@@ -1,5 +1,6 @@
 -- Functions several jobs share: available cash, the trading-hours check, OTP by SMS, the
--- authentication log, the rights list, and the stock table the market-data stand-in reads.
+-- authentication log, the rights list, the stock table the market-data stand-in reads, and the cash
+-- and securities journals every function that changes bo.cash or bo.holdings writes.
 
 -- Cash a sub-account may withdraw or spend: balance less what is held.
 CREATE FUNCTION ci.get_cash_available(p_afacctno text)
@@ -143,4 +144,42 @@ LANGUAGE sql AS $$
     SELECT camastid, afacctno, symbol, optsymbol, exprice, rate, reportdate, begindate, duedate, maxqtty, regqtty,
            maxqtty - regqtty
     FROM bo.rights WHERE afacctno = p_afacctno ORDER BY camastid
+$$;
+
+-- Cash and securities journals (read by the look-ups of 54_customers_lookups.sql, which seeds them).
+CREATE SEQUENCE bo.journal_seq START 1001;
+
+CREATE TABLE bo.cus_citran
+(
+    txnum       varchar(20) PRIMARY KEY DEFAULT 'CI' || lpad(nextval('bo.journal_seq')::text, 10, '0'),
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    txdate      date NOT NULL,
+    busdate     date NOT NULL,
+    txdesc      text NOT NULL,
+    creditamt   numeric NOT NULL DEFAULT 0,
+    debitamt    numeric NOT NULL DEFAULT 0
+);
+
+CREATE TABLE bo.cus_setran
+(
+    txnum       varchar(20) PRIMARY KEY DEFAULT 'SE' || lpad(nextval('bo.journal_seq')::text, 10, '0'),
+    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
+    txdate      date NOT NULL,
+    busdate     date NOT NULL,
+    symbol      varchar(10) NOT NULL,
+    txdesc      text NOT NULL,
+    creditqtty  numeric NOT NULL DEFAULT 0,
+    debitqtty   numeric NOT NULL DEFAULT 0
+);
+
+-- Books a movement of the business date: an amount of cash, or with a symbol a quantity of it; a
+-- credit when positive, a debit when negative.
+CREATE FUNCTION bo.journal(p_afacctno text, p_txdesc text, p_amt numeric, p_symbol text DEFAULT NULL) RETURNS void
+LANGUAGE sql AS $$
+    INSERT INTO bo.cus_citran (afacctno, txdate, busdate, txdesc, creditamt, debitamt)
+    SELECT p_afacctno, currdate, currdate, p_txdesc, greatest(p_amt, 0), greatest(-p_amt, 0)
+    FROM bo.sysparams WHERE p_symbol IS NULL;
+    INSERT INTO bo.cus_setran (afacctno, txdate, busdate, symbol, txdesc, creditqtty, debitqtty)
+    SELECT p_afacctno, currdate, currdate, p_symbol, p_txdesc, greatest(p_amt, 0), greatest(-p_amt, 0)
+    FROM bo.sysparams WHERE p_symbol IS NOT NULL
 $$;

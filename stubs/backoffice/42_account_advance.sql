@@ -108,6 +108,7 @@ BEGIN
            p_advdays::integer, 'C', 'H', p_desc
     FROM bo.sysparams;
     UPDATE bo.cash SET balance = balance + p_advamt::numeric - p_feeamt::numeric WHERE afacctno = p_afacctno;
+    PERFORM bo.journal(p_afacctno, 'Ứng trước tiền bán ngày ' || p_txdate, p_advamt::numeric - p_feeamt::numeric);
     p_err_code := '0'; p_err_message := '';
 END
 $$;
@@ -173,6 +174,7 @@ BEGIN
     END IF;
     UPDATE bo.rights SET regqtty = regqtty + v_qtty WHERE camastid = p_camastid AND afacctno = p_account;
     UPDATE bo.cash SET balance = balance - v_qtty * v_right.exprice WHERE afacctno = p_account;
+    PERFORM bo.journal(p_account, 'Thanh toán mua quyền ' || v_right.optsymbol, -v_qtty * v_right.exprice);
     INSERT INTO bo.rightoff_regs (camastid, afacctno, txdate, qtty, exprice, description)
     SELECT p_camastid, p_account, currdate, v_qtty, v_right.exprice, p_desc FROM bo.sysparams;
     p_err_code := '0'; p_err_message := '';

@@ -51,6 +51,8 @@ BEGIN
     VALUES (p_rcvafacctno, v_holding.symbol, v_qtty, v_blocked, v_holding.costprice)
     ON CONFLICT (afacctno, symbol) DO UPDATE SET trade = bo.holdings.trade + EXCLUDED.trade,
                                                  blocked = bo.holdings.blocked + EXCLUDED.blocked;
+    PERFORM bo.journal(p_trfafacctno, 'Chuyển sang tiểu khoản ' || p_rcvafacctno, -(v_qtty + v_blocked), v_holding.symbol);
+    PERFORM bo.journal(p_rcvafacctno, 'Nhận từ tiểu khoản ' || p_trfafacctno, v_qtty + v_blocked, v_holding.symbol);
     p_err_code := '0'; p_err_message := '';
 END
 $$;
@@ -170,6 +172,8 @@ BEGIN
     UPDATE bo.cash SET balance = balance - p_amount::numeric WHERE afacctno = p_account;
     INSERT INTO bo.cash (afacctno, balance) VALUES (p_toaccount, p_amount::numeric)
     ON CONFLICT (afacctno) DO UPDATE SET balance = bo.cash.balance + EXCLUDED.balance;
+    PERFORM bo.journal(p_account, 'Chuyển tiền sang tiểu khoản ' || p_toaccount, -p_amount::numeric);
+    PERFORM bo.journal(p_toaccount, 'Nhận tiền từ tiểu khoản ' || p_account, p_amount::numeric);
     INSERT INTO bo.cashtransfers (txdate, afacctno, trftype, toacctno, benefname, amount, description, status)
     SELECT p.currdate, p_account, 'I', p_toaccount, c.fullname, p_amount::numeric, coalesce(p_desc, ''), 'C'
     FROM bo.sysparams p, bo.customers c WHERE c.custid = bo.trf_custid_of(p_account);
@@ -219,6 +223,7 @@ BEGIN
         p_err_code := '-3'; p_err_message := 'Số dư không đủ'; RETURN;
     END IF;
     UPDATE bo.cash SET balance = balance - v_debit WHERE afacctno = p_account;
+    PERFORM bo.journal(p_account, 'Chuyển tiền đến tài khoản ngân hàng ' || p_benefacct, -v_debit);
     INSERT INTO bo.cashtransfers (txdate, afacctno, trftype, toacctno, benefname, bankname, amount, feeamt, vatamt,
         description, status)
     SELECT currdate, p_account, 'E', p_benefacct, p_benefcustname, p_benefbank, p_amount::numeric,
@@ -305,6 +310,7 @@ BEGIN
         p_err_code := '-3'; p_err_message := 'Số lượng bán vượt quá số lượng lô lẻ'; RETURN;
     END IF;
     UPDATE bo.holdings SET trade = trade - p_quantity::numeric WHERE afacctno = p_sellafacctno AND symbol = v_holding.symbol;
+    PERFORM bo.journal(p_sellafacctno, 'Đặt bán lô lẻ', -p_quantity::numeric, v_holding.symbol);
     INSERT INTO bo.oddorders (txdate, afacctno, symbol, quantity, quoteprice, status)
     SELECT currdate, p_sellafacctno, v_holding.symbol, p_quantity::numeric, p_quoteprice::numeric, 'P' FROM bo.sysparams;
     p_err_code := '0'; p_err_message := '';
@@ -337,6 +343,7 @@ BEGIN
     END IF;
     INSERT INTO bo.holdings (afacctno, symbol, trade) VALUES (v_order.afacctno, v_order.symbol, v_order.quantity)
     ON CONFLICT (afacctno, symbol) DO UPDATE SET trade = bo.holdings.trade + EXCLUDED.trade;
+    PERFORM bo.journal(v_order.afacctno, 'Hủy lệnh bán lô lẻ ' || v_order.txnum, v_order.quantity, v_order.symbol);
     p_err_code := '0'; p_err_message := '';
 END
 $$;

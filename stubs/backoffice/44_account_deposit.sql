@@ -96,6 +96,7 @@ BEGIN
         v_left := v_left - v_part;
     END LOOP;
     UPDATE bo.cash SET balance = balance - v_amt WHERE afacctno = p_afacctno;
+    PERFORM bo.journal(p_afacctno, 'Trả nợ vay cầm cố ' || p_groupid, -v_amt);
     INSERT INTO bo.dfpayments (groupid, amount, description) VALUES (p_groupid, v_amt, p_desc);
     p_err_code := '0'; p_err_message := '';
 END
@@ -182,6 +183,7 @@ BEGIN
         p_err_code := '-3'; p_err_message := 'Số tiền gửi vượt quá số dư tiền'; RETURN;
     END IF;
     UPDATE bo.cash SET balance = balance - v_amt WHERE afacctno = p_afacctno;
+    PERFORM bo.journal(p_afacctno, 'Gửi tiết kiệm: ' || v_type.typename, -v_amt);
     INSERT INTO bo.tdmast VALUES ('TD' || lpad(nextval('bo.tdmast_seq')::text, 10, '0'), p_afacctno, p_actype,
         current_date, current_date + make_interval(months => v_type.term), v_type.intrate, v_amt, v_amt,
         CASE WHEN p_auto = 'Y' THEN 'Y' ELSE 'N' END, p_desc);
@@ -209,6 +211,7 @@ BEGIN
     END IF;
     UPDATE bo.tdmast SET balance = balance - v_amt WHERE acctno = p_tdacctno;
     UPDATE bo.cash SET balance = balance + v_amt WHERE afacctno = p_afacctno;
+    PERFORM bo.journal(p_afacctno, 'Rút tiết kiệm từ tài khoản ' || p_tdacctno, v_amt);
     p_err_code := '0'; p_err_message := '';
 END
 $$;

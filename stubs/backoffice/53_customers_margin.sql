@@ -204,6 +204,7 @@ BEGIN
         p_err_code := '-3'; p_err_message := 'Số lượng vượt quá số chứng khoán lô lẻ'; RETURN;
     END IF;
     UPDATE bo.holdings SET trade = trade - v_qtty WHERE afacctno = p_afacctno AND symbol = upper(p_symbol);
+    PERFORM bo.journal(p_afacctno, 'Đăng ký bán lô lẻ', -v_qtty, upper(p_symbol));
     INSERT INTO bo.oddorders (afacctno, txdate, symbol, quantity, quoteprice, description, status)
     SELECT p_afacctno, p.currdate, k.symbol, v_qtty, k.floorprice, coalesce(p_desc, ''), 'P'
     FROM bo.sysparams p CROSS JOIN bo.stocks k WHERE k.symbol = upper(p_symbol);

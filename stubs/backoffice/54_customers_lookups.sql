@@ -2,29 +2,6 @@
 -- loans, corporate actions, cash and securities transactions, transfer history, term deposits and
 -- net assets of a sub-account.
 
-CREATE TABLE bo.cus_citran
-(
-    txnum       varchar(20) PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    busdate     date NOT NULL,
-    txdesc      text NOT NULL,
-    creditamt   numeric NOT NULL DEFAULT 0,
-    debitamt    numeric NOT NULL DEFAULT 0
-);
-
-CREATE TABLE bo.cus_setran
-(
-    txnum       varchar(20) PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    busdate     date NOT NULL,
-    symbol      varchar(10) NOT NULL,
-    txdesc      text NOT NULL,
-    creditqtty  numeric NOT NULL DEFAULT 0,
-    debitqtty   numeric NOT NULL DEFAULT 0
-);
-
 -- Corporate actions other than the rights issues of bo.rights (dividends in cash or shares).
 CREATE TABLE bo.cus_caevents
 (
@@ -40,6 +17,7 @@ CREATE TABLE bo.cus_caevents
     PRIMARY KEY (camastid, afacctno)
 );
 
+-- Seeded journal rows (the journals are in 35_shared.sql).
 INSERT INTO bo.cus_citran VALUES
     ('CI0000000101', '0001000011', current_date - 25, current_date - 25, 'Nộp tiền vào tài khoản', 100000000, 0),
     ('CI0000000102', '0001000011', current_date - 20, current_date - 18, 'Thanh toán mua VNM', 0, 34051000),

@@ -105,6 +105,17 @@ namespace ObdaRex.Tests.Customers
         }
 
         [Fact]
+        public void CashTransactionShowsAnInternalTransferOnBothSubAccounts()
+        {
+            Run(app =>
+            {
+                App.Query("EXECINTERNALTRANSFER", "CI", Normal, Margin, "7350000", "Nộp tiền ký quỹ");
+                Assert.Equal(7350000m, Grid(Search<CashTransaction>(app, "Giao dịch tiền", Normal), "gcCashTransaction").GetRowCellValue(0, "DEBITAMT"));
+                Assert.Equal(7350000m, Grid(Search<CashTransaction>(app, "Giao dịch tiền", Margin), "gcCashTransaction").GetRowCellValue(0, "CREDITAMT"));
+            });
+        }
+
+        [Fact]
         public void StockTransactionListsSecuritiesMovements()
         {
             Run(app => Assert.Equal(3, Grid(Search<StockTransaction>(app, "Giao dịch chứng khoán", Normal), "gcStockTransaction").RowCount));
