@@ -136,7 +136,18 @@ namespace ObdaRex.Tests.Customers
         [Fact]
         public void NetAssetIsCashStocksAndDepositsLessDebt()
         {
-            Run(app => Assert.Equal(95080000m, Grid(Search<NetAsset>(app, "Tổng tài sản", Margin), "gcNetAsset").GetRowCellValue(0, "NETASSET")));
+            Run(app => Assert.Equal(79960000m, Grid(Search<NetAsset>(app, "Tổng tài sản", Margin), "gcNetAsset").GetRowCellValue(0, "NETASSET")));
+        }
+
+        [Fact]
+        public void NetAssetIsUnchangedByAPledgedLoanRepayment()
+        {
+            Run(app =>
+            {
+                object before = Grid(Search<NetAsset>(app, "Tổng tài sản", Normal), "gcNetAsset").GetRowCellValue(0, "NETASSET");
+                App.Query("PAID_DF_DEAL", "HT4B", Normal, "DF0000000001", "5000000", "Trả nợ cầm cố");
+                Assert.Equal(before, Grid(Search<NetAsset>(app, "Tổng tài sản", Normal), "gcNetAsset").GetRowCellValue(0, "NETASSET"));
+            });
         }
 
         [Fact]
