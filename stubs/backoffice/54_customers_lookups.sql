@@ -2,29 +2,6 @@
 -- loans, corporate actions, cash and securities transactions, transfer history, term deposits and
 -- net assets of a sub-account.
 
-CREATE TABLE bo.cus_citran
-(
-    txnum       varchar(20) PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    busdate     date NOT NULL,
-    txdesc      text NOT NULL,
-    creditamt   numeric NOT NULL DEFAULT 0,
-    debitamt    numeric NOT NULL DEFAULT 0
-);
-
-CREATE TABLE bo.cus_setran
-(
-    txnum       varchar(20) PRIMARY KEY,
-    afacctno    varchar(10) NOT NULL REFERENCES bo.subaccounts,
-    txdate      date NOT NULL,
-    busdate     date NOT NULL,
-    symbol      varchar(10) NOT NULL,
-    txdesc      text NOT NULL,
-    creditqtty  numeric NOT NULL DEFAULT 0,
-    debitqtty   numeric NOT NULL DEFAULT 0
-);
-
 -- Corporate actions other than the rights issues of bo.rights (dividends in cash or shares).
 CREATE TABLE bo.cus_caevents
 (
@@ -40,6 +17,7 @@ CREATE TABLE bo.cus_caevents
     PRIMARY KEY (camastid, afacctno)
 );
 
+-- Seeded journal rows (the journals are in 35_shared.sql).
 INSERT INTO bo.cus_citran VALUES
     ('CI0000000101', '0001000011', current_date - 25, current_date - 25, 'Nộp tiền vào tài khoản', 100000000, 0),
     ('CI0000000102', '0001000011', current_date - 20, current_date - 18, 'Thanh toán mua VNM', 0, 34051000),
@@ -210,7 +188,7 @@ LANGUAGE sql AS $$
 $$;
 
 -- Net assets of the sub-account: cash, securities at the day's match price and term deposits,
--- less the loans with their interest.
+-- less the margin loans and the pledged loans (bo.dfdeals, 44_account_deposit.sql) with their interest.
 CREATE FUNCTION ht4b.get_net_asset(p_afacctno text)
 RETURNS TABLE ("AFACCTNO" varchar, "CASHBALANCE" numeric, "STOCKVALUE" numeric, "TDBALANCE" numeric,
     "DEBTAMT" numeric, "NETASSET" numeric)
@@ -221,6 +199,8 @@ LANGUAGE sql AS $$
                     coalesce((SELECT sum((h.trade + h.blocked) * k.matchprice) FROM bo.holdings h
                               JOIN bo.stocks k ON k.symbol = h.symbol WHERE h.afacctno = s.afacctno), 0) AS stock,
                     coalesce((SELECT sum(balance) FROM bo.tdmast WHERE afacctno = s.afacctno), 0) AS td,
-                    coalesce((SELECT sum(prinamt + intamt) FROM bo.loans WHERE afacctno = s.afacctno), 0) AS debt) a
+                    coalesce((SELECT sum(prinamt + intamt) FROM bo.loans WHERE afacctno = s.afacctno), 0)
+                    + coalesce((SELECT sum(d.prinamt + d.intamt) FROM bo.dfdeals d
+                                JOIN bo.dfgroups g ON g.groupid = d.groupid WHERE g.afacctno = s.afacctno), 0) AS debt) a
     WHERE s.afacctno = p_afacctno
 $$;

@@ -105,6 +105,17 @@ namespace ObdaRex.Tests.Customers
         }
 
         [Fact]
+        public void CashTransactionShowsAnInternalTransferOnBothSubAccounts()
+        {
+            Run(app =>
+            {
+                App.Query("EXECINTERNALTRANSFER", "CI", Normal, Margin, "7350000", "Nộp tiền ký quỹ");
+                Assert.Equal(7350000m, Grid(Search<CashTransaction>(app, "Giao dịch tiền", Normal), "gcCashTransaction").GetRowCellValue(0, "DEBITAMT"));
+                Assert.Equal(7350000m, Grid(Search<CashTransaction>(app, "Giao dịch tiền", Margin), "gcCashTransaction").GetRowCellValue(0, "CREDITAMT"));
+            });
+        }
+
+        [Fact]
         public void StockTransactionListsSecuritiesMovements()
         {
             Run(app => Assert.Equal(3, Grid(Search<StockTransaction>(app, "Giao dịch chứng khoán", Normal), "gcStockTransaction").RowCount));
@@ -125,7 +136,18 @@ namespace ObdaRex.Tests.Customers
         [Fact]
         public void NetAssetIsCashStocksAndDepositsLessDebt()
         {
-            Run(app => Assert.Equal(95080000m, Grid(Search<NetAsset>(app, "Tổng tài sản", Margin), "gcNetAsset").GetRowCellValue(0, "NETASSET")));
+            Run(app => Assert.Equal(79960000m, Grid(Search<NetAsset>(app, "Tổng tài sản", Margin), "gcNetAsset").GetRowCellValue(0, "NETASSET")));
+        }
+
+        [Fact]
+        public void NetAssetIsUnchangedByAPledgedLoanRepayment()
+        {
+            Run(app =>
+            {
+                object before = Grid(Search<NetAsset>(app, "Tổng tài sản", Normal), "gcNetAsset").GetRowCellValue(0, "NETASSET");
+                App.Query("PAID_DF_DEAL", "HT4B", Normal, "DF0000000001", "5000000", "Trả nợ cầm cố");
+                Assert.Equal(before, Grid(Search<NetAsset>(app, "Tổng tài sản", Normal), "gcNetAsset").GetRowCellValue(0, "NETASSET"));
+            });
         }
 
         [Fact]
