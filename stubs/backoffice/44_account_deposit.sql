@@ -32,12 +32,23 @@ CREATE TABLE bo.dfpayments
 
 INSERT INTO bo.dfgroups VALUES
     ('DF0000000001', '0001000011', current_date - 20, current_date + 70, 30000000),
-    ('DF0000000002', '0001000012', current_date - 5, current_date + 85, 15000000);
+    ('DF0000000002', '0001000012', current_date - 5, current_date + 2, 15000000);
 
 INSERT INTO bo.dfdeals VALUES
     ('DL0000000001', 'DF0000000001', 'VNM', 500, 68000, 20000000, 150000),
     ('DL0000000002', 'DF0000000001', 'FPT', 200, 95000, 10000000, 80000),
     ('DL0000000003', 'DF0000000002', 'HPG', 1000, 27000, 15000000, 120000);
+
+-- Debt of a sub-account: its margin loans (bo.loans) and pledged loans with their interest; with a date,
+-- only those falling due by then.
+CREATE FUNCTION bo.debt(p_afacctno text, p_duedate date DEFAULT NULL)
+RETURNS numeric
+LANGUAGE sql AS $$
+    SELECT coalesce((SELECT sum(prinamt + intamt) FROM bo.loans
+                     WHERE afacctno = p_afacctno AND duedate <= coalesce(p_duedate, duedate)), 0)
+         + coalesce((SELECT sum(d.prinamt + d.intamt) FROM bo.dfdeals d JOIN bo.dfgroups g ON g.groupid = d.groupid
+                     WHERE g.afacctno = p_afacctno AND g.duedate <= coalesce(p_duedate, g.duedate)), 0)
+$$;
 
 -- Groups of the sub-account that still owe something.
 CREATE FUNCTION ht4b.get_groupdf_info(p_afacctno text)

@@ -89,20 +89,20 @@ INSERT INTO bo.smsregistrations VALUES
 
 -- Account overview -------------------------------------------------------------------------------
 
--- Cash, market value of the holdings and debt of one sub-account.
+-- Cash, market value of the holdings, debt and net assets (term deposits included) of one sub-account.
 CREATE FUNCTION ci.getsubaccountsummary(p_afacctno text)
 RETURNS TABLE ("AFACCTNO" varchar, "CUSTODYCD" varchar, "FULLNAME" text, "BALANCE" numeric, "SECVALUE" numeric,
     "LOANAMT" numeric, "NAV" numeric)
 LANGUAGE sql AS $$
-    SELECT s.afacctno, c.custodycd, c.fullname, m.balance, v.secvalue, l.loanamt, m.balance + v.secvalue - l.loanamt
+    SELECT s.afacctno, c.custodycd, c.fullname, m.balance, v.secvalue, l.loanamt, m.balance + v.secvalue + l.td - l.loanamt
     FROM bo.subaccounts s
     JOIN bo.customers c ON c.custid = s.custid
     JOIN bo.cash m ON m.afacctno = s.afacctno
     CROSS JOIN LATERAL (SELECT coalesce(sum((h.trade + h.blocked) * coalesce(k.matchprice, h.costprice)), 0) AS secvalue
                         FROM bo.holdings h LEFT JOIN bo.stocks k ON k.symbol = h.symbol
                         WHERE h.afacctno = s.afacctno) v
-    CROSS JOIN LATERAL (SELECT coalesce(sum(n.prinamt + n.intamt), 0) AS loanamt
-                        FROM bo.loans n WHERE n.afacctno = s.afacctno) l
+    CROSS JOIN LATERAL (SELECT bo.debt(s.afacctno) AS loanamt,
+                               coalesce((SELECT sum(balance) FROM bo.tdmast WHERE afacctno = s.afacctno), 0) AS td) l
     WHERE s.afacctno = p_afacctno
 $$;
 

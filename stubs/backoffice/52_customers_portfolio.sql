@@ -56,16 +56,18 @@ LANGUAGE sql AS $$
     ORDER BY ord, value DESC
 $$;
 
--- Cash and investment summary of the customer's sub-accounts: cash, stocks at market value, debt, net assets.
+-- Cash and investment summary of the customer's sub-accounts: cash, stocks at market value, debt, net assets
+-- (term deposits included).
 CREATE FUNCTION ci.getciaccount(p_custodycd text, p_afacctno text)
 RETURNS TABLE ("AFACCTNO" varchar, "BALANCE" numeric, "HOLDBALANCE" numeric, "AVLBALANCE" numeric,
     "STOCKVALUE" numeric, "DEBT" numeric, "NAV" numeric)
 LANGUAGE sql AS $$
-    SELECT afacctno, balance, holdbalance, balance - holdbalance, stockvalue, debt, balance + stockvalue - debt
+    SELECT afacctno, balance, holdbalance, balance - holdbalance, stockvalue, debt, balance + stockvalue + td - debt
     FROM (SELECT m.afacctno, m.balance, m.holdbalance,
                  coalesce((SELECT sum((h.trade + h.blocked) * st.matchprice) FROM bo.holdings h
                            JOIN bo.stocks st ON st.symbol = h.symbol WHERE h.afacctno = m.afacctno), 0) AS stockvalue,
-                 coalesce((SELECT sum(l.prinamt + l.intamt) FROM bo.loans l WHERE l.afacctno = m.afacctno), 0) AS debt
+                 coalesce((SELECT sum(t.balance) FROM bo.tdmast t WHERE t.afacctno = m.afacctno), 0) AS td,
+                 bo.debt(m.afacctno) AS debt
           FROM bo.cash m
           JOIN bo.subaccounts s ON s.afacctno = m.afacctno
           JOIN bo.customers c ON c.custid = s.custid

@@ -122,8 +122,7 @@ LANGUAGE sql AS $$
     CROSS JOIN LATERAL (SELECT coalesce(sum(qtty * price) FILTER (WHERE side = 'S'), 0) AS receiving,
                                coalesce(sum(qtty * price) FILTER (WHERE side = 'B'), 0) AS payable
                         FROM bo.pendingtrades WHERE afacctno = m.afacctno AND cleardate <= p.currdate + 3) t
-    CROSS JOIN LATERAL (SELECT coalesce(sum(prinamt + intamt), 0) AS loandue
-                        FROM bo.loans WHERE afacctno = m.afacctno AND duedate <= p.currdate + 3) d
+    CROSS JOIN LATERAL (SELECT bo.debt(m.afacctno, p.currdate + 3) AS loandue) d
     WHERE m.afacctno = p_afacctno
 $$;
 

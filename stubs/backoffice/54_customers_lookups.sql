@@ -188,7 +188,7 @@ LANGUAGE sql AS $$
 $$;
 
 -- Net assets of the sub-account: cash, securities at the day's match price and term deposits,
--- less the margin loans and the pledged loans (bo.dfdeals, 44_account_deposit.sql) with their interest.
+-- less the debt (bo.debt, 44_account_deposit.sql).
 CREATE FUNCTION ht4b.get_net_asset(p_afacctno text)
 RETURNS TABLE ("AFACCTNO" varchar, "CASHBALANCE" numeric, "STOCKVALUE" numeric, "TDBALANCE" numeric,
     "DEBTAMT" numeric, "NETASSET" numeric)
@@ -199,8 +199,6 @@ LANGUAGE sql AS $$
                     coalesce((SELECT sum((h.trade + h.blocked) * k.matchprice) FROM bo.holdings h
                               JOIN bo.stocks k ON k.symbol = h.symbol WHERE h.afacctno = s.afacctno), 0) AS stock,
                     coalesce((SELECT sum(balance) FROM bo.tdmast WHERE afacctno = s.afacctno), 0) AS td,
-                    coalesce((SELECT sum(prinamt + intamt) FROM bo.loans WHERE afacctno = s.afacctno), 0)
-                    + coalesce((SELECT sum(d.prinamt + d.intamt) FROM bo.dfdeals d
-                                JOIN bo.dfgroups g ON g.groupid = d.groupid WHERE g.afacctno = s.afacctno), 0) AS debt) a
+                    bo.debt(s.afacctno) AS debt) a
     WHERE s.afacctno = p_afacctno
 $$;

@@ -43,8 +43,11 @@ namespace ObdaRex.Tests.Account
                 GridView grid = Grid(view);
                 Assert.Equal(5, grid.RowCount);
                 Assert.Equal("Sai mật khẩu", grid.GetRowCellValue(3, "STATUS"));
+                var search = App.Find<SimpleButton>(view, "sbSearch");
+                var dock = app.Shell.DockWorkspace;
+                Assert.True(dock.ClientRectangle.Contains(dock.RectangleToClient(search.RectangleToScreen(search.ClientRectangle))));
                 App.Find<DateEdit>(view, "deFromDate").DateTime = App.Find<DateEdit>(view, "deToDate").DateTime.AddDays(-2);
-                App.Find<SimpleButton>(view, "sbSearch").PerformClick();
+                search.PerformClick();
                 Assert.Equal(2, grid.RowCount);
                 app.Shell.Close();
             });

@@ -21,7 +21,7 @@ namespace ObdaRex.Tests.Customers
                 Assert.Equal("FPT", Grid("gcSellOrders").GetRowCellValue(0, "SYMBOL"));
                 Assert.Equal(0, Grid("gcLoans").RowCount);
                 App.Find<LookUpEdit>(view, "lueSubAccount").EditValue = "0001000012";
-                Assert.Equal(85080000m, Grid("gcSummary").GetRowCellValue(0, "NAV"));
+                Assert.Equal(79960000m, Grid("gcSummary").GetRowCellValue(0, "NAV"));
                 Assert.Equal(75000000m, Grid("gcCash").GetRowCellValue(0, "AVLBALANCE"));
                 Assert.Equal("ACB", Grid("gcBuyOrders").GetRowCellValue(0, "SYMBOL"));
                 Assert.Equal("LN000100001201", Grid("gcLoans").GetRowCellValue(0, "LNACCTNO"));

@@ -20,7 +20,8 @@ namespace ObdaRex.Tests.Customers
                 var view = App.View<HomeScreen>(app);
                 var cash = (GridView)App.Find<GridControl>(view, "gcCash").MainView;
                 Assert.Equal(2, cash.RowCount);
-                Assert.Equal(283590500m, cash.GetRowCellValue(0, "NAV"));
+                Assert.Equal(30230000m, cash.GetRowCellValue(0, "DEBT"));
+                Assert.Equal(273360500m, cash.GetRowCellValue(0, "NAV"));
                 Assert.Equal(4, ((GridView)App.Find<GridControl>(view, "gcPortfolio").MainView).RowCount);
                 app.RootWorkItem.EventTopics["SetStatusUsers"].Fire(app, new EventArgs<string>("Trực tuyến"), app.RootWorkItem, PublicationScope.Global);
                 UiThread.DoEvents();

@@ -53,7 +53,8 @@ namespace ObdaRex.Tests.Customers
             UiThread.Run(() =>
             {
                 var view = Open<LackOfMoney>(app, "Tra cứu thiếu tiền", "0001000012");
-                Assert.Equal(8400000m, Grid(view, "gcMr0008").GetRowCellValue(0, "LACKAMT"));
+                Assert.Equal(15120000m, Grid(view, "gcMr0008").GetRowCellValue(0, "LOANDUE"));
+                Assert.Equal(23520000m, Grid(view, "gcMr0008").GetRowCellValue(0, "LACKAMT"));
                 var cash = Grid(view, "gcCashT3");
                 Assert.Equal(4, cash.RowCount);
                 Assert.Equal(75000000m, cash.GetRowCellValue(0, "BALANCE"));

@@ -32,7 +32,10 @@ namespace CABDevExpress.Workspaces
         }
     }
 
-    /// <summary>Side panel of the main window: each part on a closable tab; hidden while it holds nothing.</summary>
+    /// <summary>
+    /// Side panel of the main window: each part on a closable tab, the panel as wide as the part it shows last;
+    /// hidden while it holds nothing.
+    /// </summary>
     public class DockManagerWorkspace : XtraTabWorkspace
     {
         public DockManagerWorkspace()
@@ -41,6 +44,17 @@ namespace CABDevExpress.Workspaces
             Width = 380;
             Visible = false;
             ControlRemoved += (s, e) => Visible = TabCount > 0;
+        }
+
+        public override void Show(object smartPart, ISmartPartInfo smartPartInfo)
+        {
+            var part = smartPart as Control;
+            if (part != null && !SmartParts.Contains(part))
+            {
+                // The tab's frame, and the page's padding of 3 on each side.
+                Width = part.Width + Width - DisplayRectangle.Width + 6;
+            }
+            base.Show(smartPart, smartPartInfo);
         }
 
         protected override void OnControlAdded(ControlEventArgs e)

@@ -188,7 +188,7 @@ namespace Microsoft.Practices.CompositeUI.WinForms
 
         public void Show(object smartPart) => Show(smartPart, SmartPartHelper.GetInfo(smartPart, typeof(SmartPartInfo)));
 
-        public void Show(object smartPart, ISmartPartInfo smartPartInfo)
+        public virtual void Show(object smartPart, ISmartPartInfo smartPartInfo)
         {
             var control = SmartPartHelper.AsControl(smartPart);
             TabPage page;
