@@ -1,12 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ExtraComponents.Supports;
-using ExtraComponents.Token;
 using Microsoft.Practices.CompositeUI.SmartParts;
 using Microsoft.Practices.ObjectBuilder;
 using ObdaRex.AppResources;
@@ -18,8 +14,7 @@ namespace ObdaRex.Account.Views.Transfer
     public partial class TransferToBank : GridExportControl, ITransferInternal, ISmartPartInfoProvider
     {
         private TransferInternalPresenter _presenter;
-        private string _validationType;
-        private string _transactionId;
+        private TransferConfirmation _confirmation;
         private DataTable _bankAccounts;
 
         [CreateNew]
@@ -45,8 +40,7 @@ namespace ObdaRex.Account.Views.Transfer
             if (_bankAccounts.Rows.Count > 0)
                 lueBankAccount.ItemIndex = 0;
             CreateLookUpEditAccount(CurrentCustodyCode, GetAccounts(CurrentCustodyCode), lueSubAccount);
-            _validationType = _presenter.PermissionType("TRANSFER", Slot("CUSTID")).Rows[0]["RESULT"].ToString();
-            NewChallenge();
+            _confirmation = new TransferConfirmation(_presenter, Slot("CUSTID"), Slot("TOKENID"), lcMatrix);
             base.OnLoad(e);
         }
 
@@ -116,7 +110,7 @@ namespace ObdaRex.Account.Views.Transfer
         {
             try
             {
-                if (_validationType.Equals("NONE"))
+                if (_confirmation.ValidationType.Equals("NONE"))
                 {
                     ShowError(Messages.GetMessage("NotRegister"));
                     return;
@@ -144,7 +138,7 @@ namespace ObdaRex.Account.Views.Transfer
                     ShowError(ErrorMessage.GetMessage(code));
                     return;
                 }
-                if (!Authenticated())
+                if (!_confirmation.Authenticated(TellerId, tePin.Text))
                 {
                     ShowError(Messages.GetMessage("WRONG_PASSWORD"));
                     return;
@@ -170,30 +164,6 @@ namespace ObdaRex.Account.Views.Transfer
             }
         }
 
-        // A new transaction id for each transfer; for a token or matrix card its challenge is issued and shown beside the code box.
-        private void NewChallenge()
-        {
-            _transactionId = Guid.NewGuid().ToString();
-            lcMatrix.Text = "";
-            if (_validationType.Equals("PASS") || _validationType.Equals("NONE"))
-                return;
-            string tokenId = Slot("TOKENID");
-            IList<ValidationChallenge> vc = _presenter.InitValidation(tokenId, _presenter.GetTokenProfile(tokenId).defaultChannel.channel, _transactionId, string.Empty);
-            if (vc == null)
-                ShowError(Messages.GetMessage("CantCreateToken"));
-            else
-                lcMatrix.Text = vc[0].challengeQuestion;
-        }
-
-        private bool Authenticated()
-        {
-            if (_validationType.Equals("PASS"))
-                return _presenter.CheckPIN(TellerId, MD5Helper.Encrypt(tePin.Text)).Rows.Count > 0;
-            string tokenId = Slot("TOKENID");
-            return _presenter.DoValidateToken(tokenId, _presenter.GetTokenProfile(tokenId).defaultChannel.channel,
-                _transactionId, tePin.Text).resultCode == "OK";
-        }
-
         private void sbReset_Click(object sender, EventArgs e)
         {
             ClearForm();
@@ -204,7 +174,7 @@ namespace ObdaRex.Account.Views.Transfer
             teAmount.EditValue = null;
             teDesc.Text = "";
             tePin.Text = "";
-            NewChallenge();
+            _confirmation.NewChallenge();
         }
 
         private static void ShowError(string text)
