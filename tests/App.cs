@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using Npgsql;
 using ObdaRex.Infrastructure.Interface.Services;
 using ObdaRex.Shell;
 
@@ -139,6 +140,20 @@ namespace ObdaRex.Tests
                 action(form);
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Makes a back-office procedure (schema.function) fail until the next reload, as a
+        /// back-office error would.
+        /// </summary>
+        public static void Fail(string function)
+        {
+            using (var connection = new NpgsqlConnection(ObdaRex.Shell.Program.ConnectionString))
+            using (var command = new NpgsqlCommand(string.Format("ALTER FUNCTION {0} RENAME TO {1}_failed", function, function.Split('.')[1]), connection))
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
         }
 
         /// <summary>

@@ -1981,9 +1981,8 @@ namespace ObdaRex.Account
 
         protected override void OnBackgroundWorkerDoWork(object sender, DoWorkEventArgs e)
         {
-            // Invoke runs this delegate on the control's thread and waits for it, so e.Result is
-            // set before DoWork returns. The history query reads the fields captured in
-            // ValidateSearchConditions.
+            // The delegate runs on the worker thread, so e.Result is set before DoWork returns.
+            // The history query reads the fields captured in ValidateSearchConditions.
             MethodInvoker methodInvoker = delegate 
             { 
                 e.Result = _presenter.GetShowHistory(_subAccount , _custodyCode, "%%", _fromDate, _toDate, "%%"); 
@@ -1991,9 +1990,9 @@ namespace ObdaRex.Account
 
             try
             {
-                // An exception thrown inside the delegate comes back through Invoke and is logged
-                // here. e.Result then stays null, and the grid is emptied on completion.
-                Invoke(methodInvoker);
+                // An exception thrown inside the delegate is logged here. e.Result then stays
+                // null, and the grid is emptied on completion.
+                methodInvoker();
             }
             catch (Exception ex)
             {
@@ -2642,6 +2641,7 @@ namespace ObdaRex.Account
                     DialogResult rs = advanceConfirmForm.ShowDialog();
                     if (rs == DialogResult.Cancel)
                         advanceConfirmForm.Close();
+                    advanceConfirmForm.Dispose();
                     // The data is reloaded whatever the dialog result, so amounts reflect the
                     // server. This also resets the requests to the new maxima.
                     GetCashInAdvanceInfo();
@@ -2657,12 +2657,14 @@ namespace ObdaRex.Account
         {
             try
             {
-                // On failure the error is logged and _validationType keeps its earlier value.
+                // On failure the error is logged and shown, and _validationType is cleared.
                 _validationType = _presenter.PermissionType(module, custid);
             }
             catch (Exception ex)
             {
+                _validationType = null;
                 EntLibHelper.Error(ex);
+                XtraMessageBox.Show(ex.Message, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -63,6 +63,10 @@ namespace ObdaRex.Account
         private void spSummit_Click(object sender, EventArgs e)
         {
             GetValidationType("DEPOSIT", CustomerId.ToString());
+            if (_validationType == null)
+            {
+                return;
+            }
             string auth_type = _validationType.Rows[0]["RESULT"].ToString();
             if (auth_type.Equals("NONE"))
             {
@@ -191,7 +195,9 @@ namespace ObdaRex.Account
             }
             catch (Exception ex)
             {
+                _validationType = null;
                 EntLibHelper.Error(ex);
+                XtraMessageBox.Show(ex.Message, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

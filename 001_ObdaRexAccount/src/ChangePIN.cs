@@ -40,6 +40,11 @@ namespace ObdaRex.Account.Views.PIN
         private void InitControl()
         {
             GetValidationType("ISSUEINPUT", CustomerId.ToString());
+            if (_validationType == null)
+            {
+                panelControl2.Visible = false;
+                return;
+            }
 
             string validationResult = _validationType.Rows[0]["RESULT"].ToString();
             lcMessage.Visible = !validationResult.Equals("PASS");
@@ -93,7 +98,7 @@ namespace ObdaRex.Account.Views.PIN
                 XtraMessageBox.Show("Mật khẩu tối thiểu phải có 6 ký tự", Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 teNewPass.Focus();
                 teNewPass.ErrorText = "Mật khẩu tối thiểu phải có 6 ký tự";
-                teNewPass_1.ErrorIconAlignment = ErrorIconAlignment.MiddleRight;
+                teNewPass.ErrorIconAlignment = ErrorIconAlignment.MiddleRight;
                 return;
             }
             if (!pass_new.Equals(repass))
@@ -180,6 +185,7 @@ namespace ObdaRex.Account.Views.PIN
             catch (Exception ex)
             {
                 EntLibHelper.Error(ex);
+                XtraMessageBox.Show(ex.Message, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

@@ -125,7 +125,7 @@ namespace ObdaRex.Account
                         // This label is also the transfer limit: sbConfirm_Click parses it back
                         // with Convert.ToDecimal. Both the "n0" format and the parse use the
                         // current culture, so 12500 shows as "12,500" and reads back as 12500.
-                        lcTrade.Text = dt.Rows[0]["AVL"] == null ? "0" : Convert.ToDecimal(dt.Rows[0]["AVL"]).ToString("n0");
+                        lcTrade.Text = dt.Rows[0]["AVL"] == DBNull.Value ? "0" : Convert.ToDecimal(dt.Rows[0]["AVL"]).ToString("n0");
                     }
                     sbConfirm.Enabled = true;
                 }
@@ -227,7 +227,7 @@ namespace ObdaRex.Account
                 {
                     lcTrade.Text = "";
                     DataTable dt = _presenter.Getstockavaiable(lueSubAccount.EditValue.ToString(), lueSymbol.EditValue.ToString());
-                    lcTrade.Text = dt.Rows[0]["AVL"] == null ? "0" : Convert.ToDecimal(dt.Rows[0]["AVL"]).ToString("n0");
+                    lcTrade.Text = dt.Rows[0]["AVL"] == DBNull.Value ? "0" : Convert.ToDecimal(dt.Rows[0]["AVL"]).ToString("n0");
                 }
             }
             catch (Exception ex)
@@ -339,12 +339,15 @@ namespace ObdaRex.Account
         {
             try
             {
-                // If this call throws, _validationType keeps the result of an earlier call, if
-                // there was one.
+                // If this call throws, the error is shown and _validationType is cleared.
                 _validationType = _presenter.PermissionType(module, custid);
             }
             catch (Exception ex)
-            { EntLibHelper.Error(ex); }
+            {
+                _validationType = null;
+                EntLibHelper.Error(ex);
+                XtraMessageBox.Show(ex.Message, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
     }
 }

@@ -8,7 +8,7 @@ namespace ObdaRex.Tests.Account
 {
     public class ChangeLoginPasswordTests
     {
-        private static string Change(string oldPass, string newPass)
+        private static string Change(string oldPass, string newPass, string failing = null)
         {
             var app = App.Start();
             string message = null;
@@ -20,6 +20,8 @@ namespace ObdaRex.Tests.Account
                 App.Find<TextEdit>(view, "teNewPass").Text = newPass;
                 App.Find<TextEdit>(view, "teNewPass_1").Text = newPass;
                 App.Messages.Clear();
+                if (failing != null)
+                    App.Fail(failing);
                 App.Find<SimpleButton>(view, "spSummit").PerformClick();
                 message = Assert.Single(App.Messages);
                 app.Shell.Close();
@@ -53,6 +55,13 @@ namespace ObdaRex.Tests.Account
         public void NewPasswordEqualToThePINIsRefused()
         {
             Assert.Equal("Mật khẩu đăng nhập phải khác mật khẩu đặt lệnh", Change(App.Password, "654321"));
+            Assert.True(SignIn(App.Password));
+        }
+
+        [Fact]
+        public void FailedPermissionLookUpIsShownAndChangesNothing()
+        {
+            Assert.Contains("get_permisstion_type", Change(App.Password, "223344", "ht4b.get_permisstion_type"));
             Assert.True(SignIn(App.Password));
         }
     }

@@ -44,5 +44,21 @@ namespace ObdaRex.Tests.Account
                 app.Shell.Close();
             });
         }
+
+        [Fact]
+        public void FailedPermissionLookUpIsShownAndHidesTheForm()
+        {
+            var app = App.Start();
+            UiThread.Run(() =>
+            {
+                App.Fail("ht4b.get_permisstion_type");
+                App.Messages.Clear();
+                App.ClickRibbon(app, "Thay PIN");
+                var view = App.View<ChangePIN>(app);
+                Assert.Contains("get_permisstion_type", Assert.Single(App.Messages));
+                Assert.False(App.Find<PanelControl>(view, "panelControl2").Visible);
+                app.Shell.Close();
+            });
+        }
     }
 }

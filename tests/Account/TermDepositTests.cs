@@ -94,6 +94,26 @@ namespace ObdaRex.Tests.Account
         }
 
         [Fact]
+        public void FailedPINCheckIsShown()
+        {
+            var app = App.Start();
+            UiThread.Run(() =>
+            {
+                var view = Open(app);
+                App.Fail("ht4b.check_sms_password");
+                Create(view, 10000000m, form => Confirm(form, true, "654321"));
+                Assert.Contains("check_sms_password", Assert.Single(App.Messages));
+                App.Find<TextEdit>(view, "teWithdrawAmount").EditValue = 5000000m;
+                App.Find<TextEdit>(view, "tePin").Text = "654321";
+                App.Messages.Clear();
+                App.Find<SimpleButton>(view, "sbWithdraw").PerformClick();
+                Assert.Contains("check_sms_password", Assert.Single(App.Messages));
+                Assert.Equal(150000000m, Cash());
+                app.Shell.Close();
+            });
+        }
+
+        [Fact]
         public void AmountOverTheCashIsRefusedByTheBackOffice()
         {
             var app = App.Start();

@@ -73,6 +73,22 @@ namespace ObdaRex.Tests.Account
         }
 
         [Fact]
+        public void FailedTransferIsShown()
+        {
+            var app = App.Start();
+            UiThread.Run(() =>
+            {
+                var view = Fill(app, "5000000", "654321");
+                App.Fail("ci.execinternaltransfer");
+                App.WhenDialog<ConfirmForm>(form => App.Find<SimpleButton>(form, "sbConfirm").PerformClick());
+                App.Find<SimpleButton>(view, "sbTransfer").PerformClick();
+                Assert.Contains("execinternaltransfer", Assert.Single(App.Messages));
+                Assert.Equal(150000000m, App.Query("GET_CASH_AVAILABLE", "CI", "0001000011").Rows[0]["AVLWITHDRAW"]);
+                app.Shell.Close();
+            });
+        }
+
+        [Fact]
         public void WrongPINIsRefused()
         {
             var app = App.Start();

@@ -50,5 +50,20 @@ namespace ObdaRex.Tests.Account
                 app.Shell.Close();
             });
         }
+
+        [Fact]
+        public void FailedTransferIsShown()
+        {
+            var app = App.Start();
+            UiThread.Run(() =>
+            {
+                var view = Fill(app, "5000000");
+                App.Fail("ci.execexternaltransfer");
+                App.Find<SimpleButton>(view, "sbTransfer").PerformClick();
+                Assert.Contains("execexternaltransfer", Assert.Single(App.Messages));
+                Assert.Equal(150000000m, App.Query("GET_CASH_AVAILABLE", "CI", "0001000011").Rows[0]["AVLWITHDRAW"]);
+                app.Shell.Close();
+            });
+        }
     }
 }

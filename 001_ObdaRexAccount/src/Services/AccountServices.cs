@@ -128,15 +128,14 @@ namespace ObdaRex.Account.Services
             errorCode = "0";
             errorMessage = string.Empty;
 
-            // The eleven-entry name, value and type lists line up by position. Here the email
-            // argument is bound to p_birthdate.
+            // The eleven-entry name, value and type lists line up by position.
             var data = ObdaRexAdapter.ExecBoFunction(
                 "UPDATE_CFMAST",
                 "HT4B",
                 new[]
                 {
                     "p_custodycd", "P_CUSTID", "p_address", "p_phone", "p_mobile", "p_mobilesms",
-                    "p_coaddress", "p_cophone", "p_birthdate",
+                    "p_coaddress", "p_cophone", "p_email",
                     "p_desc", "p_err_code", "p_err_message"
                 },
                 new object[]
@@ -238,8 +237,8 @@ namespace ObdaRex.Account.Services
         }
 
         /// <summary>
-        /// Unlike the OTP methods, this has no null check. A null reply would make the TryGetValue
-        /// calls throw.
+        /// As in the OTP methods, a null reply, or the literal text "null", gives errorcode "-1"
+        /// and its message.
         /// </summary>
         public void checkTranTime(string trantype, out string errorcode, out string errormessage)
         {
@@ -254,6 +253,12 @@ namespace ObdaRex.Account.Services
                 new[] { "VARCHAR2", "VARCHAR2", "VARCHAR2" },
                 new[] { "1", "2", "2" });
 
+            if (data == null || data.Equals("null"))
+            {
+                errorcode = "-1";
+                errormessage = ObdaRex.AppResources.ErrorMessage.GetMessage(errorcode);
+                return;
+            }
             var objectInforArray =
                 JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
             objectInforArray.TryGetValue("p_err_code", out errorcode);

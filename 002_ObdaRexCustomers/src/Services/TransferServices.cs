@@ -166,6 +166,7 @@ namespace ObdaRex.Customers.Services
       catch (Exception ex)
       {
         EntLibHelper.Error(ex);
+        throw;
       }
 
       return dataSet;

@@ -134,6 +134,7 @@ namespace ObdaRex.Account.Views.TermDeposit
             catch (Exception ex)
             {
                 EntLibHelper.Error(ex);
+                XtraMessageBox.Show(ex.Message, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -161,6 +161,7 @@ namespace ObdaRex.Account.Views.Transfer
             catch (Exception ex)
             {
                 EntLibHelper.Error(ex);
+                ShowError(ex.Message);
             }
         }
 

@@ -86,7 +86,7 @@ namespace ObdaRex.Account.Views.TransferInternal
                 string id;
                 string message;
                 // The parsed display string TotalAmount is sent, not Amount. It is parsed with the
-                // current culture. An unparsable value throws, and the catch below only logs it.
+                // current culture. An unparsable value throws, and the catch below logs and shows it.
                 Presenter.CashTransferInternal(Subaccount, Recsubaccount, Convert.ToDouble(TotalAmount), Desc, out id, out message);
 
                 // "0" means success. Any other id is shown through ErrorMessage, and the server
@@ -103,6 +103,7 @@ namespace ObdaRex.Account.Views.TransferInternal
             catch (Exception ex)
             {
                 EntLibHelper.Error(ex);
+                XtraMessageBox.Show(ex.Message, "Lỗi", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
 
