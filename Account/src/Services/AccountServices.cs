@@ -104,10 +104,10 @@ namespace ObdaRex.Account.Services
 
             // The result is read as a flat JSON object of strings. If a key is missing,
             // TryGetValue sets that out value to null, replacing the "0" default.
-            var objectInforArray =
+            var outParameters =
                 JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
-            objectInforArray.TryGetValue("p_err_code", out errorCode);
-            objectInforArray.TryGetValue("p_err_message", out errorMessage);
+            outParameters.TryGetValue("p_err_code", out errorCode);
+            outParameters.TryGetValue("p_err_message", out errorMessage);
         }
 
         public void UpdateSMSPass(string pin, string username)
@@ -128,7 +128,7 @@ namespace ObdaRex.Account.Services
             errorCode = "0";
             errorMessage = string.Empty;
 
-            // The eleven-entry name, value and type lists line up by position.
+            // The twelve-entry name, value and type lists line up by position.
             var data = ObdaRexAdapter.ExecBoFunction(
                 "UPDATE_CFMAST",
                 "HT4B",
@@ -150,10 +150,10 @@ namespace ObdaRex.Account.Services
                 },
                 new[] { "1", "1", "1", "1", "1", "1", "1", "1", "1", "1", "2", "2" });
 
-            var objectInforArray =
+            var outParameters =
                 JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
-            objectInforArray.TryGetValue("p_err_code", out errorCode);
-            objectInforArray.TryGetValue("p_err_message", out errorMessage);
+            outParameters.TryGetValue("p_err_code", out errorCode);
+            outParameters.TryGetValue("p_err_message", out errorMessage);
         }
 
         public DataTable GetPersonalInfo01(string custid)
@@ -199,9 +199,9 @@ namespace ObdaRex.Account.Services
             }
             else
             {
-                var objectInforArray = JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
-                objectInforArray.TryGetValue("p_err_code", out errorCode);
-                objectInforArray.TryGetValue("p_err_message", out errorMessage);
+                var outParameters = JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
+                outParameters.TryGetValue("p_err_code", out errorCode);
+                outParameters.TryGetValue("p_err_message", out errorMessage);
             }
             // Returns the raw JSON as well, so callers can read any other output fields.
             return data;
@@ -229,9 +229,9 @@ namespace ObdaRex.Account.Services
             }
             else
             {
-                var objectInforArray = JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
-                objectInforArray.TryGetValue("p_err_code", out errorCode);
-                objectInforArray.TryGetValue("p_err_message", out errorMessage);
+                var outParameters = JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
+                outParameters.TryGetValue("p_err_code", out errorCode);
+                outParameters.TryGetValue("p_err_message", out errorMessage);
             }
             return data;
         }
@@ -259,10 +259,10 @@ namespace ObdaRex.Account.Services
                 errormessage = ObdaRex.AppResources.ErrorMessage.GetMessage(errorcode);
                 return;
             }
-            var objectInforArray =
+            var outParameters =
                 JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
-            objectInforArray.TryGetValue("p_err_code", out errorcode);
-            objectInforArray.TryGetValue("p_err_message", out errormessage);
+            outParameters.TryGetValue("p_err_code", out errorcode);
+            outParameters.TryGetValue("p_err_message", out errormessage);
         }
 	}
 }

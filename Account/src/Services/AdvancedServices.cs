@@ -66,10 +66,10 @@ namespace ObdaRex.Account.Services
 				},
                 new[] { "1", "1", "1", "1", "1", "1", "1", "1", "2", "2" });
 
-            var objectInforArray =
+            var outParameters =
                 JsonConvert.DeserializeObject<Dictionary<string, string>>(returnValue);
-            objectInforArray.TryGetValue("p_err_code", out errorCode);
-            objectInforArray.TryGetValue("p_err_message", out errorMessage);
+            outParameters.TryGetValue("p_err_code", out errorCode);
+            outParameters.TryGetValue("p_err_message", out errorMessage);
         }
 
         public DataTable GetAdvanceHistory(string subAccount, string custodyCode, string status, string fromDate, string toDate, string channel)
@@ -107,10 +107,10 @@ namespace ObdaRex.Account.Services
                 new[] { "VARCHAR2", "NUMBER", "NUMBER", "VARCHAR2", "VARCHAR2" },
                 new[] { "1", "1", "1", "2", "2" });
 
-            var objectInforArray =
+            var outParameters =
             JsonConvert.DeserializeObject<Dictionary<string, string>>(returnValue);
-            objectInforArray.TryGetValue("p_err_code", out errCode);
-            objectInforArray.TryGetValue("p_err_message", out errMessage);
+            outParameters.TryGetValue("p_err_code", out errCode);
+            outParameters.TryGetValue("p_err_message", out errMessage);
         }
 		public void CreateCashInAdvance(string pv_afacctno,
             string pv_txdate, string pv_duedate, string pv_advamt,
@@ -142,10 +142,10 @@ namespace ObdaRex.Account.Services
 					},
                 new[] { "1", "1", "1", "1", "1", "1", "1", "1","1","2","2","1" });
 
-            var objectInforArray =
+            var outParameters =
                 JsonConvert.DeserializeObject<Dictionary<string, string>>(returnValue);
-            objectInforArray.TryGetValue("p_err_code", out errCode);
-            objectInforArray.TryGetValue("p_err_message", out errMessage);
+            outParameters.TryGetValue("p_err_code", out errCode);
+            outParameters.TryGetValue("p_err_message", out errMessage);
         }
     }
 }

@@ -55,10 +55,10 @@ namespace ObdaRex.Account.Services
                 new[] { "1", "1", "1", "1", "2", "2" });
 
             // A missing key sets the matching out value to null, not to the "0" default.
-            var objectInforArray =
+            var outParameters =
                 JsonConvert.DeserializeObject<Dictionary<string, string>>(data);
-            objectInforArray.TryGetValue("p_err_code", out errorCode);
-            objectInforArray.TryGetValue("p_err_message", out errorMessage);
+            outParameters.TryGetValue("p_err_code", out errorCode);
+            outParameters.TryGetValue("p_err_message", out errorMessage);
         }
 	}
 }

@@ -43,8 +43,7 @@ namespace ObdaRex.Account.Services
         /// </summary>
         public double GetAvailableAmount(string subAccount)
         {
-            var dataset = new DataSet();
-            dataset = ObdaRexAdapter.GetDataFromBoReturnDataSet("GET_CASH_AVAILABLE", "CI", new[] { "AFACCTNO" }, new[] { subAccount });
+            var dataset = ObdaRexAdapter.GetDataFromBoReturnDataSet("GET_CASH_AVAILABLE", "CI", new[] { "AFACCTNO" }, new[] { subAccount });
             if (dataset.Tables.Count > 0 && dataset.Tables[0].Rows.Count > 0)
             {
                 var amount = 0d;
@@ -60,9 +59,7 @@ namespace ObdaRex.Account.Services
 
         public DataSet GetCustomerInformation(string custodyCode)
         {
-            var dataset = new DataSet();
-            dataset = ObdaRexAdapter.GetDataFromBoReturnDataSet("CUS_INFO", "HT4B", new[] { "USERNAME" }, new[] { custodyCode });
-            return dataset;
+            return ObdaRexAdapter.GetDataFromBoReturnDataSet("CUS_INFO", "HT4B", new[] { "USERNAME" }, new[] { custodyCode });
         }
 
         /// <summary>
@@ -100,9 +97,7 @@ namespace ObdaRex.Account.Services
             {
                 return null;
             }
-            var dtResult = dataset.Tables[0];
-
-            return dtResult;
+            return dataset.Tables[0];
         }
 
         /// <summary>
@@ -175,7 +170,7 @@ namespace ObdaRex.Account.Services
             {
                 EntLibHelper.Error(ex);
             }
-            return dataSetResult ?? null;
+            return dataSetResult;
         }
 
         /// <summary>
@@ -204,14 +199,12 @@ namespace ObdaRex.Account.Services
 
         public DataTable GetBankName(string name)
         {
-            var dataset = ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_BANK_NAME", "HT4B", new[] { "CUSTODYCD" }, new[] { "" });
-            return dataset;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_BANK_NAME", "HT4B", new[] { "CUSTODYCD" }, new[] { "" });
         }
 
         public DataTable GetBankBranch(string bankNo)
         {
-            var dataset = ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_BANK_BRANCH", "HT4B", new[] { "BANK_NO" }, new[] { bankNo });
-            return dataset;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_BANK_BRANCH", "HT4B", new[] { "BANK_NO" }, new[] { bankNo });
         }
 
         /// <summary>
@@ -238,8 +231,7 @@ namespace ObdaRex.Account.Services
 
         public DataTable GetBankOrgNo(string bankinfo)
         {
-            var dataset = ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_BANK_ORGNO_FROM_BANK_BRANCHINFO", "HT4B", new[] { "sb_branch_code" }, new[] { bankinfo });
-            return dataset;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_BANK_ORGNO_FROM_BANK_BRANCHINFO", "HT4B", new[] { "sb_branch_code" }, new[] { bankinfo });
         }
 
         /// <summary>
@@ -285,8 +277,7 @@ namespace ObdaRex.Account.Services
 
         public DataTable GetOtherUserInfo(string custodyCode)
         {
-            var dataset = ObdaRexAdapter.GetDataFromBoReturnDataTable("GETOTHERUSERINFO", "HT4B", new[] { "CUSTODYCD" }, new[] { custodyCode });
-            return dataset;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GETOTHERUSERINFO", "HT4B", new[] { "CUSTODYCD" }, new[] { custodyCode });
         }
 
         public DataSet InquiryBankAccountInfo(string accountid)
@@ -299,14 +290,12 @@ namespace ObdaRex.Account.Services
         /// </summary>
         public DataTable GetInternalTransferFee(string fromsubaccount, string tosubaccount, string amount)
         {
-            var dataset = ObdaRexAdapter.GetDataFromBoReturnDataTable("GETINTERNALTRANSFERFEE", "HT4B", new[] { "ACCOUNT", "TOACCOUNT", "AMOUNT" }, new[] { fromsubaccount, tosubaccount, amount });
-            return dataset;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GETINTERNALTRANSFERFEE", "HT4B", new[] { "ACCOUNT", "TOACCOUNT", "AMOUNT" }, new[] { fromsubaccount, tosubaccount, amount });
         }
 
         public DataTable GetBankTransferFee(string amount, string bankno)
         {
-            var dataset = ObdaRexAdapter.GetDataFromBoReturnDataTable("GETBANKTRANSFERFEE", "HT4B", new[] { "AMOUNT", "BANKID" }, new[] { amount, bankno });
-            return dataset;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GETBANKTRANSFERFEE", "HT4B", new[] { "AMOUNT", "BANKID" }, new[] { amount, bankno });
         }
 
         public DataTable GetTransferSecurties(string subaccount)
@@ -342,22 +331,19 @@ namespace ObdaRex.Account.Services
 
         public DataTable InternalTransferList(string custid)
         {
-            var result = ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_INTERNAL_TRANSFER_LIST", "HT4B", new[] { "CUSTID" }, new[] { custid });
-            return result;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_INTERNAL_TRANSFER_LIST", "HT4B", new[] { "CUSTID" }, new[] { custid });
         }
 
         public DataTable ExternalTransferList(string subaccount)
         {
-            var result = ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_EXTERNAL_TRANSFER_LIST", "HT4B", new[] { "AFACCTNO" }, new[] { subaccount });
-            return result;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_EXTERNAL_TRANSFER_LIST", "HT4B", new[] { "AFACCTNO" }, new[] { subaccount });
         }
 
         public DataTable GetAllTransferlist(string subaccount)
         {
             // The same sub-account is bound twice under the same parameter name, once for each
             // position the query expects it in.
-            var result = ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_CUSTOMER_INFO_04", "HT4B", new[] { "AFACCTNO", "AFACCTNO" }, new[] { subaccount, subaccount });
-            return result;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GET_CUSTOMER_INFO_04", "HT4B", new[] { "AFACCTNO", "AFACCTNO" }, new[] { subaccount, subaccount });
         }
 
         public DataTable GetCiAccount(string custodycode, string subaccount)
@@ -404,8 +390,7 @@ namespace ObdaRex.Account.Services
 
         public DataTable Getstockavaiable(string subaccount, string symbol)
         {
-            var dataset = ObdaRexAdapter.GetDataFromBoReturnDataTable("GETSTOCKAVAIABLE", "HT4B", new[] { "AFACCTNO", "SYMBOL" }, new[] { subaccount, symbol });
-            return dataset;
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable("GETSTOCKAVAIABLE", "HT4B", new[] { "AFACCTNO", "SYMBOL" }, new[] { subaccount, symbol });
         }
 
         public DataTable GetCiTransferAmount(string subaccount, string type)
@@ -456,7 +441,7 @@ namespace ObdaRex.Account.Services
             // the default "-1" code and the method returns early.
             if (response == null)
             {
-                errorMessage = errorMessage = ObdaRex.AppResources.ErrorMessage.GetMessage(errorCode);
+                errorMessage = ObdaRex.AppResources.ErrorMessage.GetMessage(errorCode);
                 return;
             }
             // Only the error code is read back; on this path the error message stays empty.
@@ -481,7 +466,7 @@ namespace ObdaRex.Account.Services
             new[] { "1", "1", "2", "2", "1" });
             if (response == null)
             {
-                errorMessage = errorMessage = ObdaRex.AppResources.ErrorMessage.GetMessage(errorCode);
+                errorMessage = ObdaRex.AppResources.ErrorMessage.GetMessage(errorCode);
                 return;
             }
             // As with the OTP request, only the error code is read back from a non-null response.
@@ -505,7 +490,7 @@ namespace ObdaRex.Account.Services
             new[] { "1", "1", "1", "1", "1", "1", "1", "1", "2", "2" });
             if (response == null)
             {
-                errorMessage = errorMessage = ObdaRex.AppResources.ErrorMessage.GetMessage(errorCode);
+                errorMessage = ObdaRex.AppResources.ErrorMessage.GetMessage(errorCode);
                 return;
             }
             // Only the error code is copied from the response; on this path the message stays
