@@ -835,15 +835,15 @@ namespace ObdaRex.Account
             {
                 // Rows 0, 1 and 2 must exist and hold numeric values. A missing row, a DBNull or
                 // an empty text field throws, and the exception is logged in the catch below.
-                var NminFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MINFEEAMT"]);
+                var minFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MINFEEAMT"]);
                 // A stored maximum fee of 0 means no cap, so a very large ceiling is used instead.
                 // The fee minimum and maximum come from row 0 only and apply to all three batches,
                 // while the rate, days and minimum advance are read per row.
-                var XmaxFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]) == 0 ? 1000000000.0 : Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]);
+                var maxFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]) == 0 ? 1000000000.0 : Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]);
                 // The fields are parsed in the current culture. Double parsing accepts group
                 // separators, so text this method itself wrote with "#,0" reads back as the same
                 // number.
-                var totalReceiveFee = Convert.ToDouble(TXTOTALRECEIVING.Text);
+                var totalReceiving = Convert.ToDouble(TXTOTALRECEIVING.Text);
                 var maxAA1 = Convert.ToDouble(lcMAXAAMT1.Text);
                 var maxAA2 = Convert.ToDouble(lcMAXAAMT2.Text);
                 var maxAA3 = Convert.ToDouble(lcMAXAAMT3.Text);
@@ -859,12 +859,10 @@ namespace ObdaRex.Account
                 double realReceive1 = 0;
                 double realReceive2 = 0;
                 double realReceive3 = 0;
-                double totalRequestAdv = 0;
-                double totalFAmt = 0;
                 var minAmt1 = Convert.ToDouble(_dataTable.Rows[0]["ADVMINAMT"]);
                 var minAmt2 = Convert.ToDouble(_dataTable.Rows[1]["ADVMINAMT"]);
                 var minAmt3 = Convert.ToDouble(_dataTable.Rows[2]["ADVMINAMT"]);
-                var dayTour = Convert.ToDouble(_dataTable.Rows[0]["DAYS_DISPLAY"]);
+                var displayDays = Convert.ToDouble(_dataTable.Rows[0]["DAYS_DISPLAY"]);
 
                 if (maxAA1 > minAmt1)
                 {
@@ -873,33 +871,33 @@ namespace ObdaRex.Account
                     // / 100 the fee is R * t / (1 - t). For example, tRate1 = 2 and R = 980,000
                     // give a fee of 20,000 and a request of 1,000,000, and 2% of 1,000,000 is
                     // 20,000 again. This needs tRate1 below 100, since at 100 the divisor is zero.
-                    fAMT1 = Math.Round(totalReceiveFee * tRate1 / 100 / (1 - tRate1 / 100));
+                    fAMT1 = Math.Round(totalReceiving * tRate1 / 100 / (1 - tRate1 / 100));
                     // Only batch 1 is zeroed when row 0's DAYS_DISPLAY is not positive. The fees
                     // for batches 2 and 3 below are computed without this check.
-                    if (dayTour > 0)
+                    if (displayDays > 0)
                     {
                         // The order of the two clamp branches sets the rules. A fee below the
                         // minimum is raised only when the amount is positive, so a zero amount
                         // keeps a zero fee. A raised fee is never checked against the maximum, so
                         // when the minimum is above the maximum the minimum wins. A negative fee
                         // matches neither branch and is kept as it is.
-                        if (fAMT1 < NminFeeAmt && fAMT1 >= 0)
+                        if (fAMT1 < minFeeAmt && fAMT1 >= 0)
                         {
-                            if (totalReceiveFee > 0)
+                            if (totalReceiving > 0)
                             {
-                                fAMT1 = NminFeeAmt;
+                                fAMT1 = minFeeAmt;
                             }
                         }
-                        else if (fAMT1 > XmaxFeeAmt)
+                        else if (fAMT1 > maxFeeAmt)
                         {
-                            fAMT1 = XmaxFeeAmt;
+                            fAMT1 = maxFeeAmt;
                         }
                     }
                     else
                     {
                         fAMT1 = 0;
                     }
-                    requestAdv1 = totalReceiveFee + fAMT1;
+                    requestAdv1 = totalReceiving + fAMT1;
                     // The comparison is strict, so a request exactly equal to the cap takes the
                     // capped branch. With the gross-up fee that branch gives the same request and
                     // fee, and the remainder for batch 2 is then zero.
@@ -907,7 +905,7 @@ namespace ObdaRex.Account
                     {
                         // Math.Round uses banker's rounding by default, so a value of x.5 goes to
                         // the even neighbour: 2.5 becomes 2 and 3.5 becomes 4.
-                        realReceive1 = Math.Round(totalReceiveFee);
+                        realReceive1 = Math.Round(totalReceiving);
                         lcFAMT1.Text = fAMT1.ToString("#,0");
                         TXREQUESTADV1.Text = requestAdv1.ToString("#,0");
                         TXRECEIVING1.Text = realReceive1.ToString("#,0");
@@ -925,18 +923,18 @@ namespace ObdaRex.Account
                         // a plain percentage of the cap, with no gross-up, and the net is the cap
                         // minus the fee.
                         fAMT1 = Math.Round(requestAdv1 * tRate1 / 100);
-                        if (dayTour > 0)
+                        if (displayDays > 0)
                         {
-                            if ((fAMT1 >= 0) && (fAMT1 < NminFeeAmt))
+                            if ((fAMT1 >= 0) && (fAMT1 < minFeeAmt))
                             {
                                 if (requestAdv1 > 0)
                                 {
-                                    fAMT1 = NminFeeAmt;
+                                    fAMT1 = minFeeAmt;
                                 }
                             }
-                            else if (fAMT1 > XmaxFeeAmt)
+                            else if (fAMT1 > maxFeeAmt)
                             {
-                                fAMT1 = XmaxFeeAmt;
+                                fAMT1 = maxFeeAmt;
                             }
                         }
                         else
@@ -951,22 +949,22 @@ namespace ObdaRex.Account
                         // total minus what batch 1 already pays out. For example, a wanted net of
                         // 1,500,000 with a batch 1 net of 980,000 leaves 520,000, which batch 2
                         // grosses up again at its own rate.
-                        var receivableAmt2 = Math.Round(totalReceiveFee - realReceive1);
+                        var receivableAmt2 = Math.Round(totalReceiving - realReceive1);
                         if (maxAA2 > minAmt2)
                         {
                             // Same gross-up as batch 1, applied to the net still owed. There is no
                             // DAYS_DISPLAY check for this batch.
                             fAMT2 = Math.Round(receivableAmt2 * tRate2 / 100 / (1 - tRate2 / 100));
-                            if (fAMT2 < NminFeeAmt && fAMT2 >= 0)
+                            if (fAMT2 < minFeeAmt && fAMT2 >= 0)
                             {
                                 if (receivableAmt2 > 0)
                                 {
-                                    fAMT2 = NminFeeAmt;
+                                    fAMT2 = minFeeAmt;
                                 }
                             }
-                            else if (fAMT2 > XmaxFeeAmt)
+                            else if (fAMT2 > maxFeeAmt)
                             {
-                                fAMT2 = XmaxFeeAmt;
+                                fAMT2 = maxFeeAmt;
                             }
                             requestAdv2 = receivableAmt2 + fAMT2;
                             if (requestAdv2 < maxAA2)
@@ -985,16 +983,16 @@ namespace ObdaRex.Account
                                 // Batch 2 at its cap charges its rate directly on the cap, with
                                 // the same minimum and maximum clamp as before.
                                 fAMT2 = Math.Round(requestAdv2 * tRate2 / 100);
-                                if (fAMT2 >= 0 && fAMT2 < NminFeeAmt)
+                                if (fAMT2 >= 0 && fAMT2 < minFeeAmt)
                                 {
                                     if (requestAdv2 > 0)
                                     {
-                                        fAMT2 = NminFeeAmt;
+                                        fAMT2 = minFeeAmt;
                                     }
                                 }
-                                else if (fAMT2 > XmaxFeeAmt)
+                                else if (fAMT2 > maxFeeAmt)
                                 {
-                                    fAMT2 = XmaxFeeAmt;
+                                    fAMT2 = maxFeeAmt;
                                 }
                                 // Net for batch 2 is its cap minus its fee.
                                 realReceive2 = requestAdv2 - fAMT2;
@@ -1007,16 +1005,16 @@ namespace ObdaRex.Account
                                 if (maxAA3 > minAmt3)
                                 {
                                     fAMT3 = Math.Round(receivableAmt3 * tRate3 / 100 / (1 - tRate3 / 100));
-                                    if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                    if (fAMT3 < minFeeAmt && fAMT3 >= 0)
                                     {
                                         if (receivableAmt3 > 0)
                                         {
-                                            fAMT3 = NminFeeAmt;
+                                            fAMT3 = minFeeAmt;
                                         }
                                     }
-                                    else if (fAMT3 > XmaxFeeAmt)
+                                    else if (fAMT3 > maxFeeAmt)
                                     {
-                                        fAMT3 = XmaxFeeAmt;
+                                        fAMT3 = maxFeeAmt;
                                     }
                                     requestAdv3 = receivableAmt3 + fAMT3;
                                     // Strict comparison again: a request equal to batch 3's cap
@@ -1035,16 +1033,16 @@ namespace ObdaRex.Account
                                         // what fit.
                                         requestAdv3 = maxAA3;
                                         fAMT3 = Math.Round(requestAdv3 * tRate3 / 100);
-                                        if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                        if (fAMT3 >= 0 && fAMT3 < minFeeAmt)
                                         {
                                             if (requestAdv3 > 0)
                                             {
-                                                fAMT3 = NminFeeAmt;
+                                                fAMT3 = minFeeAmt;
                                             }
                                         }
-                                        else if (fAMT3 > XmaxFeeAmt)
+                                        else if (fAMT3 > maxFeeAmt)
                                         {
-                                            fAMT3 = XmaxFeeAmt;
+                                            fAMT3 = maxFeeAmt;
                                         }
                                         realReceive3 = requestAdv3 - fAMT3;
                                         lcFAMT3.Text = fAMT3.ToString("#,0");
@@ -1069,16 +1067,16 @@ namespace ObdaRex.Account
                                 // The gross-up here works on the net still owed after batch 1
                                 // (receivableAmt2), since batch 2 took nothing.
                                 fAMT3 = Math.Round(receivableAmt2 * tRate3 / 100 / (1 - tRate3 / 100));
-                                if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                if (fAMT3 < minFeeAmt && fAMT3 >= 0)
                                 {
                                     if (receivableAmt2 > 0)
                                     {
-                                        fAMT3 = NminFeeAmt;
+                                        fAMT3 = minFeeAmt;
                                     }
                                 }
-                                else if (fAMT3 > XmaxFeeAmt)
+                                else if (fAMT3 > maxFeeAmt)
                                 {
-                                    fAMT3 = XmaxFeeAmt;
+                                    fAMT3 = maxFeeAmt;
                                 }
                                 requestAdv3 = receivableAmt2 + fAMT3;
                                 if (requestAdv3 < maxAA3)
@@ -1092,16 +1090,16 @@ namespace ObdaRex.Account
                                 {
                                     requestAdv3 = maxAA3;
                                     fAMT3 = Math.Round(requestAdv3 * tRate3 / 100);
-                                    if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                    if (fAMT3 >= 0 && fAMT3 < minFeeAmt)
                                     {
                                         if (requestAdv3 > 0)
                                         {
-                                            fAMT3 = NminFeeAmt;
+                                            fAMT3 = minFeeAmt;
                                         }
                                     }
-                                    else if (fAMT3 > XmaxFeeAmt)
+                                    else if (fAMT3 > maxFeeAmt)
                                     {
-                                        fAMT3 = XmaxFeeAmt;
+                                        fAMT3 = maxFeeAmt;
                                     }
                                     realReceive3 = requestAdv3 - fAMT3;
                                     lcFAMT3.Text = fAMT3.ToString("#,0");
@@ -1123,22 +1121,22 @@ namespace ObdaRex.Account
                     TXRECEIVING1.Text = "0";
                     if (maxAA2 > minAmt2)
                     {
-                        fAMT2 = Math.Round(totalReceiveFee * tRate2 / 100 / (1 - tRate2 / 100));
-                        if (fAMT2 < NminFeeAmt && fAMT2 >= 0)
+                        fAMT2 = Math.Round(totalReceiving * tRate2 / 100 / (1 - tRate2 / 100));
+                        if (fAMT2 < minFeeAmt && fAMT2 >= 0)
                         {
-                            if (totalReceiveFee > 0)
+                            if (totalReceiving > 0)
                             {
-                                fAMT2 = NminFeeAmt;
+                                fAMT2 = minFeeAmt;
                             }
                         }
-                        else if (fAMT2 > XmaxFeeAmt)
+                        else if (fAMT2 > maxFeeAmt)
                         {
-                            fAMT2 = XmaxFeeAmt;
+                            fAMT2 = maxFeeAmt;
                         }
-                        requestAdv2 = totalReceiveFee + fAMT2;
+                        requestAdv2 = totalReceiving + fAMT2;
                         if (requestAdv2 < maxAA2)
                         {
-                            realReceive2 = totalReceiveFee;
+                            realReceive2 = totalReceiving;
                             lcFAMT2.Text = fAMT2.ToString("#,0");
                             TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
                             TXRECEIVING2.Text = realReceive2.ToString("#,0");
@@ -1151,36 +1149,36 @@ namespace ObdaRex.Account
                             requestAdv2 = maxAA2;
                             // When batch 2 is capped, its fee is a plain percentage of its cap.
                             fAMT2 = Math.Round(requestAdv2 * tRate2 / 100);
-                            if (fAMT2 >= 0 && fAMT2 < NminFeeAmt)
+                            if (fAMT2 >= 0 && fAMT2 < minFeeAmt)
                             {
                                 if (requestAdv2 > 0)
                                 {
-                                    fAMT2 = NminFeeAmt;
+                                    fAMT2 = minFeeAmt;
                                 }
                             }
-                            else if (fAMT2 > XmaxFeeAmt)
+                            else if (fAMT2 > maxFeeAmt)
                             {
-                                fAMT2 = XmaxFeeAmt;
+                                fAMT2 = maxFeeAmt;
                             }
                             realReceive2 = requestAdv2 - fAMT2;
                             lcFAMT2.Text = fAMT2.ToString("#,0");
                             TXREQUESTADV2.Text = requestAdv2.ToString("#,0");
                             TXRECEIVING2.Text = realReceive2.ToString("#,0");
                             // Net still owed after batch 2, when batch 1 was skipped.
-                            var receivableAmt3 = Math.Round(totalReceiveFee - realReceive2);
+                            var receivableAmt3 = Math.Round(totalReceiving - realReceive2);
                             if (maxAA3 > minAmt3)
                             {
                                 fAMT3 = Math.Round(receivableAmt3 * tRate3 / 100 / (1 - tRate3 / 100));
-                                if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                if (fAMT3 < minFeeAmt && fAMT3 >= 0)
                                 {
                                     if (receivableAmt3 > 0)
                                     {
-                                        fAMT3 = NminFeeAmt;
+                                        fAMT3 = minFeeAmt;
                                     }
                                 }
-                                else if (fAMT3 > XmaxFeeAmt)
+                                else if (fAMT3 > maxFeeAmt)
                                 {
-                                    fAMT3 = XmaxFeeAmt;
+                                    fAMT3 = maxFeeAmt;
                                 }
                                 requestAdv3 = receivableAmt3 + fAMT3;
                                 if (requestAdv3 < maxAA3)
@@ -1194,16 +1192,16 @@ namespace ObdaRex.Account
                                 {
                                     requestAdv3 = maxAA3;
                                     fAMT3 = Math.Round(requestAdv3 * tRate3 / 100);
-                                    if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                    if (fAMT3 >= 0 && fAMT3 < minFeeAmt)
                                     {
                                         if (requestAdv3 > 0)
                                         {
-                                            fAMT3 = NminFeeAmt;
+                                            fAMT3 = minFeeAmt;
                                         }
                                     }
-                                    else if (fAMT3 > XmaxFeeAmt)
+                                    else if (fAMT3 > maxFeeAmt)
                                     {
-                                        fAMT3 = XmaxFeeAmt;
+                                        fAMT3 = maxFeeAmt;
                                     }
                                     realReceive3 = requestAdv3 - fAMT3;
                                     lcFAMT3.Text = fAMT3.ToString("#,0");
@@ -1222,22 +1220,22 @@ namespace ObdaRex.Account
                         TXRECEIVING2.Text = "0";
                         if (maxAA3 > minAmt3)
                         {
-                            fAMT3 = Math.Round(totalReceiveFee * tRate3 / 100 / (1 - tRate3 / 100));
-                            if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                            fAMT3 = Math.Round(totalReceiving * tRate3 / 100 / (1 - tRate3 / 100));
+                            if (fAMT3 < minFeeAmt && fAMT3 >= 0)
                             {
-                                if (totalReceiveFee > 0)
+                                if (totalReceiving > 0)
                                 {
-                                    fAMT3 = NminFeeAmt;
+                                    fAMT3 = minFeeAmt;
                                 }
                             }
-                            else if (fAMT3 > XmaxFeeAmt)
+                            else if (fAMT3 > maxFeeAmt)
                             {
-                                fAMT3 = XmaxFeeAmt;
+                                fAMT3 = maxFeeAmt;
                             }
-                            requestAdv3 = totalReceiveFee + fAMT3;
+                            requestAdv3 = totalReceiving + fAMT3;
                             if (requestAdv3 < maxAA3)
                             {
-                                realReceive3 = totalReceiveFee;
+                                realReceive3 = totalReceiving;
                                 lcFAMT3.Text = fAMT3.ToString("#,0");
                                 TXREQUESTADV3.Text = requestAdv3.ToString("#,0");
                                 TXRECEIVING3.Text = realReceive3.ToString("#,0");
@@ -1247,16 +1245,16 @@ namespace ObdaRex.Account
                                 // Batch 3 is capped and nothing further is carried.
                                 requestAdv3 = maxAA3;
                                 fAMT3 = Math.Round(requestAdv3 * tRate3 / 100);
-                                if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                if (fAMT3 >= 0 && fAMT3 < minFeeAmt)
                                 {
                                     if (requestAdv3 > 0)
                                     {
-                                        fAMT3 = NminFeeAmt;
+                                        fAMT3 = minFeeAmt;
                                     }
                                 }
-                                else if (fAMT3 > XmaxFeeAmt)
+                                else if (fAMT3 > maxFeeAmt)
                                 {
-                                    fAMT3 = XmaxFeeAmt;
+                                    fAMT3 = maxFeeAmt;
                                 }
                                 realReceive3 = requestAdv3 - fAMT3;
                                 lcFAMT3.Text = fAMT3.ToString("#,0");
@@ -1272,8 +1270,8 @@ namespace ObdaRex.Account
                 }
                 // The totals add all three batches. A batch that was never reached adds 0, because
                 // its variables start at zero.
-                totalRequestAdv = requestAdv1 + requestAdv2 + requestAdv3;
-                totalFAmt = fAMT1 + fAMT2 + fAMT3;
+                double totalRequestAdv = requestAdv1 + requestAdv2 + requestAdv3;
+                double totalFAmt = fAMT1 + fAMT2 + fAMT3;
                 lcTOTALFAMT3.Text = totalFAmt.ToString("#,0");
                 teTotalAdvance.Text = totalRequestAdv.ToString("#,0");
                 // The sum of the nets is written back into the field that was read as input. When
@@ -1296,10 +1294,10 @@ namespace ObdaRex.Account
         {
             try
             {
-                var NminFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MINFEEAMT"]);
+                var minFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MINFEEAMT"]);
                 // As in the net-based method, a zero maximum fee means no cap, and the fee minimum
                 // and maximum come from row 0.
-                var XmaxFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]) == 0 ? 1000000000.0 : Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]);
+                var maxFeeAmt = Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]) == 0 ? 1000000000.0 : Convert.ToDouble(_dataTable.Rows[0]["MAXFEEAMT"]);
                 var totalAdvance = Convert.ToDouble(teTotalAdvance.Text);
                 var maxAA1 = Convert.ToDouble(lcMAXAAMT1.Text);
                 var maxAA2 = Convert.ToDouble(lcMAXAAMT2.Text);
@@ -1316,14 +1314,12 @@ namespace ObdaRex.Account
                 double realReceive1 = 0;
                 double realReceive2 = 0;
                 double realReceive3 = 0;
-                double totalRequestAdv = 0;
-                double totalFAmt = 0;
                 var minAmt1 = Convert.ToDouble(_dataTable.Rows[0]["ADVMINAMT"]);
                 var minAmt2 = Convert.ToDouble(_dataTable.Rows[1]["ADVMINAMT"]);
                 var minAmt3 = Convert.ToDouble(_dataTable.Rows[2]["ADVMINAMT"]);
                 // Row 0's DAYS gates batch 1 in this method only.
                 var loanDay = Convert.ToDouble(_dataTable.Rows[0]["DAYS"]);
-                var dayTour = Convert.ToDouble(_dataTable.Rows[0]["DAYS_DISPLAY"]);
+                var displayDays = Convert.ToDouble(_dataTable.Rows[0]["DAYS_DISPLAY"]);
 
                 // Batch 1 is used only when row 0's DAYS is positive as well as its cap being
                 // above its minimum. Otherwise the whole advance goes to batch 2.
@@ -1333,18 +1329,18 @@ namespace ObdaRex.Account
                     // rounded up. For example, 1,000,001 at tRate1 = 2 gives 20,000.02, which
                     // becomes 20,001.
                     fAMT1 = Math.Ceiling(totalAdvance * tRate1 / 100);
-                    if (dayTour > 0)
+                    if (displayDays > 0)
                     {
-                        if (fAMT1 < NminFeeAmt && fAMT1 >= 0)
+                        if (fAMT1 < minFeeAmt && fAMT1 >= 0)
                         {
                             if (totalAdvance > 0)
                             {
-                                fAMT1 = NminFeeAmt;
+                                fAMT1 = minFeeAmt;
                             }
                         }
-                        else if (fAMT1 > XmaxFeeAmt)
+                        else if (fAMT1 > maxFeeAmt)
                         {
-                            fAMT1 = XmaxFeeAmt;
+                            fAMT1 = maxFeeAmt;
                         }
                     }
                     else
@@ -1390,18 +1386,18 @@ namespace ObdaRex.Account
                         requestAdv1 = maxAA1;
                         // Capped batch 1 in the gross method also rounds its fee up, on the cap.
                         fAMT1 = Math.Ceiling(requestAdv1 * tRate1 / 100);
-                        if (dayTour > 0)
+                        if (displayDays > 0)
                         {
-                            if ((fAMT1 >= 0) && (fAMT1 < NminFeeAmt))
+                            if ((fAMT1 >= 0) && (fAMT1 < minFeeAmt))
                             {
                                 if (requestAdv1 > 0)
                                 {
-                                    fAMT1 = NminFeeAmt;
+                                    fAMT1 = minFeeAmt;
                                 }
                             }
-                            else if (fAMT1 > XmaxFeeAmt)
+                            else if (fAMT1 > maxFeeAmt)
                             {
-                                fAMT1 = XmaxFeeAmt;
+                                fAMT1 = maxFeeAmt;
                             }
                         }
                         else
@@ -1421,16 +1417,16 @@ namespace ObdaRex.Account
                         if (maxAA2 > minAmt2)
                         {
                             fAMT2 = Math.Ceiling(receivableAdv2 * tRate2 / 100);
-                            if (fAMT2 < NminFeeAmt && fAMT2 >= 0)
+                            if (fAMT2 < minFeeAmt && fAMT2 >= 0)
                             {
                                 if (receivableAdv2 > 0)
                                 {
-                                    fAMT2 = NminFeeAmt;
+                                    fAMT2 = minFeeAmt;
                                 }
                             }
-                            else if (fAMT2 > XmaxFeeAmt)
+                            else if (fAMT2 > maxFeeAmt)
                             {
-                                fAMT2 = XmaxFeeAmt;
+                                fAMT2 = maxFeeAmt;
                             }
                             // Batch 2 takes the remainder itself as its request. If that is below
                             // the cap, nothing is passed on to batch 3.
@@ -1464,16 +1460,16 @@ namespace ObdaRex.Account
                                 requestAdv2 = maxAA2;
                                 // Ceiling on the capped amount, like batch 1.
                                 fAMT2 = Math.Ceiling(requestAdv2 * tRate2 / 100);
-                                if (fAMT2 >= 0 && fAMT2 < NminFeeAmt)
+                                if (fAMT2 >= 0 && fAMT2 < minFeeAmt)
                                 {
                                     if (requestAdv2 > 0)
                                     {
-                                        fAMT2 = NminFeeAmt;
+                                        fAMT2 = minFeeAmt;
                                     }
                                 }
-                                else if (fAMT2 > XmaxFeeAmt)
+                                else if (fAMT2 > maxFeeAmt)
                                 {
-                                    fAMT2 = XmaxFeeAmt;
+                                    fAMT2 = maxFeeAmt;
                                 }
                                 realReceive2 = requestAdv2 - fAMT2;
                                 lcFAMT2.Text = fAMT2.ToString("#,0");
@@ -1485,16 +1481,16 @@ namespace ObdaRex.Account
                                 if (maxAA3 > minAmt3)
                                 {
                                     fAMT3 = Math.Ceiling(receivableAdv3 * tRate3 / 100);
-                                    if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                    if (fAMT3 < minFeeAmt && fAMT3 >= 0)
                                     {
                                         if (receivableAdv3 > 0)
                                         {
-                                            fAMT3 = NminFeeAmt;
+                                            fAMT3 = minFeeAmt;
                                         }
                                     }
-                                    else if (fAMT3 > XmaxFeeAmt)
+                                    else if (fAMT3 > maxFeeAmt)
                                     {
-                                        fAMT3 = XmaxFeeAmt;
+                                        fAMT3 = maxFeeAmt;
                                     }
                                     requestAdv3 = receivableAdv3;
                                     if (requestAdv3 < maxAA3)
@@ -1525,16 +1521,16 @@ namespace ObdaRex.Account
                                         // requests.
                                         requestAdv3 = maxAA3;
                                         fAMT3 = Math.Ceiling(requestAdv3 * tRate3 / 100);
-                                        if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                        if (fAMT3 >= 0 && fAMT3 < minFeeAmt)
                                         {
                                             if (requestAdv3 > 0)
                                             {
-                                                fAMT3 = NminFeeAmt;
+                                                fAMT3 = minFeeAmt;
                                             }
                                         }
-                                        else if (fAMT3 > XmaxFeeAmt)
+                                        else if (fAMT3 > maxFeeAmt)
                                         {
-                                            fAMT3 = XmaxFeeAmt;
+                                            fAMT3 = maxFeeAmt;
                                         }
                                         realReceive3 = requestAdv3 - fAMT3;
                                         if (requestAdv3 > 0)
@@ -1570,16 +1566,16 @@ namespace ObdaRex.Account
                             if (maxAA3 > minAmt3)
                             {
                                 fAMT3 = Math.Ceiling(receivableAdv2 * tRate3 / 100);
-                                if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                if (fAMT3 < minFeeAmt && fAMT3 >= 0)
                                 {
                                     if (receivableAdv2 > 0)
                                     {
-                                        fAMT3 = NminFeeAmt;
+                                        fAMT3 = minFeeAmt;
                                     }
                                 }
-                                else if (fAMT3 > XmaxFeeAmt)
+                                else if (fAMT3 > maxFeeAmt)
                                 {
-                                    fAMT3 = XmaxFeeAmt;
+                                    fAMT3 = maxFeeAmt;
                                 }
                                 requestAdv3 = receivableAdv2;
                                 if (requestAdv3 < maxAA3)
@@ -1607,16 +1603,16 @@ namespace ObdaRex.Account
                                 {
                                     requestAdv3 = maxAA3;
                                     fAMT3 = Math.Ceiling(requestAdv3 * tRate3 / 100);
-                                    if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                    if (fAMT3 >= 0 && fAMT3 < minFeeAmt)
                                     {
                                         if (requestAdv3 > 0)
                                         {
-                                            fAMT3 = NminFeeAmt;
+                                            fAMT3 = minFeeAmt;
                                         }
                                     }
-                                    else if (fAMT3 > XmaxFeeAmt)
+                                    else if (fAMT3 > maxFeeAmt)
                                     {
-                                        fAMT3 = XmaxFeeAmt;
+                                        fAMT3 = maxFeeAmt;
                                     }
                                     realReceive3 = requestAdv3 - fAMT3;
                                     if (requestAdv3 > 0)
@@ -1652,16 +1648,16 @@ namespace ObdaRex.Account
                     if (maxAA2 > minAmt2)
                     {
                         fAMT2 = Math.Ceiling(totalAdvance * tRate2 / 100);
-                        if (fAMT2 < NminFeeAmt && fAMT2 >= 0)
+                        if (fAMT2 < minFeeAmt && fAMT2 >= 0)
                         {
                             if (totalAdvance > 0)
                             {
-                                fAMT2 = NminFeeAmt;
+                                fAMT2 = minFeeAmt;
                             }
                         }
-                        else if (fAMT2 > XmaxFeeAmt)
+                        else if (fAMT2 > maxFeeAmt)
                         {
-                            fAMT2 = XmaxFeeAmt;
+                            fAMT2 = maxFeeAmt;
                         }
                         requestAdv2 = totalAdvance;
                         if (requestAdv2 < maxAA2)
@@ -1693,16 +1689,16 @@ namespace ObdaRex.Account
                             requestAdv2 = maxAA2;
                             // Batch 2 is the first batch used here, and it is capped.
                             fAMT2 = Math.Ceiling(requestAdv2 * tRate2 / 100);
-                            if (fAMT2 >= 0 && fAMT2 < NminFeeAmt)
+                            if (fAMT2 >= 0 && fAMT2 < minFeeAmt)
                             {
                                 if (requestAdv2 > 0)
                                 {
-                                    fAMT2 = NminFeeAmt;
+                                    fAMT2 = minFeeAmt;
                                 }
                             }
-                            else if (fAMT2 > XmaxFeeAmt)
+                            else if (fAMT2 > maxFeeAmt)
                             {
-                                fAMT2 = XmaxFeeAmt;
+                                fAMT2 = maxFeeAmt;
                             }
                             realReceive2 = requestAdv2 - fAMT2;
                             lcFAMT2.Text = fAMT2.ToString("#,0");
@@ -1713,16 +1709,16 @@ namespace ObdaRex.Account
                             if (maxAA3 > minAmt3)
                             {
                                 fAMT3 = Math.Ceiling(receivableAdv3 * tRate3 / 100);
-                                if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                                if (fAMT3 < minFeeAmt && fAMT3 >= 0)
                                 {
                                     if (receivableAdv3 > 0)
                                     {
-                                        fAMT3 = NminFeeAmt;
+                                        fAMT3 = minFeeAmt;
                                     }
                                 }
-                                else if (fAMT3 > XmaxFeeAmt)
+                                else if (fAMT3 > maxFeeAmt)
                                 {
-                                    fAMT3 = XmaxFeeAmt;
+                                    fAMT3 = maxFeeAmt;
                                 }
                                 requestAdv3 = receivableAdv3;
                                 if (requestAdv3 < maxAA3)
@@ -1750,16 +1746,16 @@ namespace ObdaRex.Account
                                 {
                                     requestAdv3 = maxAA3;
                                     fAMT3 = Math.Ceiling(requestAdv3 * tRate3 / 100);
-                                    if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                    if (fAMT3 >= 0 && fAMT3 < minFeeAmt)
                                     {
                                         if (requestAdv3 > 0)
                                         {
-                                            fAMT3 = NminFeeAmt;
+                                            fAMT3 = minFeeAmt;
                                         }
                                     }
-                                    else if (fAMT3 > XmaxFeeAmt)
+                                    else if (fAMT3 > maxFeeAmt)
                                     {
-                                        fAMT3 = XmaxFeeAmt;
+                                        fAMT3 = maxFeeAmt;
                                     }
                                     realReceive3 = requestAdv3 - fAMT3;
                                     if (requestAdv3 > 0)
@@ -1795,16 +1791,16 @@ namespace ObdaRex.Account
                             // Batches 1 and 2 are both skipped, so batch 3 alone takes the whole
                             // gross advance.
                             fAMT3 = Math.Ceiling(totalAdvance * tRate3 / 100);
-                            if (fAMT3 < NminFeeAmt && fAMT3 >= 0)
+                            if (fAMT3 < minFeeAmt && fAMT3 >= 0)
                             {
                                 if (totalAdvance > 0)
                                 {
-                                    fAMT3 = NminFeeAmt;
+                                    fAMT3 = minFeeAmt;
                                 }
                             }
-                            else if (fAMT3 > XmaxFeeAmt)
+                            else if (fAMT3 > maxFeeAmt)
                             {
-                                fAMT3 = XmaxFeeAmt;
+                                fAMT3 = maxFeeAmt;
                             }
                             requestAdv3 = totalAdvance;
                             if (requestAdv3 < maxAA3)
@@ -1832,16 +1828,16 @@ namespace ObdaRex.Account
                             {
                                 requestAdv3 = maxAA3;
                                 fAMT3 = Math.Ceiling(requestAdv3 * tRate3 / 100);
-                                if (fAMT3 >= 0 && fAMT3 < NminFeeAmt)
+                                if (fAMT3 >= 0 && fAMT3 < minFeeAmt)
                                 {
                                     if (requestAdv3 > 0)
                                     {
-                                        fAMT3 = NminFeeAmt;
+                                        fAMT3 = minFeeAmt;
                                     }
                                 }
-                                else if (fAMT3 > XmaxFeeAmt)
+                                else if (fAMT3 > maxFeeAmt)
                                 {
-                                    fAMT3 = XmaxFeeAmt;
+                                    fAMT3 = maxFeeAmt;
                                 }
                                 realReceive3 = requestAdv3 - fAMT3;
                                 if (requestAdv3 > 0)
@@ -1869,17 +1865,15 @@ namespace ObdaRex.Account
                         }
                     }
                 }
-                double receivingAW = 0;
                 // The requested total is rebuilt from what the batches actually took. It can come
                 // out smaller than what was typed when the caps run out.
                 totalAdvance = requestAdv1 + requestAdv2 + requestAdv3;
-                // Despite its name, totalRequestAdv holds the sum of the three fees here.
-                totalRequestAdv = fAMT1 + fAMT2 + fAMT3;
-                receivingAW = totalAdvance - totalRequestAdv;
+                double totalFAmt = fAMT1 + fAMT2 + fAMT3;
+                double receivingAW = totalAdvance - totalFAmt;
                 // With no advance, the fee total shows 0, even if a fee variable is not zero.
                 if (totalAdvance > 0)
                 {
-                    lcTOTALFAMT3.Text = totalRequestAdv.ToString("#,0");
+                    lcTOTALFAMT3.Text = totalFAmt.ToString("#,0");
                 }
                 else
                 {
@@ -1950,12 +1944,12 @@ namespace ObdaRex.Account
         void CreateLookupEditStatus(LookUpEdit lookUpEdit, bool allowAddConditionAll)
         {
             var ds = _presenter.GetAllCode("AD", "ADSTATUS");
-            var lookUpEditValue = CreateLookUpEdit(ds.Tables[0], lookUpEdit.Properties, null, true, allowAddConditionAll);
-            lookUpEditValue.KeyField = "CDVAL";
-            lookUpEditValue.DisplayField = "CDCONTENT";
+            var source = CreateLookUpEdit(ds.Tables[0], lookUpEdit.Properties, null, true, allowAddConditionAll);
+            source.KeyField = "CDVAL";
+            source.DisplayField = "CDCONTENT";
             if (allowAddConditionAll)
             {
-                SetLookUpEditDefaultValue(lookUpEdit, lookUpEditValue, "LSTODR", -1);
+                SetLookUpEditDefaultValue(lookUpEdit, source, "LSTODR", -1);
             }
         }
 
@@ -1965,17 +1959,17 @@ namespace ObdaRex.Account
             // LIKE without a wildcard is an exact match here, so only the row whose CDVAL is
             // exactly 'A' is dropped from the channel list.
             var dv = new DataView(ds.Tables[0]) { RowFilter = "CDVAL NOT LIKE 'A'" };
-            var lookUpEditValue = CreateLookUpEdit(dv.ToTable(), lookUpEdit.Properties, null, true, allowAddConditionAll);
-            lookUpEditValue.KeyField = "CDVAL";
-            lookUpEditValue.DisplayField = "CDCONTENT";
+            var source = CreateLookUpEdit(dv.ToTable(), lookUpEdit.Properties, null, true, allowAddConditionAll);
+            source.KeyField = "CDVAL";
+            source.DisplayField = "CDCONTENT";
             // The default on LSTODR is -1 when an "all" entry is added and 0 when it is not.
             if (allowAddConditionAll)
             {
-                SetLookUpEditDefaultValue(lookUpEdit, lookUpEditValue, "LSTODR", -1);
+                SetLookUpEditDefaultValue(lookUpEdit, source, "LSTODR", -1);
             }
             else
             {
-                SetLookUpEditDefaultValue(lookUpEdit, lookUpEditValue, "LSTODR", 0);
+                SetLookUpEditDefaultValue(lookUpEdit, source, "LSTODR", 0);
             }
         }
 
@@ -2159,7 +2153,7 @@ namespace ObdaRex.Account
 
                 // The second day is shown only when v_paymentcycle is 1 or more, and the third
                 // only when it is 2 or more. A cycle of 0 shows only the first day.
-                if (Convert.ToInt32(v_paymentcycle) < Convert.ToInt32("1"))
+                if (Convert.ToInt32(v_paymentcycle) < 1)
                 {
                     tlpMain.RowStyles[3].Height = 0;
                     lcTXDATE2.Visible = false;
@@ -2184,7 +2178,7 @@ namespace ObdaRex.Account
                     lcDay2.Visible = true;
                 }
 
-                if (Convert.ToInt32(v_paymentcycle) < Convert.ToInt32("2"))
+                if (Convert.ToInt32(v_paymentcycle) < 2)
                 {
                     tlpMain.RowStyles[4].Height = 0;
                     lcTXDATE3.Visible = false;
@@ -2315,9 +2309,9 @@ namespace ObdaRex.Account
         {
             if (dt.Columns.Contains(fieldName))
             {
-                decimal tmp = 0;
-                if (decimal.TryParse(dt.Rows[i][fieldName].ToString(), out tmp))
-                    return tmp.ToString(format);
+                decimal value = 0;
+                if (decimal.TryParse(dt.Rows[i][fieldName].ToString(), out value))
+                    return value.ToString(format);
 
                 return dt.Rows[i][fieldName].ToString();
             }
@@ -2375,8 +2369,7 @@ namespace ObdaRex.Account
                 // above 0, total receiving above 0, server trading-time check, per-day receiving,
                 // range, allocation, and then the challenge.
                 GetValidationType("ADWINPUT", CustomerId.ToString());
-                int authType;
-                authType = base.authType("ORDINPUT");
+                int authType = base.authType("ORDINPUT");
                 string resultType = _validationType.Rows[0]["RESULT"].ToString();
                 if (resultType.Equals("NONE"))
                 {
@@ -2469,8 +2462,6 @@ namespace ObdaRex.Account
                     string amAmt2 = "-";
                     string amAmt3 = "-";
 
-                    string sumAmount = null;
-
                     // Allocation rows are matched to the screen days by comparing TXDATE's raw
                     // text with the dd/MM/yyyy label text. A day with no match keeps "0" and "-".
                     for (int i = 0; i < table.Rows.Count; i++)
@@ -2512,7 +2503,7 @@ namespace ObdaRex.Account
 
                     // This adds the three allocated amounts. For example, 1,000,000 + 2,000,000 +
                     // 0 becomes "3,000,000".
-                    sumAmount = (Convert.ToDouble(amt1) + Convert.ToDouble(amt2) + Convert.ToDouble(amt3)).ToString("n0");
+                    string sumAmount = (Convert.ToDouble(amt1) + Convert.ToDouble(amt2) + Convert.ToDouble(amt3)).ToString("n0");
 
                     // A new id is made for every confirm. The same id goes to the challenge
                     // request and to the confirm form.
@@ -2879,10 +2870,10 @@ namespace ObdaRex.Account
         }
         private void TXTOTALRECEIVING_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // KeyChar 8 is Backspace and must pass through, or digits could not be deleted. Any
-            // other character is dropped unless char.IsNumber accepts it, and that also admits
-            // numeric characters beyond ASCII 0-9.
-            if (e.KeyChar != 8)
+            // Backspace must pass through, or digits could not be deleted. Any other character is
+            // dropped unless char.IsNumber accepts it, and that also admits numeric characters
+            // beyond ASCII 0-9.
+            if (e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = !(char.IsNumber(e.KeyChar));
             }
@@ -2902,7 +2893,7 @@ namespace ObdaRex.Account
         }
         private void teTotalAdvance_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)
+            if (e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = !(char.IsNumber(e.KeyChar));
             }
@@ -2910,7 +2901,7 @@ namespace ObdaRex.Account
 
         private void TXREQUESTADV3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)
+            if (e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = !(char.IsNumber(e.KeyChar));
             }
@@ -2928,7 +2919,7 @@ namespace ObdaRex.Account
 
         private void TXRECEIVING3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)
+            if (e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = !(char.IsNumber(e.KeyChar));
             }
@@ -2936,7 +2927,7 @@ namespace ObdaRex.Account
 
         private void TXREQUESTADV2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)
+            if (e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = !(char.IsNumber(e.KeyChar));
             }
@@ -2948,7 +2939,7 @@ namespace ObdaRex.Account
         }
         private void TXRECEIVING2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)
+            if (e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = !(char.IsNumber(e.KeyChar));
             }
@@ -2961,7 +2952,7 @@ namespace ObdaRex.Account
 
         private void TXREQUESTADV1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)
+            if (e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = !(char.IsNumber(e.KeyChar));
             }
@@ -2974,7 +2965,7 @@ namespace ObdaRex.Account
         }
         private void TXRECEIVING1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar != 8)
+            if (e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = !(char.IsNumber(e.KeyChar));
             }
