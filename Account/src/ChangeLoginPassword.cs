@@ -118,8 +118,7 @@ namespace ObdaRex.Account
                 return;
             }
             string errorMess, errorCode;
-            string Newpass = teNewPass.Text;
-            _presenter.UpdatePassOnline(username.ToString(), "LOGINPWD", Newpass, out errorCode, out errorMess);
+            _presenter.UpdatePassOnline(username.ToString(), "LOGINPWD", teNewPass.Text, out errorCode, out errorMess);
             if (!errorCode.Equals("0"))
             {
                 XtraMessageBox.Show(errorMess, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -148,8 +147,8 @@ namespace ObdaRex.Account
 
         private bool CheckPassword(string password)
         {
-            string initpass = MD5Helper.Encrypt(password);
-            DataTable tblPass = _presenter.CheckLoginPass(username.ToString(), initpass);
+            string md5password = MD5Helper.Encrypt(password);
+            DataTable tblPass = _presenter.CheckLoginPass(username.ToString(), md5password);
             if (tblPass.Rows.Count > 0)
             {
                 return true;
@@ -159,8 +158,8 @@ namespace ObdaRex.Account
 
         private bool CheckPin(string password)
         {
-            string initpass = MD5Helper.Encrypt(password);
-            DataTable tblPass = _presenter.CheckPIN(username.ToString(), initpass);
+            string md5password = MD5Helper.Encrypt(password);
+            DataTable tblPass = _presenter.CheckPIN(username.ToString(), md5password);
             if (tblPass.Rows.Count > 0)
             {
                 return true;
@@ -170,8 +169,8 @@ namespace ObdaRex.Account
 
         private bool CheckLoginPassword(string password)
         {
-            string initpass = MD5Helper.Encrypt(password);
-            DataTable tblPass = _presenter.CheckLoginPass(username.ToString(), initpass);
+            string md5password = MD5Helper.Encrypt(password);
+            DataTable tblPass = _presenter.CheckLoginPass(username.ToString(), md5password);
             if (tblPass.Rows.Count > 0)
             {
                 return true;
@@ -246,8 +245,7 @@ namespace ObdaRex.Account
                 return;
             }
             string errorMess, errorCode;
-            string Newpass = tePINNewPass.Text;
-            _presenter.UpdatePassOnline(username.ToString(), "TRADINGPWD", Newpass, out errorCode, out errorMess);
+            _presenter.UpdatePassOnline(username.ToString(), "TRADINGPWD", tePINNewPass.Text, out errorCode, out errorMess);
             if (!errorCode.Equals("0"))
             {
                 XtraMessageBox.Show(errorMess, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);

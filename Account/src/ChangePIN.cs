@@ -128,8 +128,7 @@ namespace ObdaRex.Account.Views.PIN
                 return;
 			}
             String errorMessage, errorCode;
-            String passnew = this.teNewPass.Text;
-            this._presenter.UpdatePassOnline(Username.ToString(), "TRADINGPWD", passnew,out errorCode,out errorMessage);
+            this._presenter.UpdatePassOnline(Username.ToString(), "TRADINGPWD", this.teNewPass.Text,out errorCode,out errorMessage);
             if (!errorCode.Equals("0"))
             {
                 XtraMessageBox.Show(errorMessage, Messages.GetMessage("ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -194,7 +194,7 @@ namespace ObdaRex.Account
 
                 #region Tiet kiem
 
-                var accountMnStock = new ToolStripMenuItem
+                var accountMnTermDeposit = new ToolStripMenuItem
                                      {
                                          TextImageRelation = TextImageRelation.ImageBeforeText,
                                          DisplayStyle = ToolStripItemDisplayStyle.ImageAndText,
@@ -202,7 +202,7 @@ namespace ObdaRex.Account
                                          Text = @"Tài khoản tiết kiệm",
                                      };
 
-                WorkItem.Commands["TermDeposit"].AddInvoker(accountMnStock, "Click");
+                WorkItem.Commands["TermDeposit"].AddInvoker(accountMnTermDeposit, "Click");
 
                 #endregion
 
@@ -286,7 +286,7 @@ namespace ObdaRex.Account
                 accountItem.DropDownItems.Add(accountMnTransferInternal);
                 accountItem.DropDownItems.Add(accountMnTransferToBank);
                 accountItem.DropDownItems.Add(accountMnRePayment);
-                accountItem.DropDownItems.Add(accountMnStock);
+                accountItem.DropDownItems.Add(accountMnTermDeposit);
                 accountItem.DropDownItems.Add(accountMnChangeContactInfo);
                 accountItem.DropDownItems.Add(accountMnChangeLoginPass);
                 accountItem.DropDownItems.Add(accountMnChangePIN);

@@ -154,10 +154,10 @@ namespace ObdaRex.Account
                 {
                     lueReceiveSubaccount.Enabled = true;
                     string selectedValue = lueSubAccount.EditValue.ToString();
-                    DataTable dt1 = new DataTable();
-                    dt1.Clear();
-                    dt1.Columns.Add("CDVAL");
-                    dt1.Columns.Add("CDCONTENT");
+                    DataTable receiveSubaccounts = new DataTable();
+                    receiveSubaccounts.Clear();
+                    receiveSubaccounts.Columns.Add("CDVAL");
+                    receiveSubaccounts.Columns.Add("CDCONTENT");
                     for (int i = 0; i < _dssubAccount.Tables[0].Rows.Count; i++)
                     {
                         if (selectedValue.Equals(_dssubAccount.Tables[0].Rows[i]["CDVAL"].ToString()))
@@ -171,19 +171,19 @@ namespace ObdaRex.Account
                         if (!selectedValue.Equals(_dssubAccount.Tables[0].Rows[i]["CDVAL"].ToString()) && custid.Equals(_dssubAccount.Tables[0].Rows[i]["CUSTID"].ToString()))
                         {
 
-                            DataRow nrow = dt1.NewRow();
+                            DataRow nrow = receiveSubaccounts.NewRow();
                             nrow["CDVAL"] = _dssubAccount.Tables[0].Rows[i]["CDVAL"].ToString();
                             nrow["CDCONTENT"] = _dssubAccount.Tables[0].Rows[i]["CDCONTENT"];
-                            dt1.Rows.Add(nrow);
+                            receiveSubaccounts.Rows.Add(nrow);
                         }
                     }
                     // With a single candidate the editor is locked, but ItemIndex = 0 below still
                     // preselects that candidate.
-                    if (dt1.Rows.Count > 1)
+                    if (receiveSubaccounts.Rows.Count > 1)
                             lueReceiveSubaccount.Enabled = true;
                     else
                             lueReceiveSubaccount.Enabled = false;
-                    lueReceiveSubaccount.Properties.DataSource = dt1;
+                    lueReceiveSubaccount.Properties.DataSource = receiveSubaccounts;
                     lueReceiveSubaccount.Properties.ValueMember = "CDVAL";
                     lueReceiveSubaccount.Properties.DisplayMember = "CDCONTENT";
                     lueReceiveSubaccount.Properties.Columns.Clear();
@@ -191,7 +191,7 @@ namespace ObdaRex.Account
                     lueReceiveSubaccount.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
                     lueReceiveSubaccount.Properties.ShowHeader = false;
                     lueReceiveSubaccount.Properties.ShowFooter = false;
-                    lueReceiveSubaccount.Properties.DropDownRows = dt1.Rows.Count >= 7 ? 7 : dt1.Rows.Count;
+                    lueReceiveSubaccount.Properties.DropDownRows = receiveSubaccounts.Rows.Count >= 7 ? 7 : receiveSubaccounts.Rows.Count;
                     lueReceiveSubaccount.Properties.SearchMode = SearchMode.AutoComplete;
                     lueReceiveSubaccount.Properties.AllowNullInput = DefaultBoolean.True;
                     lueReceiveSubaccount.ItemIndex = 0;
@@ -265,7 +265,7 @@ namespace ObdaRex.Account
                 // Convert.ToDecimal(null) yields 0. An empty quantity therefore fails the "> 0"
                 // check below whenever teTrade is enabled.
                 decimal transferQuantity = Convert.ToDecimal(teTrade.EditValue);
-                decimal transfrQuantity = Convert.ToDecimal(lcTrade.Text);
+                decimal availableQuantity = Convert.ToDecimal(lcTrade.Text);
                 if (lueSubAccount.EditValue == null || lueReceiveSubaccount.EditValue == null)
                 {
                     XtraMessageBox.Show("Tiểu khoản chuyển/nhận không được bỏ trống","Lỗi",MessageBoxButtons.OK,MessageBoxIcon.Error);
@@ -283,7 +283,7 @@ namespace ObdaRex.Account
                         return;
                     }
                 // A quantity equal to the available amount passes this check.
-                if (transferQuantity > transfrQuantity)
+                if (transferQuantity > availableQuantity)
                 {
                     XtraMessageBox.Show("Số lượng chuyển phải nhỏ hơn số lượng được chuyển", "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;

@@ -51,8 +51,8 @@ namespace ObdaRex.Account.Views.CustomerSummary
             if (Validationtype.Equals("PASS"))
             {
                 string pass = MD5Helper.Encrypt(tePin.Text.Trim());
-                DataTable xx = Presenter.CheckPIN(Username.ToString(), pass);
-                if (xx.Rows.Count < 1)
+                DataTable checkResult = Presenter.CheckPIN(Username.ToString(), pass);
+                if (checkResult.Rows.Count < 1)
                 {
                     XtraMessageBox.Show(Messages.GetMessage("WRONG_PASSWORD"), "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     DialogResult = DialogResult.None;

@@ -120,15 +120,15 @@ namespace ObdaRex.Account.Views.TermDeposit
                     }
                 }
                 string err;
-                string aAfcode;
-                Presenter.CreateTermdeposit(Subaccount, TypeCode, Amount, Auto, Desc, out aAfcode, out err);
-                if (aAfcode.Equals("0"))
+                string errCode;
+                Presenter.CreateTermdeposit(Subaccount, TypeCode, Amount, Auto, Desc, out errCode, out err);
+                if (errCode.Equals("0"))
                 {
                     XtraMessageBox.Show(Messages.GetMessage("REGISTER_SUCCESS"), "", MessageBoxButtons.OK);
                 }
                 else
                 {
-                    XtraMessageBox.Show(err, aAfcode, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(err, errCode, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)

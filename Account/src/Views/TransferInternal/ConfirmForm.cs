@@ -83,17 +83,17 @@ namespace ObdaRex.Account.Views.TransferInternal
         {
             try
             {
-                string id;
+                string errorCode;
                 string message;
                 // The parsed display string TotalAmount is sent, not Amount. It is parsed with the
                 // current culture. An unparsable value throws, and the catch below logs and shows it.
-                Presenter.CashTransferInternal(Subaccount, Recsubaccount, Convert.ToDouble(TotalAmount), Desc, out id, out message);
+                Presenter.CashTransferInternal(Subaccount, Recsubaccount, Convert.ToDouble(TotalAmount), Desc, out errorCode, out message);
 
-                // "0" means success. Any other id is shown through ErrorMessage, and the server
+                // "0" means success. Any other code is shown through ErrorMessage, and the server
                 // message goes only to the debug log.
-                if (!id.Equals("0"))
+                if (!errorCode.Equals("0"))
                 {
-                    XtraMessageBox.Show(ErrorMessage.GetMessage(id), "Lỗi", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ErrorMessage.GetMessage(errorCode), "Lỗi", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     EntLibHelper.Debug(message);
                     return;
                 }
@@ -111,8 +111,8 @@ namespace ObdaRex.Account.Views.TransferInternal
         {
             // WParam holds the bare key code without modifier bits, so Escape with Shift or Ctrl
             // also closes the form.
-            var kData = (System.Windows.Forms.Keys)(int)msg.WParam;
-            if (kData == System.Windows.Forms.Keys.Escape)
+            var key = (System.Windows.Forms.Keys)(int)msg.WParam;
+            if (key == System.Windows.Forms.Keys.Escape)
             {
                 OnCloseView();
             }
@@ -127,17 +127,17 @@ namespace ObdaRex.Account.Views.TransferInternal
 
         private void btnGetOTPSMS_Click(object sender, EventArgs e)
         {
-            string ID = string.Empty;
-            string MESSAGE = string.Empty;
-            Presenter.OnGetOTPSMS(username.ToString(), Subaccount, "5", "H", out ID, out MESSAGE);
+            string errorCode = string.Empty;
+            string message = string.Empty;
+            Presenter.OnGetOTPSMS(username.ToString(), Subaccount, "5", "H", out errorCode, out message);
             // Same "0" success convention as the transfer call.
-            if (ID.Equals("0"))
+            if (errorCode.Equals("0"))
             {
                 XtraMessageBox.Show(Messages.GetMessage("ReceiveOTPSMS_received_success"), Messages.GetMessage("Title_GetOTPSMS"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
             }
             else
             {
-                XtraMessageBox.Show(MESSAGE, Messages.GetMessage("Title_GetOTPSMS"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                XtraMessageBox.Show(message, Messages.GetMessage("Title_GetOTPSMS"), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
 

@@ -51,8 +51,8 @@ namespace ObdaRex.Account.Views.ChangeAccountInfo.ChangeContactInfo
 		{
 			if (Validationtype.Equals("PASS"))
 			{
-				string str = MD5Helper.Encrypt(tePin.Text.Trim());
-				DataTable dataTable = Presenter.CheckPIN(username.ToString(), str);
+				string pass = MD5Helper.Encrypt(tePin.Text.Trim());
+				DataTable dataTable = Presenter.CheckPIN(username.ToString(), pass);
 				if (dataTable.Rows.Count < 1)
 				{
 					XtraMessageBox.Show(Messages.GetMessage("WRONG_PASSWORD"), "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -70,8 +70,8 @@ namespace ObdaRex.Account.Views.ChangeAccountInfo.ChangeContactInfo
 			}
 			else if (Validationtype.Equals("MATRIX"))
 			{
-				ValidationResult validationResult1 = Presenter.DoValidateToken(TokenId, TokenProfile.defaultChannel.channel, TransactionId, tePin.Text.Trim());
-				if (!validationResult1.resultCode.Equals("OK"))
+				ValidationResult validationResult = Presenter.DoValidateToken(TokenId, TokenProfile.defaultChannel.channel, TransactionId, tePin.Text.Trim());
+				if (!validationResult.resultCode.Equals("OK"))
 				{
 					XtraMessageBox.Show("Sai mã xác nhận", "Lỗi", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					DialogResult = DialogResult.None;
