@@ -15,12 +15,12 @@ namespace ObdaRex.Customers
             // Resolved from the WorkItem's service collection on every access rather than cached,
             // so the presenter always uses whatever IAdvancedServices instance the WorkItem
             // currently holds.
-            get { return (ObdaRex.Customers.Services.IAdvancedServices)this.WorkItem.Services.Get<Services.IAdvancedServices>(); }
+            get { return this.WorkItem.Services.Get<Services.IAdvancedServices>(); }
 
         }
         protected ICommonServices CommonServices
         {
-            get { return (ObdaRex.Infrastructure.Interface.Services.ICommonServices)this.WorkItem.Services.Get<ICommonServices>(); }
+            get { return this.WorkItem.Services.Get<ICommonServices>(); }
         }
         public override void OnViewReady()
         {

@@ -62,14 +62,12 @@ namespace ObdaRex.Customers
         /// </summary>
         public DataSet GetSubAccounts(string custodyCode, string tellerId)
         {
-            DataSet dts = Common_Services.GetSubAccounts(custodyCode, tellerId);
-            return dts;
+            return Common_Services.GetSubAccounts(custodyCode, tellerId);
         }
 
         public DataSet GetSubAccounts(string custodyCode, string tellerId, string role, string func)
         {
-            DataSet dts = Common_Services.GetSubAccounts(custodyCode, tellerId, role, func);
-            return dts;
+            return Common_Services.GetSubAccounts(custodyCode, tellerId, role, func);
         }
 
 
@@ -78,8 +76,7 @@ namespace ObdaRex.Customers
         /// </summary>
         public DataTable GetMarginLoans(string subaccount)
         {
-            DataTable dt = CustomerInfoServices.GetMarginLoans(subaccount);
-            return dt;
+            return CustomerInfoServices.GetMarginLoans(subaccount);
         }
 
        

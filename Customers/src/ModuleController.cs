@@ -39,43 +39,43 @@ namespace ObdaRex.Customers
         {            
             // Read once and passed to every service below. Each service holds this same adapter
             // instance.
-            IObdaRexAdapter svc = this.WorkItem.Services.Get<IObdaRexAdapter>();
+            IObdaRexAdapter obdaRexAdapter = this.WorkItem.Services.Get<IObdaRexAdapter>();
             // A CAB services collection will not take a second service of the same type. Removing
             // first means this method replaces any earlier registration instead of failing on a
             // duplicate.
             WorkItem.Services.Remove<ITransferServices>();
-            this.WorkItem.Services.Add<ITransferServices>(new TransferServices(svc));
+            this.WorkItem.Services.Add<ITransferServices>(new TransferServices(obdaRexAdapter));
 
             WorkItem.Services.Remove<IValidationServices>();
-            this.WorkItem.Services.Add<IValidationServices>(new ValidationServices(svc));
+            this.WorkItem.Services.Add<IValidationServices>(new ValidationServices(obdaRexAdapter));
 
             WorkItem.Services.Remove<IAdvancedServices>();
-            this.WorkItem.Services.Add<IAdvancedServices>(new AdvancedServices(svc));
+            this.WorkItem.Services.Add<IAdvancedServices>(new AdvancedServices(obdaRexAdapter));
 
             WorkItem.Services.Remove<ICustomerServices>();
-            this.WorkItem.Services.Add<ICustomerServices>(new CustomerServices(svc));
+            this.WorkItem.Services.Add<ICustomerServices>(new CustomerServices(obdaRexAdapter));
 
             WorkItem.Services.Remove<ICommonServices>();
             // Fully qualified so the intended CommonServices type is the one built.
-            this.WorkItem.Services.Add<ICommonServices>(new Infrastructure.Interface.Services.CommonServices(svc));
+            this.WorkItem.Services.Add<ICommonServices>(new Infrastructure.Interface.Services.CommonServices(obdaRexAdapter));
 
             WorkItem.Services.Remove<IQueryCashLoanServices>();
-            this.WorkItem.Services.Add<IQueryCashLoanServices>(new QueryCashLoanService(svc));
+            this.WorkItem.Services.Add<IQueryCashLoanServices>(new QueryCashLoanService(obdaRexAdapter));
 
             WorkItem.Services.Remove<IGetRepaymentService>();
-            this.WorkItem.Services.Add<IGetRepaymentService>(new GetRepaymentService(svc));
+            this.WorkItem.Services.Add<IGetRepaymentService>(new GetRepaymentService(obdaRexAdapter));
 
             WorkItem.Services.Remove<IRightsHistoryService>();
-            this.WorkItem.Services.Add<IRightsHistoryService>(new RightsHistoryService(svc));
+            this.WorkItem.Services.Add<IRightsHistoryService>(new RightsHistoryService(obdaRexAdapter));
 
             WorkItem.Services.Remove<IPortfolioService>();
-            this.WorkItem.Services.Add<IPortfolioService>(new PorfolioService(svc));
+            this.WorkItem.Services.Add<IPortfolioService>(new PorfolioService(obdaRexAdapter));
 
             WorkItem.Services.Remove<ICustomerInfoServices>();
-            this.WorkItem.Services.Add<ICustomerInfoServices>(new CustomerInfoServices(svc));
+            this.WorkItem.Services.Add<ICustomerInfoServices>(new CustomerInfoServices(obdaRexAdapter));
 
             WorkItem.Services.Remove<ITermDepositServices>();
-            this.WorkItem.Services.Add<ITermDepositServices>(new TermDepositServices(svc));
+            this.WorkItem.Services.Add<ITermDepositServices>(new TermDepositServices(obdaRexAdapter));
         }       
 
         /// <summary>
@@ -493,7 +493,7 @@ namespace ObdaRex.Customers
             
 
             // Tra cứu GD CK
-            BarButtonItem dtTransaction = new BarButtonItem
+            BarButtonItem stockTransaction = new BarButtonItem
             {
                 RibbonStyle = RibbonItemStyles.Large,
                 ImageIndex = 2,
@@ -502,8 +502,8 @@ namespace ObdaRex.Customers
                     "Giao dịch chứng khoán"
             };
 
-            WorkItem.Commands["GET_SE_TRANSACTION_DETAIL"].AddInvoker(dtTransaction, "ItemClick");
-            WorkItem.UIExtensionSites["RibbonPageRightsGroup"].Add(dtTransaction);
+            WorkItem.Commands["GET_SE_TRANSACTION_DETAIL"].AddInvoker(stockTransaction, "ItemClick");
+            WorkItem.UIExtensionSites["RibbonPageRightsGroup"].Add(stockTransaction);
 
 
             // Lịch sử chuyển tiền

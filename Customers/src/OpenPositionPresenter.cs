@@ -169,8 +169,7 @@ namespace ObdaRex.Customers
         {
             // Returns the shared list stored in root state, not a copy, so changes made by a
             // caller are seen by every other user of "STOCKLIST".
-            var dic = (List<StockList>)WorkItem.RootWorkItem.State["STOCKLIST"];
-            return dic;
+            return (List<StockList>)WorkItem.RootWorkItem.State["STOCKLIST"];
         }
         /// <summary>
         /// The get securities balance.

@@ -59,14 +59,14 @@ namespace ObdaRex.Customers.Common
         /// </summary>
         static Color GetColor(double cellValue, double ceilingValue, double floorValue, string referencePrice)
         {
-            double val;
-            if (double.TryParse(referencePrice, out val))
+            double referenceValue;
+            if (double.TryParse(referencePrice, out referenceValue))
             {
-                if (cellValue > val)
+                if (cellValue > referenceValue)
                 {
                     return Color.Green; // Up
                 }
-                if (cellValue < val)
+                if (cellValue < referenceValue)
                 {
                     return Color.Red; // Down
                 }

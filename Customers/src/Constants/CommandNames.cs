@@ -304,9 +304,9 @@ namespace ObdaRex.Customers.Constants {
         /// These teller procedures lack the underscore after GET, unlike GET_MR0002 and the others
         /// above.
         /// </summary>
-        public const string GetTellerMr002 = "GETMR0002";
-        public const string GetTellerMr003 = "GETMR0003";
-        public const string GetTellerLn001 = "GETLN0001";
+        public const string GetTellerMr0002 = "GETMR0002";
+        public const string GetTellerMr0003 = "GETMR0003";
+        public const string GetTellerLn0001 = "GETLN0001";
         /// <summary>
         /// WC_LEFT PRICE BASIC
         /// </summary>

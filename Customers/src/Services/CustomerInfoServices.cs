@@ -64,7 +64,7 @@ namespace ObdaRex.Customers.Services
         /// </summary>
         public DataTable GetSecuritiesBalance(string subAccount, string type)
         {
-            DataTable resultDataTable = ObdaRexAdapter.ExecuteBoReportReturnDataTable(
+            return ObdaRexAdapter.ExecuteBoReportReturnDataTable(
                 "GET_SEACCOUNT_INFO",
                 "HT4B",
                 new[]
@@ -83,7 +83,6 @@ namespace ObdaRex.Customers.Services
                     "VARCHAR2"
 	            }
                 );
-            return resultDataTable;
         }
 
         /// <summary>
@@ -855,10 +854,7 @@ namespace ObdaRex.Customers.Services
         /// </summary>
         public DataSet GetGeneralAccountLNInfo(string p_custodycd, string afacctno)
         {
-            // This empty named DataSet is replaced by the next assignment, so its name is not
-            // kept.
-            DataSet ds = new DataSet("OUTSTANDING");
-            ds = ObdaRexAdapter.ExecuteBoReportReturnDataSet(
+            DataSet ds = ObdaRexAdapter.ExecuteBoReportReturnDataSet(
                 "GETLNMASTER", "Orders",
                 new[]
 	            {
@@ -877,7 +873,7 @@ namespace ObdaRex.Customers.Services
 	            }
                 );
 
-            DataSet dsTemp = ObdaRexAdapter.ExecuteBoReportReturnDataSet(
+            DataSet dsDetail = ObdaRexAdapter.ExecuteBoReportReturnDataSet(
                 "BD_GET_OUT_STANDING_DETAIL_STATEMENT",
                 MessageObjectFieldName.BODATA_FUNCTION,
                 new[]
@@ -895,7 +891,7 @@ namespace ObdaRex.Customers.Services
                 );
             // Copy makes a detached table, since a DataTable can belong to only one DataSet. This
             // throws if the detail statement returns no tables.
-            DataTable dt = dsTemp.Tables[0].Copy();
+            DataTable dt = dsDetail.Tables[0].Copy();
             dt.TableName = "BD_GET_OUT_STANDING_DETAIL";
             ds.Tables.Add(dt);
             // Links master loans to details on LNACCTNO without a constraint, so detail rows with

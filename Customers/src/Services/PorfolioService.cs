@@ -35,9 +35,8 @@ namespace ObdaRex.Customers.Services
             string[] lstParams = { "CUSTODYCD", "AFACCTNO", "SYMBOL" };
             string[] lstValues = { custodyCode, subAccount, symbol };
 
-            DataTable result = ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
                                                                       lstParams, lstValues);
-            return result;
         }
         public DataTable GetTotalStocks(string custodyCode, string subAccount)
         {
@@ -50,9 +49,8 @@ namespace ObdaRex.Customers.Services
             // alternate six times.
             string[] lstValues = { custodyCode, subAccount, custodyCode, subAccount, custodyCode, subAccount };
 
-            DataTable result = ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
                                                                       lstParams, lstValues);
-            return result;
         }
 
         public DataTable GetTransactionLog(string custodyCode, string subAccount,
@@ -71,9 +69,8 @@ namespace ObdaRex.Customers.Services
                                      custodyCode, subAccount, symbol, fromDate, toDate
                                  };
 
-            DataTable result = ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
                                                                       lstParams, lstValues);
-            return result;
         }
 
         public DataTable GetTotalAssets(string subAccount)
@@ -86,9 +83,8 @@ namespace ObdaRex.Customers.Services
             // lstParams.
             string[] lstTypes = { "VARCHAR2" };
 
-            DataTable result = ObdaRexAdapter.ExecuteBoReportReturnDataTable(package, schema,
+            return ObdaRexAdapter.ExecuteBoReportReturnDataTable(package, schema,
                                                                      lstParams, lstValues, lstTypes);
-            return result;
         }
         
         public DataTable GetBasketDetail(string basket)
@@ -98,9 +94,8 @@ namespace ObdaRex.Customers.Services
             string[] lstParams = { "BASKETID" };
             string[] lstValues = { basket };
 
-            DataTable result = ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
                                                                       lstParams, lstValues);
-            return result;
         }
 
 
@@ -122,9 +117,8 @@ namespace ObdaRex.Customers.Services
             string[] lstValues = { fromDate, toDate, custodyCode, subAccount, dateType };
             string[] lstTypes = { "VARCHAR2", "VARCHAR2", "VARCHAR2", "VARCHAR2", "VARCHAR2" };
 
-            DataTable result = ObdaRexAdapter.ExecuteBoReportReturnDataTable(package, schema,
+            return ObdaRexAdapter.ExecuteBoReportReturnDataTable(package, schema,
                                                                      lstParams, lstValues, lstTypes);
-            return result;
         }
         public DataTable GetStockTransaction(string fromDate, string toDate, string custodyCode, string subAccount, string symbol, string dateType)
         {
@@ -136,8 +130,7 @@ namespace ObdaRex.Customers.Services
             string[] lstValues = { fromDate, toDate, custodyCode, subAccount, symbol, dateType };
             string[] lstTypes = { "VARCHAR2", "VARCHAR2", "VARCHAR2", "VARCHAR2", "VARCHAR2", "VARCHAR2" };
 
-            DataTable result = ObdaRexAdapter.ExecuteBoReportReturnDataTable(package, schema, lstParams, lstValues, lstTypes);
-            return result;
+            return ObdaRexAdapter.ExecuteBoReportReturnDataTable(package, schema, lstParams, lstValues, lstTypes);
         }
     }
 }

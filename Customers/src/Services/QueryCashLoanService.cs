@@ -24,9 +24,8 @@ namespace ObdaRex.Customers.Services
             string[] lstParams = { "CUSTODYCD", "AFACCTNO", "F_DATE", "T_DATE" };
             string[] lstValues = { custodyCode, subAccount, fromDate, toDate };
 
-            DataTable result = ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
                                                                       lstParams, lstValues);
-            return result;
         }
     }
 }

@@ -26,9 +26,8 @@ namespace ObdaRex.Customers.Services
             string[] lstParams = { "CUSTODYCD", "AFACCTNO", "SYMBOL", "STATUS", "F_DATE", "T_DATE" };
             string[] lstValues = { custodyCode, subAccount, symbol, status, fromDate, toDate };
 
-            DataTable result = ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
+            return ObdaRexAdapter.GetDataFromBoReturnDataTable(package, schema,
                                                                       lstParams, lstValues);
-            return result;
         }
     }
 }

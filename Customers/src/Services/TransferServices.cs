@@ -45,9 +45,7 @@ namespace ObdaRex.Customers.Services
     /// <returns></returns>
     public double GetAvailableAmount(string subAccount)
     {
-      var ds = new DataSet();
-      // The DataSet created above is replaced by the adapter's result.
-      ds = ObdaRexAdapter.GetDataFromBoReturnDataSet("GET_CASH_AVAILABLE", "CI", new[] { "AFACCTNO" }, new[] { subAccount });
+      var ds = ObdaRexAdapter.GetDataFromBoReturnDataSet("GET_CASH_AVAILABLE", "CI", new[] { "AFACCTNO" }, new[] { subAccount });
       // Returns 0 when there is no table, no row, or an AVLWITHDRAW value that fails to parse. A
       // zero therefore does not prove the balance is zero.
       if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -70,9 +68,7 @@ namespace ObdaRex.Customers.Services
     /// <returns></returns>
     public DataSet GetCustomerInformation(string custodyCode)
     {
-      var ds = new DataSet();
-      ds = ObdaRexAdapter.GetDataFromBoReturnDataSet("CUS_INFO", "HT4B", new[] { "USERNAME" }, new[] { custodyCode });
-      return ds;
+      return ObdaRexAdapter.GetDataFromBoReturnDataSet("CUS_INFO", "HT4B", new[] { "USERNAME" }, new[] { custodyCode });
     }
 
     /// <summary>
@@ -80,9 +76,7 @@ namespace ObdaRex.Customers.Services
     /// </summary>
     public DataSet CheckCustomerInformation(string idCode, string custodyCode)
     {
-      var ds = new DataSet();
-      ds = ObdaRexAdapter.GetDataFromBoReturnDataSet("CUS_INFO_BY_IDCARD_CUSTODYCD", "HT4B", new[] { "CUSTODYCD", "IDCODE" }, new[] { custodyCode, idCode });
-      return ds;
+      return ObdaRexAdapter.GetDataFromBoReturnDataSet("CUS_INFO_BY_IDCARD_CUSTODYCD", "HT4B", new[] { "CUSTODYCD", "IDCODE" }, new[] { custodyCode, idCode });
     }
 
     /// <summary>
@@ -148,18 +142,18 @@ namespace ObdaRex.Customers.Services
 
       try
       {
-        var session = ObdaRexAdapter.ExecuteFunction<string>("GetTransferRecord", new object[] { custodyCode, subAccount, fromDate, toDate, status });
+        var json = ObdaRexAdapter.ExecuteFunction<string>("GetTransferRecord", new object[] { custodyCode, subAccount, fromDate, toDate, status });
         // Converts the JSON reply to XML under a synthetic "root" element. Only the ReturnData
         // child is then loaded into the DataSet.
-        var json = JsonConvert.DeserializeXmlNode(session, "root");
-        if (json.DocumentElement != null)
+        var xml = JsonConvert.DeserializeXmlNode(json, "root");
+        if (xml.DocumentElement != null)
         {
-          var result = json.DocumentElement.SelectSingleNode("/root/ReturnData");
-          if (result != null)
+          var returnData = xml.DocumentElement.SelectSingleNode("/root/ReturnData");
+          if (returnData != null)
           {
             // ReadXml takes the inner XML of ReturnData, so each repeated child element becomes a
             // table row.
-            dataSet.ReadXml(new StringReader(result.InnerXml));
+            dataSet.ReadXml(new StringReader(returnData.InnerXml));
           }
         }
       }
@@ -475,8 +469,7 @@ namespace ObdaRex.Customers.Services
     public DataSet InquiryBankAccountInfo(string accountid)
     {
       // Passes the account id straight through and returns the adapter's DataSet unchanged.
-      var result = ObdaRexAdapter.ExecuteFunctionReturnDataSet("GetMSBAccountInfo", new object[] { accountid });
-      return result;
+      return ObdaRexAdapter.ExecuteFunctionReturnDataSet("GetMSBAccountInfo", new object[] { accountid });
     }
   }
 }
