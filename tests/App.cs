@@ -157,7 +157,7 @@ namespace ObdaRex.Tests
         }
 
         /// <summary>
-        /// Reads the back office directly, to check what a job wrote.
+        /// Calls a back-office procedure directly, e.g. to check what a screen wrote.
         /// </summary>
         public static DataTable Query(string procedure, string group, params object[] values)
         {

@@ -1,4 +1,4 @@
--- Functions several jobs share: available cash, the trading-hours check, OTP by SMS, the
+-- Functions several screens share: available cash, the trading-hours check, OTP by SMS, the
 -- authentication log, the rights list, the stock table the market-data stand-in reads, and the cash
 -- and securities journals every function that changes bo.cash or bo.holdings writes.
 

@@ -55,8 +55,7 @@ LANGUAGE sql AS $$
     WHERE c.custid = p_custid
 $$;
 
--- Writes the contact details and records each value that changed. The ninth value is the e-mail
--- (AccountServices.UpdatePersonalInfo sends it under the name p_birthdate).
+-- Writes the contact details and records each value that changed.
 CREATE FUNCTION ht4b.update_cfmast(p_custodycd text, p_custid text, p_address text, p_phone text, p_mobile text,
     p_mobilesms text, p_coaddress text, p_cophone text, p_email text, p_desc text,
     OUT p_err_code text, OUT p_err_message text)

@@ -1,4 +1,4 @@
--- Account jobs "Trả nợ cầm cố" (pledged-loan groups and their deals) and "Tài khoản tiết kiệm"
+-- Account screens "Trả nợ cầm cố" (pledged-loan groups and their deals) and "Tài khoản tiết kiệm"
 -- (term-deposit products and deposits).
 
 -- Pledged (DF) loans: a group per disbursement, its deals carry the pledged securities and the debt.

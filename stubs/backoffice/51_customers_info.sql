@@ -1,4 +1,4 @@
--- Customer information screens (module 002): account overview, payments due, customer profile,
+-- Customer information screens (Customers module): account overview, payments due, customer profile,
 -- change history of the customer's information, and the SMS services a customer registers. A
 -- teller argument (p_tlid) is the signed-in user, whose custody code is the user name.
 
@@ -203,7 +203,7 @@ $$;
 
 -- Customer profile ------------------------------------------------------------------------------
 
--- The module 002 form, with the teller (accepted, does not narrow); module 001 calls a one-argument form.
+-- The Customers module's form, with the teller (accepted, does not narrow); the Account module's has one argument.
 CREATE FUNCTION ht4b.get_personal_info(p_custodycd text, p_tlid text)
 RETURNS TABLE ("CUSTODYCD" varchar, "CUSTID" varchar, "FULLNAME" text, "IDCODE" varchar, "IDDATE" date,
     "IDPLACE" text, "BIRTHDATE" date, "SEX" text, "ADDRESS" text, "PHONE" varchar, "MOBILE" varchar, "EMAIL" text)

@@ -1,4 +1,4 @@
--- Customers module (002): advance history, portfolio and asset structure, home screen, open position,
+-- Customers module: advance history, portfolio and asset structure, home screen, open position,
 -- and the stock list the shell loads into its market data at start.
 
 -- Advance history of a sub-account between two dates: the advances of 42_account_advance.sql;

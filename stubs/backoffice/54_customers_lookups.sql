@@ -1,4 +1,4 @@
--- Look-ups of the Customers module's ribbon and menu (002): orders, matched orders, trade diary,
+-- Look-ups of the Customers module's ribbon and menu: orders, matched orders, trade diary,
 -- loans, corporate actions, cash and securities transactions, transfer history, term deposits and
 -- net assets of a sub-account.
 
