@@ -1975,18 +1975,12 @@ namespace ObdaRex.Account
 
         protected override void OnBackgroundWorkerDoWork(object sender, DoWorkEventArgs e)
         {
-            // The delegate runs on the worker thread, so e.Result is set before DoWork returns.
-            // The history query reads the fields captured in ValidateSearchConditions.
-            MethodInvoker methodInvoker = delegate 
-            { 
-                e.Result = _presenter.GetShowHistory(_subAccount , _custodyCode, "%%", _fromDate, _toDate, "%%"); 
-            };
-
             try
             {
-                // An exception thrown inside the delegate is logged here. e.Result then stays
+                // The query runs on the worker thread and reads the fields captured in
+                // ValidateSearchConditions. An exception is logged here; e.Result then stays
                 // null, and the grid is emptied on completion.
-                methodInvoker();
+                e.Result = _presenter.GetShowHistory(_subAccount , _custodyCode, "%%", _fromDate, _toDate, "%%"); 
             }
             catch (Exception ex)
             {
